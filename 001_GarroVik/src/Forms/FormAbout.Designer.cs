@@ -1,0 +1,7 @@
+public sealed partial class BackstageForm : DevExpress.XtraEditors.XtraForm
+{
+	private void RefreshView()
+	{
+		this.bml();
+	}
+}

@@ -1,0 +1,139 @@
+using System.Collections.Generic;
+using GarroVik.Hardware;
+using B=System.Boolean;
+using I=System.Int32;
+using O=System.Object;
+using S=System.String;
+using U=System.Uri;
+
+using Cmp=System.ComponentModel;
+using DC=System.Diagnostics;
+using LC=System.Linq.Expressions;
+using Net=System.Net;
+using NM=System.Net.Mail;
+using SI=System.Security.Principal;
+using SR=System.Reflection;
+using ST=System.Threading;
+
+using D=GarroVik.Controller;
+
+namespace GarroVik
+{
+	static class Email // internal
+	{
+		static NM::SmtpClient _spc = null;
+		static NM::MailMessage _msg = null;
+		static event Cmp::AsyncCompletedEventHandler _completed;
+		public static B IsSending() { return _spc != null; }
+
+		public static void AddCompletedCallback(Cmp::AsyncCompletedEventHandler callback)
+		{
+			_completed += callback;
+		}
+
+		public static void RemoveCompletedCallback(Cmp::AsyncCompletedEventHandler callback)
+		{
+			_completed -= callback;
+		}
+
+		public static void Cancel()
+		{
+			if (_spc != null)
+			{
+				_spc.SendAsyncCancel();
+			}
+			if (_msg != null)
+			{
+				_msg.Dispose();
+				_msg = null;
+			}
+		}
+
+		public static NM::SmtpClient CreateClient()
+		{
+			return CreateClient(D.GetSettings().Email);
+		}
+
+		public static NM::SmtpClient CreateClient(EmailSettings email)
+		{
+			return new NM::SmtpClient
+			{
+				Host = email.SmtpHost,
+				Port = email.SmtpPort,
+				Credentials = new NM::NetworkCredential(email.Username, email.PlainPassword),
+				EnableSsl = email.UseSSL
+			};
+		}
+
+		public static NM::MailMessage CreateTestMessage(string recipient, string userEmail)
+		{
+			return new NM::MailMessage
+			{
+				To =
+			 	{
+			 		recipient
+			 	},
+				From = new NM::MailAddress(userEmail, "Bru User"),
+				Subject = "GarroVik Email Test Message",
+				Body = "This is a test message from Bru, no action is required on your part if you receive this message.\n\nThank you."
+			};
+		}
+
+		public static B SendMessage(string subject, string body)
+		{
+			if (_spc != null)
+			{
+				return false;
+			}
+			if (D.GetSettings().Email.Recipients.Count == 0)
+			{
+				return false;
+			}
+			if (string.IsNullOrEmpty(D.GetSettings().Email.Username))
+			{
+				return false;
+			}
+			_msg = new NM::MailMessage();
+			D.GetSettings().Email.Recipients.ForEach(_msg.To.Add);
+			_msg.From = new NM::MailAddress(D.GetSettings().Email.Username, "Bru User");
+			_msg.Subject = subject;
+			_msg.Body = body;
+			_spc = CreateClient();
+			_spc.SendCompleted += Client_SendCompleted;
+			_spc.SendAsync(_msg, null);
+			return true;
+		}
+
+		static void Client_SendCompleted(O c, Cmp::AsyncCompletedEventArgs e)
+		{
+			OnSendCompleted(e);
+			_spc = null;
+			if (_msg != null)
+			{
+				_msg.Dispose();
+			}
+			_msg = null;
+		}
+
+		static void OnSendCompleted(Cmp::AsyncCompletedEventArgs e)
+		{
+			var ev = _completed;
+			if (ev != null)
+			{
+				ev(null, e);
+			}
+		}
+
+		public static EmailService[] SuggestedServices()
+		{
+			return new List<EmailService>
+			{
+				new EmailService("smtp.gmail.com","smtp.gmail.com",587,true),
+				new EmailService("1und1","smtp.1und1.de",587,true),
+				new EmailService("Yahoo","smtp.mail.yahoo.com",587,true),
+				new EmailService("Yahoo-Alt","smtp.mail.yahoo.com",465,true),
+				new EmailService("AOL","smtp.aol.com",465,true)
+			}.ToArray();
+		}
+	}
+}

@@ -1,0 +1,4 @@
+public sealed class DefaultDockPanel : TransparentControl {
+    public DefaultDockPanel() {
+    }
+}

@@ -1,0 +1,24 @@
+using GarroVik.Hardware;
+using System;
+using System.Windows.Forms;
+
+namespace GarroVik.Scripting
+{
+    [Serializable]
+    public enum ScriptState
+    {
+        [System.ComponentModel.Description("Stopped")]
+        Stopped,
+        [System.ComponentModel.Description("Loading")]
+        Loading,
+        [System.ComponentModel.Description("Paused")]
+        Paused,
+        [System.ComponentModel.Description("Running")]
+        Running,
+    };
+}
+
+namespace GarroVik
+{
+    public delegate void ChannelEventHandler(ChannelID id, DataSample sample);
+}
