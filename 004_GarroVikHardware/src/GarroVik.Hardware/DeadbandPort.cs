@@ -238,7 +238,7 @@ namespace GarroVik.Hardware
                 innerDrive, d, outerDrive, GetMode(), CalcTime, OutTime);
         }
 
-        internal override void OnDataReceived(string data)
+        internal override void ParseResponse(string data)
         {
             if (string.IsNullOrEmpty(data))
             {

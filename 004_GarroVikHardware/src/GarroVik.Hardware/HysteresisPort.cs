@@ -136,7 +136,7 @@ namespace GarroVik.Hardware
             return Protocol.ConfigureCommand(Number, 5, inputPort.Number, on, off, delay, mode);
         }
 
-        internal override void OnDataReceived(string data)
+        internal override void ParseResponse(string data)
         {
             int value;
             if (int.TryParse(data, out value))

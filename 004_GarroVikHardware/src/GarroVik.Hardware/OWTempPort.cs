@@ -74,7 +74,7 @@ namespace GarroVik.Hardware
             return Protocol.ConfigureCommand(Number, 10, SensorIndex, (int)Unit);
         }
 
-        internal override void OnDataReceived(string data)
+        internal override void ParseResponse(string data)
         {
             if (string.IsNullOrEmpty(data))
             {

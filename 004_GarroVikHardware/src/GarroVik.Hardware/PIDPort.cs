@@ -223,7 +223,7 @@ namespace GarroVik.Hardware
             return Protocol.ConfigureCommand(Number, 6, inputPort.Number, target, kp, ki, kd, GetMode(), CalcTime, OutTime, maxInt, maxOut);
         }
 
-        internal override void OnDataReceived(string data)
+        internal override void ParseResponse(string data)
         {
             if (string.IsNullOrEmpty(data))
             {

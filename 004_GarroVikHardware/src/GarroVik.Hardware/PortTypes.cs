@@ -88,3 +88,28 @@ namespace GarroVik.Hardware
     Fahrenheit
   }
 }
+
+namespace GarroVik.Hardware
+{
+  /// <summary>
+  /// Operation codes sent as the first parameter of a port's configure command.
+  /// </summary>
+  public static class PortOperation
+  {
+    public const int DigitalInputActiveLow = 1;
+    public const int DigitalInputActiveHigh = 2;
+    public const int DigitalOutput = 3;
+    public const int DutyCycle = 4;
+    public const int PWMOutput = 7;
+    public const int AnalogInput = 8;
+    public const int Counter = 9;
+  }
+
+  /// <summary>
+  /// Sub-type codes of the SPI port operation.
+  /// </summary>
+  public enum PortSubType
+  {
+    Sensor = 13,
+  }
+}

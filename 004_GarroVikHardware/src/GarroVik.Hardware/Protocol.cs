@@ -35,6 +35,15 @@ namespace GarroVik.Hardware
     /// Ping character used to check the connection of the remote device.
     /// </summary>
     public const char PingCharacter = '*';
+    /// <summary>
+    /// Delimiter between the port number and the value in a response.
+    /// </summary>
+    public const char DelimiterChar = '=';
+    /// <summary>
+    /// Diagnostic texts of the poll cycle.
+    /// </summary>
+    public const string TimeoutText = "No response from device";
+    public const string RetryText = "No response, retry {0} of {1}";
 
     /// <summary>
     /// Helper to build command string

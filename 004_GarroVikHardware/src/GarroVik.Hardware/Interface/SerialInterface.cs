@@ -2,7 +2,7 @@ using System;
 using System.IO.Ports;
 using System.Threading;
 
-namespace GarroVik.Hardware
+namespace GarroVik.Hardware.Server
 {
   /// <summary>
   /// This class handles the management of the serial communication.
@@ -33,7 +33,7 @@ namespace GarroVik.Hardware
     /// <summary>
     /// The current baud rate to use.
     /// </summary>
-    public int BaudRate
+    public int Baudrate
     {
       get
       {
@@ -54,7 +54,7 @@ namespace GarroVik.Hardware
     /// <summary>
     /// The current flag for controlling DTR and RTS.
     /// </summary>
-    public bool EnableDTR { get; set; }
+    public bool DtrEnable { get; set; }
 
     /// <summary>
     /// Forced implementation so derived classes know we do provide PortName.
@@ -81,7 +81,7 @@ namespace GarroVik.Hardware
         _serialPort.Handshake = Handshake.None;
         _serialPort.Open();
 
-        if (EnableDTR)
+        if (DtrEnable)
         {
           _serialPort.DtrEnable = true;
           _serialPort.RtsEnable = true;

@@ -3,12 +3,12 @@ using System.Diagnostics;
 using System.Net.Sockets;
 using System.Threading;
 
-namespace GarroVik.Hardware
+namespace GarroVik.Hardware.Server
 {
   /// <summary>
   /// This class handles the management of the TCP connection.
   /// </summary>
-  internal class TcpInterface : CommInterface
+  internal class NetworkInterface : CommInterface
   {
     /// <summary>
     /// The TcpClient of the connection.
@@ -23,7 +23,7 @@ namespace GarroVik.Hardware
     /// <summary>
     /// The current IP Address of the device.
     /// </summary>
-    public string IPAddress { get; set; }
+    public string IP { get; set; }
 
     /// <summary>
     /// The current port to use for communication.
@@ -40,7 +40,7 @@ namespace GarroVik.Hardware
       _tcpClient = new TcpClient();
 
       // Start an async connect and wait for it to finish
-      IAsyncResult asyncResult = _tcpClient.BeginConnect(IPAddress, Port, null, null);
+      IAsyncResult asyncResult = _tcpClient.BeginConnect(IP, Port, null, null);
 
       Stopwatch stopwatch = new Stopwatch();
       stopwatch.Start();

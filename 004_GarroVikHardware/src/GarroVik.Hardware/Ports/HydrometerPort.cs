@@ -118,7 +118,7 @@ namespace GarroVik.Hardware
       return Protocol.ConfigureCommand(Number, 15, (int)Color);
     }
 
-    internal override void ProcessPayload(string payload)
+    internal override void ParseResponse(string payload)
     {
       if (string.IsNullOrEmpty(payload))
       {

@@ -62,7 +62,7 @@ namespace GarroVik.Hardware
       return Protocol.ConfigureCommand(Number, (int)PortSubType.Sensor, PollRate, AvgWeight);
     }
 
-    internal override void ProcessPayload(string payload)
+    internal override void ParseResponse(string payload)
     {
       if (string.IsNullOrEmpty(payload))
       {

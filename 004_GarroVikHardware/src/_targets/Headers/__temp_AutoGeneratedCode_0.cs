@@ -6,18 +6,18 @@ using System.IO;
 
 namespace GarroVik.Hardware
 {
-    internal class TrackedString
+    internal class Page
     {
         private string value;
         private bool changed;
 
-        public bool Changed
+        public bool Refreshed
         {
             get => changed;
             set => changed = value;
         }
 
-        public string Value
+        public string Text
         {
             get => value;
             set
@@ -25,7 +25,7 @@ namespace GarroVik.Hardware
                 if (this.value != value)
                 {
                     this.value = value;
-                    Changed = true;
+                    Refreshed = true;
                 }
             }
         }
@@ -47,7 +47,18 @@ namespace GarroVik.Hardware
 }
 namespace GarroVik.Hardware
 {
-    internal abstract class DeviceConnection : IDisposable
+    internal interface ICommInterface : IDisposable
+    {
+        event EventHandler<GarroVik.Hardware.MessageEventArgs> MessageSentEventHandler;
+        event EventHandler<GarroVik.Hardware.MessageEventArgs> ReceiveEventHandler;
+        event ErrorEventHandler ErrorEventHandler;
+        bool IsOpen();
+        void Open(ManualResetEvent stopEvent);
+        void Close();
+        void Write(string message);
+    }
+
+    internal abstract class CommInterface : ICommInterface
     {
         private Thread readThread;
         private bool disposed;
@@ -55,14 +66,18 @@ namespace GarroVik.Hardware
         private bool connected;
 
         public event EventHandler ConnectedChanged;
-        public event EventHandler<GarroVik.Hardware.MessageEventArgs> MessageSent;
-        public event EventHandler<GarroVik.Hardware.MessageEventArgs> MessageReceived;
-        public event ErrorEventHandler Error;
+        public event EventHandler<GarroVik.Hardware.MessageEventArgs> MessageSentEventHandler;
+        public event EventHandler<GarroVik.Hardware.MessageEventArgs> ReceiveEventHandler;
+        public event ErrorEventHandler ErrorEventHandler;
 
-        protected abstract bool OpenConnection(ManualResetEvent stopEvent);
-        protected abstract void CloseConnection();
+        protected abstract bool OpenPort(ManualResetEvent stopEvent);
+        protected abstract void ClosePort();
         protected abstract byte[] ReadBytes();
         protected abstract void WriteBytes(byte[] data);
+
+        public virtual bool IsPortNameApplicable => false;
+
+        public bool IsOpen() => Connected;
 
         public virtual bool UseChecksum
         {
@@ -84,7 +99,7 @@ namespace GarroVik.Hardware
 
         private StringBuilder receiveBuffer = new StringBuilder();
 
-        public DeviceConnection()
+        public CommInterface()
         {
         }
 
@@ -103,7 +118,7 @@ namespace GarroVik.Hardware
 
             if (disposing)
             {
-                Disconnect();
+                Close();
             }
 
             disposed = true;
@@ -116,16 +131,16 @@ namespace GarroVik.Hardware
 
         protected virtual void OnMessageSent(GarroVik.Hardware.MessageEventArgs e)
         {
-            this.MessageSent?.Invoke(this, e);
+            this.MessageSentEventHandler?.Invoke(this, e);
         }
 
         protected virtual void OnMessageReceived(GarroVik.Hardware.MessageEventArgs e)
         {
-            this.MessageReceived?.Invoke(this, e);
+            this.ReceiveEventHandler?.Invoke(this, e);
         }
         protected virtual void OnError(ErrorEventArgs e)
         {
-            this.Error?.Invoke(this, e);
+            this.ErrorEventHandler?.Invoke(this, e);
         }
 
         private void ReadLoop()
@@ -191,11 +206,11 @@ namespace GarroVik.Hardware
             }
         }
 
-        public void Connect(ManualResetEvent stopEvent)
+        public void Open(ManualResetEvent stopEvent)
         {
-            Disconnect();
+            Close();
 
-            Connected = OpenConnection(stopEvent);
+            Connected = OpenPort(stopEvent);
 
             if (Connected)
             {
@@ -205,7 +220,7 @@ namespace GarroVik.Hardware
             }
         }
 
-        public void Disconnect()
+        public void Close()
         {
             if (readThread != null)
             {
@@ -216,7 +231,7 @@ namespace GarroVik.Hardware
 
             try
             {
-                CloseConnection();
+                ClosePort();
             }
             catch (Exception)
             {
@@ -225,7 +240,7 @@ namespace GarroVik.Hardware
             Connected = false;
         }
 
-        public void Send(string message)
+        public void Write(string message)
         {
             if (!Connected) 
             {

@@ -688,7 +688,7 @@ namespace GarroVik.Hardware
                     return;                                                             // return if equal not present
 
                 string parameter = message.Substring(equIndex + 1, message.Length - equIndex - 1);      // value after the equal sign
-                port.Parse(parameter);
+                port.ParseResponse(parameter);
             }
         }
         /// <summary>
