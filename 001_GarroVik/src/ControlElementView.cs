@@ -90,7 +90,7 @@ namespace GarroVik
             labelPrimaryDisplay.Visible = false;
 
             buttonMove.Visible = !Controller.Locked;
-            Controller.LockedChanged += OnLockedChanged;
+            Controller.addConfigurationChanged(OnLockedChanged);
             buttonMove.MouseDown += OnFlyoutPanelMouseDown;
             buttonMove.MouseUp += OnFlyoutPanelMouseUp;
             buttonMove.MouseMove += OnFlyoutPanelMouseMove;
@@ -136,14 +136,14 @@ namespace GarroVik
             DeviceElement element = Element as DeviceElement;
             if (element != null)
             {
-                DevicePort port = Controller.FindPort(element.PortID);
+                DevicePort port = Controller.GetPort(element.PortID);
                 if (port == null)
                     return;
 
                 if (!port.Enabled ) 
-                    Controller.EnablePort(port, true);
+                    Controller.SetOnlyPort(port, true);
                 else 
-                    Controller.DisablePort(port, true);
+                    Controller.DeletePort(port, true);
 
                 UpdateEnableButton(true);
             }
@@ -155,10 +155,10 @@ namespace GarroVik
             {
                 case Visibility.Hidden:
                     return false;
-                case Visibility.Shown:
+                case Visibility.Visible:
                 case Visibility.Default:
                     return true;
-                case Visibility.LockedOnly:
+                case Visibility.HiddenLocked:
                     return !Controller.Locked;
                 default:
                     return false;
@@ -270,7 +270,7 @@ namespace GarroVik
             if (Element.NameVisibility == Visibility.Hidden)
                 return;
 
-            if (Element.NameVisibility == Visibility.LockedOnly)
+            if (Element.NameVisibility == Visibility.HiddenLocked)
             {
                 if (Controller.Locked)
                     return;
@@ -494,13 +494,13 @@ namespace GarroVik
             {
                 switch (Element.Visibility)
                 {
-                    case Visibility.Shown:
+                    case Visibility.Visible:
                         Visible = true;
                         break;
                     case Visibility.Hidden:
                         Visible = false;
                         break;
-                    case Visibility.LockedOnly:
+                    case Visibility.HiddenLocked:
                         Visible = !Controller.Locked;
                         break;
                 }
@@ -513,11 +513,11 @@ namespace GarroVik
                     Appearance.Options.UseBorderColor = true;
                     Appearance.BorderColor = System.Drawing.Color.Transparent;
                     break;
-                case Visibility.Shown:
+                case Visibility.Visible:
                 case Visibility.Default:
                     Appearance.Options.UseBorderColor = false;
                     break;
-                case Visibility.LockedOnly:
+                case Visibility.HiddenLocked:
                     if (Controller.Locked)
                     {
                         Appearance.Options.UseBorderColor = true;
@@ -537,7 +537,7 @@ namespace GarroVik
                     if (chartControl != null)
                         chartControl.Titles[0].Visibility = DevExpress.Utils.DefaultBoolean.False;
                     break;
-                case Visibility.LockedOnly:
+                case Visibility.HiddenLocked:
                     if (chartControl != null)
                         chartControl.Titles[0].Visibility = Controller.Locked
                             ? DevExpress.Utils.DefaultBoolean.False
@@ -818,7 +818,7 @@ namespace GarroVik
                     chartControl.CrosshairEnabled = DevExpress.Utils.DefaultBoolean.False;
                     chartControl.Legend.Visibility = DevExpress.Utils.DefaultBoolean.False;
 
-                    receiver = DataEngine.CreateReceiver();
+                    receiver = HistoryCache.AddListener();
 
                     gaugeTiming.Restart();
                     chartInitialized = true;
@@ -1021,7 +1021,7 @@ namespace GarroVik
             DeviceElement deviceElement = Element as DeviceElement;
             if (deviceElement != null)
             {
-                DevicePort port = Controller.FindPort(deviceElement.PortID);
+                DevicePort port = Controller.GetPort(deviceElement.PortID);
                 if (port == null)
                     return;
 
@@ -1158,7 +1158,7 @@ namespace GarroVik
 
             sampler.NextSampleTime = clock.Now + sampler.SampleSpan;
 
-            DataSample[] samples = DataEngine.GetRecordedSamples(channelID, clock.Now - period);
+            DataSample[] samples = HistoryCache.GetRecentHistory(channelID, clock.Now - period);
             if (samples.Length != 0)
             {
                 series.Points.BeginUpdate();
@@ -1239,7 +1239,7 @@ namespace GarroVik
                 if (seconds != timerOn || valueTiming.ElapsedMilliseconds >= 1000)
                 {
                     valueTiming.Restart();
-                    DataEngine.Post(new ChannelID(){ElementID = Element.ChannelID, Index = 0}, seconds);
+                    HistoryCache.Record(new ChannelID(){ElementID = Element.ChannelID, Index = 0}, seconds);
                     timerOn = seconds;
                 }
             }
@@ -1271,13 +1271,13 @@ namespace GarroVik
                     switch (variable.Type)
                     {
                         case ScriptVariableType.Value:
-                            DataEngine.Post(new ChannelID(Element.ChannelID, 0), ((ValueVariable)variable).Value);
+                            HistoryCache.Record(new ChannelID(Element.ChannelID, 0), ((ValueVariable)variable).Value);
                             break;
                         case ScriptVariableType.Boolean:
-                            DataEngine.Post(new ChannelID(Element.ChannelID, 0), ((BooleanVariable)variable).Value ? 1 : 0);
+                            HistoryCache.Record(new ChannelID(Element.ChannelID, 0), ((BooleanVariable)variable).Value ? 1 : 0);
                             break;
                         case ScriptVariableType.TimeSpan:
-                            DataEngine.Post(new ChannelID(Element.ChannelID, 0), ((TimeSpanVariable)variable).Value.TotalSeconds);
+                            HistoryCache.Record(new ChannelID(Element.ChannelID, 0), ((TimeSpanVariable)variable).Value.TotalSeconds);
                             break;
                     }
                 }
@@ -1315,7 +1315,7 @@ namespace GarroVik
             else if (Element is DeviceElement)
             {
                 DeviceElement deviceElement = Element as DeviceElement;
-                DevicePort port = Controller.FindPort(deviceElement.PortID);
+                DevicePort port = Controller.GetPort(deviceElement.PortID);
                 if (port == null)
                 {
                     SetDisplayValue(Resources.NotConnectedValueText, Resources.UnknownValueText);
@@ -1398,7 +1398,7 @@ namespace GarroVik
 
         private ScriptVariable GetVariable(ScriptElement element)
         {
-            Process process = Controller.FindProcess(element.ProcessID);
+            Process process = Controller.GetProcess(element.ProcessID);
             if (process == null)
                 return null;
 
@@ -1959,7 +1959,7 @@ namespace GarroVik
                 }
             }
 
-            int z = Controller.GetElementZOrder(Element);
+            int z = Controller.GetElementIndex(Element);
             WorkspaceView view = Parent as WorkspaceView;
             if (view != null)
             {
@@ -2120,13 +2120,13 @@ namespace GarroVik
             DeviceElement deviceElement = Element as DeviceElement;
             if (deviceElement != null)
             {
-                DevicePort port = Controller.FindPort(deviceElement.PortID);
+                DevicePort port = Controller.GetPort(deviceElement.PortID);
                 if (port == null)
                     return;
 
                 switch (port.PortType)
                 {
-                    case PortType.DigitalOut:
+                    case PortType.DigitalOutput:
                         (port as DigitalOutPort).State = !(port as DigitalOutPort).State;
                         port.Invalidate();
                         break;

@@ -6,7 +6,7 @@ namespace GarroVik
 	/// <summary>
 	/// 日志
 	/// </summary>
-	internal sealed class Log : IDisposable
+	public sealed class Log : IDisposable
 	{
 		private object syncRoot = new object ();
 
@@ -78,7 +78,7 @@ namespace GarroVik
 			writer.AutoFlush = true;
 			if (stream.Length == 0L)
 			{
-				Write (ay.acf (1543174431), new object[] { DateTime.Now });
+				Add (ay.acf (1543174431), new object[] { DateTime.Now });
 			}
 			stream.Flush (true);
 			stream.Seek (0L, SeekOrigin.End);
@@ -88,7 +88,7 @@ namespace GarroVik
 		/// 写入日志
 		/// </summary>
 		/// <param name="message">日志内容</param>
-		public void Write (string message)
+		public void Add (string message)
 		{
 			lock (syncRoot)
 			{
@@ -114,9 +114,9 @@ namespace GarroVik
 				}
 			}
 		}
-		public void Write (string format, object[] args)
+		public void Add (string format, params object[] args)
 		{
-			Write (string.Format (format, args));
+			Add (string.Format (format, args));
 		}
 	}
 }

@@ -32,7 +32,7 @@ internal static class EmailSender {
     }
 
     public static SmtpClient CreateClient() {
-        return CreateSmtpClient(AlarmRepository.GetSettings().Email);
+        return CreateSmtpClient(AlarmRepository.Settings.Email);
     }
 
     public static SmtpClient CreateSmtpClient(EmailSettings settings) {
@@ -57,15 +57,15 @@ internal static class EmailSender {
         if (client != null) {
             return false;
         }
-        if (AlarmRepository.GetSettings().Email.Recipients.Count == 0) {
+        if (AlarmRepository.Settings.Email.Recipients.Count == 0) {
             return false;
         }
-        if (string.IsNullOrEmpty(AlarmRepository.GetSettings().Email.Username)) {
+        if (string.IsNullOrEmpty(AlarmRepository.Settings.Email.Username)) {
             return false;
         }
         message = new MailMessage();
-        AlarmRepository.GetSettings().Email.Recipients.ForEach(recipient => message.To.Add(recipient));
-        message.From = new MailAddress(AlarmRepository.GetSettings().Email.Username, ResourceStrings.Get(320417575));
+        AlarmRepository.Settings.Email.Recipients.ForEach(recipient => message.To.Add(recipient));
+        message.From = new MailAddress(AlarmRepository.Settings.Email.Username, ResourceStrings.Get(320417575));
         message.Subject = subject;
         message.Body = body;
         client = CreateClient();

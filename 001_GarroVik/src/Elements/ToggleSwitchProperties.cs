@@ -120,7 +120,7 @@ public sealed class ElementEditForm2: XtraForm {
 		element.UserControl = toggleSwitchEditUserElement.IsOn;
 		this.elementEditor.CommitEditsToElement(dxErrorProvider1);
 		if(dxErrorProvider1.HasErrors) return;
-		AlarmRepository.NotifyPropertyChanges();
+		AlarmRepository.Save();
 		OnApplyChanges(EventArgs.Empty);
 	}
 

@@ -106,7 +106,7 @@ public sealed class SettingsForm : XtraForm
 
         editWiringMap.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
 
-        foreach(DeviceType type in AlarmRepository.GetDeviceTypes())
+        foreach(DeviceType type in AlarmRepository.DeviceTypes)
         {
             comboType.Properties.Items.Add(new NamedValue<DeviceType>(type, type.Name));
         }
@@ -114,7 +114,7 @@ public sealed class SettingsForm : XtraForm
         if(GetDevice() == null)
         {
             SetDevice(new Device());
-            GetDevice().Name = AlarmRepository.DeviceDefaults.GetNewDeviceName();
+            GetDevice().Name = AlarmRepository.Creator.GetDeviceName();
             GetDevice().Address = "127.0.0.1";
             GetDevice().Port = 5000;
 
@@ -212,10 +212,10 @@ public sealed class SettingsForm : XtraForm
     }
     private bool SendSimu(int check)
     {
-        GarroVik.Configuration configTEMP = AlarmRepository.GetConfiguration();
+        GarroVik.Configuration configTEMP = AlarmRepository.Configuration;
         if (configTEMP == null)
         { return false; }
-        return configTEMP.Devices.Any(x => x != GetDevice() && x.InterfaceType == InterfaceType.SendSim && Convert.ToInt32(x.WiringMap) == check);
+        return configTEMP.Devices.Any(x => x != GetDevice() && x.InterfaceType == InterfaceType.Serial && Convert.ToInt32(x.WiringMap) == check);
     }
 
     private void buttonOk_Click(object sender, EventArgs e)
@@ -235,7 +235,7 @@ public sealed class SettingsForm : XtraForm
 
         if(((GetDevice().InterfaceType != ComboBoxExtensions.GetSelectedValue<InterfaceType>(comboInterface)) || (GetDevice().WiringMap != ComboBoxExtensions.GetSelectedValue<string>(editWiringMap))))
         {
-            if(AlarmRepository.IsDeviceAssigned(GetDevice()))
+            if(AlarmRepository.HasDevice(GetDevice()))
             {
                 if(MessageBoxHelper.ShowWithDefaultButton(this, "This action will remove the device assignment\n- Do you wish to continue?", "Remove assignment", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                 {
@@ -323,7 +323,7 @@ public sealed class SettingsForm : XtraForm
 
     private void UpdateInterfaces()
     {
-        if(ComboBoxExtensions.GetSelectedValue<InterfaceType>(comboInterface) == InterfaceType.Socket)
+        if(ComboBoxExtensions.GetSelectedValue<InterfaceType>(comboInterface) == InterfaceType.Tcp)
         {
             layoutItemSerial.Visibility = layoutItemSerialLabel.Visibility = layoutItemBaudRate.Visibility = layoutItemBaudRateLabel.Visibility = LayoutVisibility.Never;
             layoutItemIp.Visibility = layoutItemIpLabel.Visibility = layoutItemPort.Visibility = layoutItemPortLabel.Visibility = LayoutVisibility.Always;

@@ -36,13 +36,13 @@ namespace GarroVik
             if (f.ShowDialog(this) == DialogResult.OK)
             {
                 D();
-                Controller.RefreshDevice(f.Device);
+                Controller.UpdateDevice(f.Device);
             }
         }
 
         private void OnDeviceInterfaceTypeChanged(object sender, EventArgs e)
         {
-            Controller.RemoveAllDeviceElements((sender as FormDevice).Device);
+            Controller.RemoveReferences((sender as FormDevice).Device);
 
             OnDeviceRemoved(EventArgs.Empty);
         }
@@ -65,7 +65,7 @@ namespace GarroVik
 
             if (DXMessageBox.Show(this, Language.FormSettings054, Language.FormSettings052, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
 
-            Controller.RemoveDevice(device);
+            Controller.DeleteDevice(device);
 
             D();
 
@@ -151,13 +151,13 @@ namespace GarroVik
 
                 if (bmk.HasErrors) return;
 
-                Controller.SetPIN(bpf.Text);
+                Controller.SetPin(bpf.Text);
 
                 Controller.Settings.Save();
 
                 bpf.Text = bpe.Text = string.Empty;
 
-                blx.Enabled = Controller.HasPIN;
+                blx.Enabled = Controller.IsPinEnabled();
 
                 DXMessageBox.Show(this, Language.FormSettings062, Language.FormSettings063, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -172,7 +172,7 @@ namespace GarroVik
             Controller.Settings.Security.Pin = string.Empty;
             Controller.Settings.Save();
 
-            blx.Enabled = Controller.HasPIN;
+            blx.Enabled = Controller.IsPinEnabled();
 
             DXMessageBox.Show(this, Language.FormSettings064, Language.FormSettings065, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
@@ -186,7 +186,7 @@ namespace GarroVik
 
         private void OnConfigurationChanged(object sender, EventArgs e)
         {
-            Controller.ActivateConfiguration((bkh.EditValue as ListItem<string>).Value);
+            Controller.LockConfiguration((bkh.EditValue as ListItem<string>).Value);
 
             bkh.IsModified = false;
 
@@ -379,7 +379,7 @@ namespace GarroVik
             Controller.Settings.Appearance.GridSize = val;
             Controller.Settings.Save();
 
-            if (large) Controller.UpdateGridSize();
+            if (large) Controller.LockPositions();
         }
 
         private void OnBackstageItemClick(object sender, BackstageViewItemEventArgs e)

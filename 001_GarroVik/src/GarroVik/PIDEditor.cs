@@ -46,9 +46,9 @@ namespace GarroVik
             cboInput.Properties.Items.Clear();
 
             List<DevicePort> list = new List<DevicePort>();
-            list.AddRange(Controller.GetConfiguredPorts(portPID.Device, PortType.Thermistor));
-            list.AddRange(Controller.GetConfiguredPorts(portPID.Device, PortType.TemperatureSensor));
-            list.AddRange(Controller.GetConfiguredPorts(portPID.Device, PortType.MaxThermocouple));
+            list.AddRange(Controller.GetPorts(portPID.Device, PortType.Thermistor));
+            list.AddRange(Controller.GetPorts(portPID.Device, PortType.TemperatureSensor));
+            list.AddRange(Controller.GetPorts(portPID.Device, PortType.MaxThermocouple));
 
             foreach (DevicePort port in list)
             {
@@ -78,7 +78,7 @@ namespace GarroVik
             var pwmAvailable = false;
             if (Port.Device != null)
             {
-                var portTypes = Controller.GetAvailablePortTypes(Port.Device.ID, Port.Number);
+                var portTypes = Controller.GetPortTypes(Port.Device.ID, Port.Number);
                 pwmAvailable = portTypes.Contains(PortType.PWM);
             }
             tsPWM.Enabled = pwmAvailable;

@@ -6,7 +6,7 @@ namespace GarroVik
     {
         public static bool Verify(IWin32Window owner)
         {
-            if (!Controller.HasPIN)
+            if (!Controller.IsPinEnabled())
             {
                 return true;
             }
@@ -24,7 +24,7 @@ namespace GarroVik
                     if (result != DialogResult.OK)
                         return false;
 
-                    bOk = Controller.VerifyPIN(keypad.ValueText);
+                    bOk = Controller.CheckPin(keypad.ValueText);
                     if (bOk)
                         return true;
                     if (!bOk)

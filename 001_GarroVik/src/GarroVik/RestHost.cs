@@ -15,7 +15,7 @@ internal sealed class GlobalVariableService : IControllerService
     public GlobalServiceElement GlobalVariable(string name)
     {
         GlobalServiceElement ret = new GlobalServiceElement();
-        Element element = AlarmRepository.GetElement(name);
+        Element element = AlarmRepository.GetElementByName(name);
         if (element == null)
         {
             return ret;
@@ -87,7 +87,7 @@ internal sealed class GlobalVariableService : IControllerService
 
     public void GlobalVariable(string name, GlobalServiceElement inputVar)
     {
-        Element element = AlarmRepository.GetElement(name);
+        Element element = AlarmRepository.GetElementByName(name);
         if (element == null)
         {
             return;
@@ -106,7 +106,7 @@ internal sealed class GlobalVariableService : IControllerService
         }
         foreach (GlobalServiceElement ele in inputVars)
         {
-            Element element = AlarmRepository.GetElement(ele.Name);
+            Element element = AlarmRepository.GetElementByName(ele.Name);
             if (element is GlobalVariableElement global)
             {
                 UpdateGlobalVariable(global, ele);

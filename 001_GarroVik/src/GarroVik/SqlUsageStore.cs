@@ -4,65 +4,61 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Text;
+using GarroVik;
+using GarroVik.Hardware;
+using GarroVik.Shared;
 
-internal sealed class SqlUsageStore :
-   IDisposable
+// The time-series store on SQL Server (the settings' ConnectionStringMSSQL, else the local Data.mdf).
+internal sealed class MSSQLDatabase :
+   TimeSeriesDatabase
 {
     private SqlConnection conn;
-    private DailyFileLogger applicationLog;   
     private object _lockAccessToConnection= new object();
     Dictionary<Guid, string> _TableNameFromGroupID = new Dictionary<Guid, string>();
-    public SqlUsageStore(DailyFileLogger log)
+    public MSSQLDatabase() : this(Settings.Load().DataStorage) { }
+    public MSSQLDatabase(DataStorageSettings options) : base(options)
     {
-        this.applicationLog = log; 
     }
-    public static string DatabasePath = System.IO.Path.Combine(AlarmRepository.ApplicationDataFolder, @"InterComLogging", @"InterComLog.mdf");
+    public static string DatabasePath = System.IO.Path.Combine(new DirectoryHelper().GetUserDirectoryPath(), @"Data", @"Data.mdf");
     public static string DefaultConnectionString = string.Format(
         @"Server=LOCALHOST\SQLDEVELOPER2014;Initial Catalog=BruTile;Integrated Security=SSPI;MultipleActiveResultSets=true;AttachDbFilename={0}", DatabasePath);
-    public void Dispose()
-    {
-        this.ReleaseResources(true);
-        GC.SuppressFinalize(this);
-    }
-    protected void ReleaseResources(bool disposing)
-    {
-        this.Close();
-    }
     protected void LogError(System.Exception ex)
     {
+        this.Write("MSSQL database error: {0}", ex.Message);
     }
-    public void Open()
+    public override void Open()
     {
         if (this.conn != null)
             return;
-        if (System.IO.File.Exists(DatabasePath) == false)
+        string connectionString = this.options.ConnectionStringMSSQL;
+        if (string.IsNullOrWhiteSpace(connectionString) == true)
+            connectionString = DefaultConnectionString;
+        bool attachFile = connectionString.Contains("{0}") || connectionString.Contains(DatabasePath);
+        if (attachFile == true && System.IO.File.Exists(DatabasePath) == false)
         {
-            string localDatabaseFileName = System.IO.Path.Combine(AlarmRepository.ExecutingPath(), @"InterComLog.mdf");
+            string localDatabaseFileName = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Data.mdf");
             if (System.IO.File.Exists(localDatabaseFileName) == true)
             {
-                string localDatabaseFolder = System.IO.Path.GetDirectoryName(SqlUsageStore.DatabasePath);
+                string localDatabaseFolder = System.IO.Path.GetDirectoryName(MSSQLDatabase.DatabasePath);
                 if (System.IO.Directory.Exists(localDatabaseFolder) == false)
                 {
                     System.IO.Directory.CreateDirectory(localDatabaseFolder);
                 }
                 System.IO.File.Copy(localDatabaseFileName, DatabasePath);
-                this.applicationLog.WriteLine(ResourceStrings.Get(320411328));
+                this.Write(ResourceStrings.Get(320411328));
             }
             else
             {
-                this.applicationLog.WriteFormatted(ResourceStrings.Get(320411361), new object[] { localDatabaseFileName });
+                this.Write(ResourceStrings.Get(320411361), new object[] { localDatabaseFileName });
             }
         }
         try
         {
-            if (System.IO.File.Exists(DatabasePath) == true)
+            if (attachFile == false || System.IO.File.Exists(DatabasePath) == true)
             {
-                string connectionString = (AlarmRepository.GetInstance().DBConnection);
-                if (string.IsNullOrWhiteSpace(connectionString) == true)
-                    connectionString = DefaultConnectionString;
                 if (string.IsNullOrWhiteSpace(connectionString) == false && connectionString.Contains("{0}") == true)
                     connectionString = string.Format(connectionString, DatabasePath);
-                this.applicationLog.WriteFormatted(ResourceStrings.Get(320411161), new object[] { MaskPassword(connectionString) });
+                this.Write(ResourceStrings.Get(320411161), new object[] { MaskPassword(connectionString) });
                 lock (_lockAccessToConnection)
                 {
                     this.conn = new SqlConnection(connectionString); 
@@ -73,19 +69,22 @@ internal sealed class SqlUsageStore :
                         if (groupID.HasValue == true)
                         {
                             this._TableNameFromGroupID.Add(groupID.Value, tableName);
-                            this.SaveUsage(groupID.Value, 0, DateTime.Now, null);
                         }
                     }
+                    DateTime now = DateTime.Now;
+                    foreach (Guid groupID in new List<Guid>(this._TableNameFromGroupID.Keys))
+                        foreach (int state in this.GetStates(groupID))
+                            this.InsertRecord(groupID, state, now, null);
                 } 
             }
             else
             {
-                this.applicationLog.WriteFormatted("Local database filename not fount: '{0}'.", new object[] { DatabasePath });
+                this.Write("Local database filename not fount: '{0}'.", new object[] { DatabasePath });
             }
         }
         catch (System.Exception ex)
         {
-            this.applicationLog.WriteFormatted("Can't connect to intercom logging database, error: '{0}'.", new object[] { ex.Message });
+            this.Write("Can't connect to intercom logging database, error: '{0}'.", new object[] { ex.Message });
             if (this.conn != null)
             {
                 try
@@ -113,7 +112,7 @@ internal sealed class SqlUsageStore :
             return string.Empty;
         }
     }
-    public void Close()
+    public override void Close()
     {
         lock (_lockAccessToConnection)
         {
@@ -184,9 +183,60 @@ internal sealed class SqlUsageStore :
             }
         } 
     }
-    public void PruneOldEntries()
+    private List<int> GetStates(Guid groupID)
     {
-        DateTime minDateTime = DateTime.Now - TimeSpan.FromDays(30);
+        List<int> states = new List<int>();
+        using (SqlCommand cmd = new SqlCommand(string.Format(@"SELECT DISTINCT STATUS FROM {0}", this.GetTableName(groupID)), conn))
+        using (SqlDataReader reader = cmd.ExecuteReader())
+            while (reader.Read())
+                states.Add(reader.GetInt32(0));
+        return states;
+    }
+    public override void RemoveOldRecords()
+    {
+        this.DeleteHistoryBefore(this.OldestKept);
+    }
+    public override bool CheckAndPurgeIfNeeded()
+    {
+        lock (_lockAccessToConnection)
+        {
+            if (this.conn == null)
+                return false;
+            try
+            {
+                long size;
+                using (SqlCommand cmd = new SqlCommand(@"SELECT SUM(CAST(used_pages AS BIGINT)) * 8192 FROM sys.allocation_units", conn))
+                    size = Convert.ToInt64(cmd.ExecuteScalar());
+                if (size <= this.MaxBytes)
+                    return false;
+                DateTime? first = null, last = null;
+                foreach (string tableName in this._TableNameFromGroupID.Values)
+                {
+                    using (SqlCommand cmd = new SqlCommand(string.Format(@"SELECT MIN(TIME), MAX(TIME) FROM {0} WITH (NOLOCK)", tableName), conn))
+                    using (SqlDataReader reader = cmd.ExecuteReader())
+                        if (reader.Read() == true && reader.IsDBNull(0) == false)
+                        {
+                            DateTime min = reader.GetDateTime(0), max = reader.GetDateTime(1);
+                            first = first.HasValue && first < min ? first : min;
+                            last = last.HasValue && last > max ? last : max;
+                        }
+                }
+                if (first.HasValue == false)
+                    return false;
+                DateTime cutoff = this.PurgeCutoff(size, first.Value, last.Value);
+                this.Write("The database holds {0} bytes, over {1} GB: removing the samples before {2}.", size, this.options.MaxDatabaseSizeGB, cutoff);
+                this.DeleteHistoryBefore(cutoff);
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                this.LogError(ex);
+                return false;
+            }
+        }
+    }
+    private void DeleteHistoryBefore(DateTime minDateTime)
+    {
         foreach (string tableName in this.GetTableNames())
         {
             Guid? groupID = TryGetGroupIdFromTableName(tableName);
@@ -207,7 +257,9 @@ internal sealed class SqlUsageStore :
                 cmd.Parameters.AddWithValue("@MINTIME", minDateTime);
                 try
                 {
-                    cmd.ExecuteNonQuery();
+                    while (cmd.ExecuteNonQuery() == 1000)
+                    {
+                    }
                     int? numberOfItems = this.TryGetNumberOfItems(groupID);
                     if ((numberOfItems.HasValue == true) && (numberOfItems.Value == 0))
                         this.DeleteTable(groupID);
@@ -277,7 +329,7 @@ internal sealed class SqlUsageStore :
             } 
         }
     }
-    public void SaveUsage(Guid groupID, int state, DateTime time, double? value)
+    public override void InsertRecord(Guid groupID, int state, DateTime time, double? value)
     {
         if (this.conn == null)
             return;
@@ -313,20 +365,20 @@ internal sealed class SqlUsageStore :
             } 
         } 
     }
-    public TimedReading[] LoadUsage(Guid groupID, int sampleMethod, DateTime fromTime)
+    public override DataSample[] GetSamples(Guid groupID, int sampleMethod, DateTime fromTime)
     {
         if (this.conn == null)
-            return new TimedReading[0];
+            return new DataSample[0];
         string tableName = String.Empty;
         lock (_lockAccessToConnection)
         {
             if (this._TableNameFromGroupID.TryGetValue(groupID, out tableName) == false)
-                return new TimedReading[0];
-            List<TimedReading> result = new List<TimedReading>();                
+                return new DataSample[0];
+            List<DataSample> result = new List<DataSample>();                
             var query = new StringBuilder("SELECT TIME, VALUE FROM ");
             query.Append(string.Format("{0} WITH (NOLOCK)", tableName));
             query.Append(@" WHERE STATUS=@STATUS");
-            query.Append(@" AND TIME>@TIME");        
+            query.Append(@" AND TIME>@TIME ORDER BY TIME");
             using (SqlCommand cmd = new SqlCommand(query.ToString(), conn))
             {
                 cmd.Parameters.AddWithValue("@STATUS", sampleMethod);
@@ -336,12 +388,12 @@ internal sealed class SqlUsageStore :
                     System.Data.SqlClient.SqlDataReader reader = cmd.ExecuteReader();
                     while (reader.Read())
                     {
-                        TimedReading r = new TimedReading();
+                        DataSample r = new DataSample();
                         r.Timestamp = reader.GetDateTime(0);
                         if (reader.IsDBNull(1) == true)
-                            r.Reading = null; 
+                            r.Value = null; 
                         else
-                            r.Reading = reader.GetDouble(1); 
+                            r.Value = reader.GetDouble(1); 
                         result.Add(r);
                     }
                     reader.Close();

@@ -41,7 +41,7 @@ public class WorkspaceView : DevExpress.XtraEditors.XtraScrollableControl {
         InitializeComponent();
 
         this.DoubleBuffered = true;
-        Controller.GridChanged += new System.EventHandler(OnGridChanged);
+        Controller.addChannelConfigurationChanged(new System.EventHandler(OnGridChanged));
     }
 
     private void OnGridChanged(object sender, EventArgs e) {

@@ -4,11 +4,13 @@ namespace GarroVik
     using System.Drawing;
     using System.IO;
     using System.Runtime.Serialization;
-    using System.Xml;
+    using GarroVik.Shared;
 
     [DataContract(Namespace = "")]
-    internal class Settings
+    public class Settings
     {
+        private static Settings current;
+
         public Settings()
         {
             Appearance = new AppearanceSettings();
@@ -21,71 +23,49 @@ namespace GarroVik
         public string FileName { get; private set; }
 
         [DataMember]
-        public string ConfigurationName { get; set; }
+        public GeneralSettings General { get; set; } = new GeneralSettings();
 
         [DataMember]
-        public string Pin { get; set; }
+        public SecuritySettings Security { get; set; } = new SecuritySettings();
 
         [DataMember]
-        public EmailSettings Email { get; private set; }
+        public LicenseSettings License { get; set; } = new LicenseSettings();
 
         [DataMember]
-        public AppearanceSettings Appearance { get; private set; }
+        public StartupSettings Startup { get; set; } = new StartupSettings();
 
         [DataMember]
-        public ServiceSettings Service { get; private set; }
+        public DataStorageSettings DataStorage { get; set; } = new DataStorageSettings();
+
+        public string ConfigurationName { get => General.ConfigurationName; set => General.ConfigurationName = value; }
+
+        public string Pin { get => Security.Pin; set => Security.Pin = value; }
 
         [DataMember]
-        public DataExplorerSettings DataExplorer { get; private set; }
+        public EmailSettings Email { get; set; }
 
         [DataMember]
-        public string DBConnection { get; private set; }
+        public AppearanceSettings Appearance { get; set; }
 
         [DataMember]
-        public string LicenseEmail { get; set; }
+        public ServiceSettings Service { get; set; }
 
         [DataMember]
-        public string LicensePassword { get; set; }
+        public DataExplorerSettings DataExplorer { get; set; }
 
-        [DataMember]
-        public bool MinimizeToTray { get; set; }
+        public string DBConnection { get => DataStorage.ConnectionStringMSSQL; }
 
-        [DataMember]
-        public int AutoLockIdleTime { get; set; }
+        public string LicenseEmail { get => License.LicenseEmail; set => License.LicenseEmail = value; }
 
-        [DataMember]
-        public bool Locked { get; set; }
+        public string LicensePassword { get => License.LicensePassword; set => License.LicensePassword = value; }
 
-        public string PlainLicensePassword
-        {
-            get
-            {
-                if (string.IsNullOrEmpty(LicensePassword))
-                {
-                    return string.Empty;
-                }
+        public bool MinimizeToTray { get => Startup.MinimizeToTray; set => Startup.MinimizeToTray = value; }
 
-                try
-                {
-                    return CryptoHelper.Decrypt(LicensePassword);
-                }
-                catch (System.ArgumentException)
-                {
-                    return string.Empty;
-                }
-            }
+        public int AutoLockIdleTime { get => Security.AutoLockIdleTime; set => Security.AutoLockIdleTime = value; }
 
-            set
-            {
-                if (string.IsNullOrEmpty(value))
-                {
-                    LicensePassword = null;
-                    return;
-                }
+        public bool Locked { get => Security.Locked; set => Security.Locked = value; }
 
-                LicensePassword = CryptoHelper.Encrypt(value);
-            }
-        }
+        public string PlainLicensePassword { get => License.PlainLicensePassword; set => License.PlainLicensePassword = value; }
 
         [OnDeserializing]
         private void OnDeserializing(StreamingContext context)
@@ -172,13 +152,25 @@ namespace GarroVik
             this.MinimizeToTray = false;
         }
 
+        /// <summary>
+        /// The program's settings: settings.yaml in the user directory, read once and shared.
+        /// </summary>
+        public static Settings Load()
+        {
+            if (current == null)
+            {
+                string path = Path.Combine(new DirectoryHelper().GetUserDirectoryPath(), "settings.yaml");
+                current = File.Exists(path) ? FromFile(path) : new Settings { FileName = path };
+            }
+
+            return current;
+        }
+
         public static Settings FromFile(string path)
         {
             using (var fileStream = new FileStream(path, FileMode.Open))
             {
-                System.Runtime.Serialization.DataContractSerializer serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(Settings));
-
-                var settings = serializer.ReadObject(fileStream) as Settings;
+                var settings = FromStream(fileStream);
                 settings.FileName = path;
                 return settings;
             }
@@ -186,9 +178,12 @@ namespace GarroVik
 
         public static Settings FromStream(Stream stream)
         {
-            System.Runtime.Serialization.DataContractSerializer serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(Settings));
-
-            return serializer.ReadObject(stream) as Settings;
+            using (var reader = new StreamReader(stream))
+            {
+                var settings = SettingsYaml.Deserializer.Deserialize<Settings>(reader) ?? new Settings();
+                settings.OnDeserialized(default(StreamingContext));
+                return settings;
+            }
         }
 
         public void Save()
@@ -204,17 +199,15 @@ namespace GarroVik
 
                 this.FileName = path;
             };
+
+            Controller.OnSettingsChanged();
         }
 
         public void Save(Stream stream)
         {
-            XmlWriterSettings settings = new XmlWriterSettings() { Indent = true };
-
-            System.Runtime.Serialization.DataContractSerializer serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(Settings));
-
-            using (XmlWriter xw = XmlWriter.Create(stream, settings))
+            using (var writer = new StreamWriter(stream))
             {
-                serializer.WriteObject(xw, this);
+                SettingsYaml.Serializer.Serialize(writer, this);
             }
         }
     }
@@ -290,7 +283,9 @@ namespace GarroVik
         LicenseNotFound,
         OutOfInstalls,
         Expired,
-        Error
+        Error,
+        Revoked,
+        TooManyDevices
     }
 
     internal enum LicenseType
@@ -298,6 +293,8 @@ namespace GarroVik
         Basic,
         Advanced,
         Professional,
-        Evaluation
+        Evaluation,
+        Full,
+        Lite
     }
 }

@@ -5,7 +5,7 @@ public sealed class EmailSettingsPrompt {
     }
 
     public static bool PromptEmailSettings(IWin32Window owner) {
-        if (!AlarmRepository.IsPinRequired()) {
+        if (!AlarmRepository.IsPinEnabled()) {
             return true;
         }
         while (true) {
@@ -18,7 +18,7 @@ public sealed class EmailSettingsPrompt {
                 if (form.ShowDialog(owner) != DialogResult.OK) {
                     return false;
                 }
-                if (AlarmRepository.VerifyPin(form.GetText())) {
+                if (AlarmRepository.CheckPin(form.GetText())) {
                     return true;
                 }
                 if (MessageBoxHelper.Show(owner, ResourceStrings.Get(320442881), ResourceStrings.Get(320442920), MessageBoxButtons.RetryCancel, MessageBoxIcon.Hand) == DialogResult.Cancel) {

@@ -129,12 +129,12 @@ namespace GarroVik
 		private List<ChannelItem> GetAvailableChannels()
 		{
 			var newList = new List<ChannelItem>();
-			var list = DataEngine.GetAvailableChannels();
+			var list = HistoryCache.GetAvailableChannels();
 			foreach( ChannelID channel in list )
 			{
 				newList.Add( new ChannelItem( channel,
-					DataEngine.GetChannelElementName( channel ),
-					DataEngine.GetChannelIndexName( channel ) ) );
+					HistoryCache.GetElementName( channel ),
+					HistoryCache.GetChannelName( channel ) ) );
 			}
 			return newList.OrderBy( x => x.Text1 ).ThenBy( y => y.Text2 ).ToList();
 		}
@@ -205,12 +205,12 @@ namespace GarroVik
 				var task1 = Task.Run( () =>
 				{
 					if( channel1 != null )
-						samples1 = DataEngine.GetAllRecordedSamples( channel1, _clock.Now - timeSpan );
+						samples1 = HistoryCache.GetHistory( channel1, _clock.Now - timeSpan );
 				} );
 				var task2 = Task.Run( () =>
 				{
 					if( channel2 != null )
-						samples2 = DataEngine.GetAllRecordedSamples( channel2, _clock.Now - timeSpan );
+						samples2 = HistoryCache.GetHistory( channel2, _clock.Now - timeSpan );
 				} );
 				// Wait for both tasks to complete
 				Task.WaitAll( task1, task2 );

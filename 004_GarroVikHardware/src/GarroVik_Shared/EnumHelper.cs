@@ -10,7 +10,7 @@ namespace GarroVik
         /// </summary>
         /// <param name="e">enum value</param>
         /// <returns>description</returns>
-        public static string GetDescription(Enum e)
+        public static string GetDescription(this Enum e)
         {
             FieldInfo field = e.GetType().GetField(e.ToString());
             if (field == null) return e.ToString();

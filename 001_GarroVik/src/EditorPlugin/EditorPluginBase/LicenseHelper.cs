@@ -15,13 +15,13 @@ internal static class LicenseManager
     private static bool mLicensed;
     private static bool mBusy;
     private static System.Threading.Timer mTimer;
-    private static DailyFileLogger mLog;
+    private static Log mLog;
     private static LicenseType mLicenseType;
     private static DateTime mLastSyncDate;
     private static DateTime mExpireDate;
     private static EventHandler mLicenseTypeChanged;
 
-    private static string LicenseFilePath { get { return System.IO.Path.Combine(AlarmRepository.DataPath, BCNames.LICENSE_FILE_NAME); } }
+    private static string LicenseFilePath { get { return System.IO.Path.Combine(AlarmRepository.Folder, BCNames.LICENSE_FILE_NAME); } }
     public static bool IsValid() { return mLicensed; }
     private static void setLicensed(bool value) { if (mLicensed != value) { mLicensed = value; onLicenseTypeChanged(EventArgs.Empty); } }
     public static LicenseType GetLicenseType() { return mLicenseType; }
@@ -66,7 +66,7 @@ internal static class LicenseManager
         setLastSyncDate(DateTime.MinValue);
 
         // Create our 'log'
-        mLog = new DailyFileLogger("License", Path.Combine(AlarmRepository.DataPath, "LicenseLog.txt"));
+        mLog = new Log("License", Path.Combine(AlarmRepository.Folder, "Logs"));
 
         try
         {
@@ -107,11 +107,11 @@ internal static class LicenseManager
 
     private static LicenseServiceClient createLicenseServiceClient()
     {
-        // Create a low security binding
-        var binding = new System.ServiceModel.BasicHttpBinding(BasicHttpSecurityMode.Transport);
+        // The endpoint address is where we're going to find the license service (settings: License.ServerAddress)
+        var address = new EndpointAddress(AlarmRepository.Settings.License.ServerAddress);
 
-        // The endpoint address is where we're going to find the license service
-        var address = new EndpointAddress("https://licensing.example/API/LicenseService.svc");
+        // Create a low security binding (HTTPS, or plain HTTP for an http:// address)
+        var binding = new System.ServiceModel.BasicHttpBinding(address.Uri.Scheme == Uri.UriSchemeHttps ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None);
 
         // Make an instance of the service proxy class
         LicenseServiceClient client = new LicenseServiceClient(binding, address);
@@ -123,13 +123,13 @@ internal static class LicenseManager
         var machine = SystemInfo.Collect();
         var licenseRequest = new LicenseRequest
         {
-            Email = AlarmRepository.GetUser().LicenseEmail,
-            Password = AlarmRepository.GetUser().LicensePassword,
-            MachineName = machine.MachineName(),
-            OSVersion = machine.OsVersion(),
+            Email = AlarmRepository.Settings.LicenseEmail,
+            Password = AlarmRepository.Settings.LicensePassword,
+            MachineName = machine.MachineName,
+            OSVersion = machine.OsVersion,
             MachineKey = getMachineKey(machine)
         };
-        var version = Assembly.GetEntryAssembly().GetName().Version;
+        var version = (Assembly.GetEntryAssembly() ?? Assembly.GetExecutingAssembly()).GetName().Version;
         licenseRequest.BCVersion = version.ToString();
         return licenseRequest;
     }
@@ -149,7 +149,7 @@ internal static class LicenseManager
         }
         catch (Exception exc)
         {
-            mLog.WriteFormatted("Unable to load license file! {0}", new object[] { exc.Message });
+            mLog.Add("Unable to load license file! {0}", new object[] { exc.Message });
         }
         return null;
     }
@@ -219,7 +219,7 @@ internal static class LicenseManager
         try
         {
             // Valid license
-            mLog.WriteLine("Verify license with licensing.example");
+            mLog.Add("Verify license with licensing.example");
             var licenseStatus = verifyLicense();
             switch (licenseStatus)
             {
@@ -233,11 +233,11 @@ internal static class LicenseManager
                     break;
                 default: break;
             }
-            mLog.WriteFormatted("licensing.example completed with status '{0}'", new object[] { licenseStatus });
+            mLog.Add("licensing.example completed with status '{0}'", new object[] { licenseStatus });
         }
         catch (Exception exc)
         {
-            mLog.WriteFormatted("Failed to verify license! {0}", new object[] { exc.Message });
+            mLog.Add("Failed to verify license! {0}", new object[] { exc.Message });
         }
 
 
@@ -259,13 +259,13 @@ internal static class LicenseManager
     {
         StringBuilder hw = new StringBuilder();
         // Order matters: Don't change this, otherwise all existing licensed machines will fail CheckLicense and go into Eval
-        hw.Append(string.Format("{0:X4}", machine.SerialNumber()));
-        hw.Append(machine.DiskSerial());
+        hw.Append(string.Format("{0:X4}", machine.SerialNumber));
+        hw.Append(machine.DiskSerial);
         if (hw.Length > 32)
             hw.Length = 32;
 
         byte[] v1 = ASCIIEncoding.ASCII.GetBytes(hw.ToString());
-        v1 = CryptoHelper.ComputeSha256(v1);
+        v1 = System.Security.Cryptography.SHA256.Create().ComputeHash(v1);
 
         hw.Clear();
         for (int i = 0; i < 16; i++)
@@ -355,15 +355,15 @@ internal static class LicenseManager
         startTimer(false);
         try
         {
-            mLog.WriteLine("Verify license with licensing.example");
+            mLog.Add("Verify license with licensing.example");
             var licenseStatus = verifyLicense();
             setLicensed(licenseStatus == LicenseStatus.OK);
-            mLog.WriteFormatted("licensing.example completed with status '{0}'", new object[] { licenseStatus });
+            mLog.Add("licensing.example completed with status '{0}'", new object[] { licenseStatus });
             return licenseStatus;
         }
         catch (Exception exc)
         {
-            mLog.WriteFormatted("Failed to verify license! {0}", new object[] { exc.Message });
+            mLog.Add("Failed to verify license! {0}", new object[] { exc.Message });
             throw;
         }
         finally
@@ -397,9 +397,9 @@ internal static class LicenseManager
         req.Code = code;
         var machine = SystemInfo.Collect();
         req.MachineKey = getMachineKey(machine);
-        req.MachineName = machine.MachineName();
-        req.OSVersion = machine.OsVersion();
-        var version = Assembly.GetEntryAssembly().GetName().Version;
+        req.MachineName = machine.MachineName;
+        req.OSVersion = machine.OsVersion;
+        var version = (Assembly.GetEntryAssembly() ?? Assembly.GetExecutingAssembly()).GetName().Version;
         req.BCVersion = version.ToString();
 
         LicenseServiceClient client = createLicenseServiceClient();

@@ -1,3 +1,4 @@
+global using AlarmRepository = GarroVik.Controller;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -12,7 +13,7 @@ using DevExpress.XtraEditors;
 
 namespace GarroVik
 {
-    internal static class Controller
+    internal static partial class Controller
     {
         private static bool connected;
         private static Settings settings;
@@ -36,10 +37,10 @@ namespace GarroVik
 
         public static string Path
         {
-            get { return System.IO.Path.GetDirectoryName(Assembly.GetEntryAssembly().Location); }
+            get { return System.IO.Path.GetDirectoryName((Assembly.GetEntryAssembly() ?? Assembly.GetExecutingAssembly()).Location); }
         }
 
-        public static bool Connected
+        public static bool Locked
         {
             get
             {
@@ -330,10 +331,10 @@ namespace GarroVik
                 connected = true;
             }
             DeleteOldLogs();
-            AIDevice.Initialize();
+            HistoryCache.Initialize(mainLog);
             LoadDeviceTypes(Path);
-            GarroVik.Licensing.License.Initialize();
-            GarroVik.Licensing.License.AddChanged(new EventHandler(LicenseChanged));
+            LicenseManager.Initialize();
+            LicenseManager.AddStatusChangedHandler(new EventHandler(LicenseChanged));
             LoadDevices();
             InitializeCOMDevices();
             alarmTimer = new Timer();
@@ -369,15 +370,15 @@ namespace GarroVik
                 cleanupTimer.Dispose();
                 cleanupTimer = null;
             }
-            Email.Initialize();
+            Email.Cancel();
             CloseDevices(configuration, a);
             foreach (Log f in deviceLogs.Values)
             {
                 f.Dispose();
             }
             deviceLogs.Clear();
-            AIDevice.Shutdown();
-            GarroVik.Licensing.License.Shutdown();
+            HistoryCache.Shutdown();
+            LicenseManager.Shutdown();
             mainLog.Add(ay.acf(1543144517));
             mainLog.Dispose();
             mainLog = null;
@@ -419,7 +420,7 @@ namespace GarroVik
                                 }
                             }
                         }
-                        AIDevice.WriteExtraPort(new ChannelID(f.ID, 0), new double[] {(f.Active ? 1 : 0)});
+                        HistoryCache.Record(new ChannelID(f.ID, 0), f.Active ? 1 : 0);
                     }
                 }
             }
@@ -463,14 +464,14 @@ namespace GarroVik
                         GarroVik.Hardware.DevicePort f = GetPort((i as DeviceElement).PortID);
                         if (f != null)
                         {
-                            f.DataChanged -= new EventHandler<DataEventArgs>(PortDataChanged);
+                            f.DataChanged -= new EventHandler<DataSampleEventArgs>(PortDataChanged);
                         }
                     }
                 }
             }
         }
 
-        private static void PortDataChanged(object sender, DataEventArgs e)
+        private static void PortDataChanged(object sender, DataSampleEventArgs e)
         {
         }
 
@@ -485,11 +486,11 @@ namespace GarroVik
 
         private static bool New(GarroVik.Hardware.Device a)
         {
-            if (!GarroVik.Licensing.License.Valid())
+            if (!LicenseManager.IsValid())
             {
                 return false;
             }
-            LicenseType type = GarroVik.Licensing.License.Type();
+            LicenseType type = LicenseManager.GetLicenseType();
             switch (type)
             {
                 case LicenseType.Evaluation:
@@ -520,7 +521,7 @@ namespace GarroVik
             }
             deviceLogs.Clear();
 
-            if(GarroVik.Licensing.License.Valid())
+            if(LicenseManager.IsValid())
             {
                 foreach(GarroVik.Hardware.Device i in configuration.Devices)
                 {
@@ -558,7 +559,7 @@ namespace GarroVik
                 i.Close(b);
             }
             FinalizeCOMDevices();
-            AIDevice.Reset();
+            Array.ForEach(HistoryCache.GetAvailableChannels(), HistoryCache.ResetRecorder);
 
             if (b)
             {
@@ -592,7 +593,7 @@ namespace GarroVik
 
         private static string GetFolder()
         {
-            return System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), ay.acf(1543144559));
+            return System.IO.Path.Combine(System.IO.Path.GetDirectoryName((Assembly.GetEntryAssembly() ?? Assembly.GetExecutingAssembly()).Location), ay.acf(1543144559));
         }
 
         private static void DeleteOldLogs()
@@ -621,7 +622,7 @@ namespace GarroVik
                 if (soundPlayer == null)
                 {
                     string f = null;
-                    if (!a.DefaultSound)
+                    if (a.Sound != AlarmSound.Default)
                     {
                         f = a.SoundFile;
                     }
@@ -635,7 +636,7 @@ namespace GarroVik
                     }
                     if (soundPlayer != null)
                     {
-                        if (!a.DefaultSound)
+                        if (a.Sound != AlarmSound.Default)
                         {
                             if (a.Loop)
                             {
@@ -695,7 +696,7 @@ namespace GarroVik
             }
             StringBuilder b = new StringBuilder();
             b.AppendLine(string.Format(ay.acf(1543144695), e.Name, DateTime.Now));
-            Email.Send(ay.acf(1543144706), b.ToString());
+            Email.SendMessage(ay.acf(1543144706), b.ToString());
         }
         #endregion
 
@@ -746,7 +747,7 @@ namespace GarroVik
             }
         }
 
-        public static int LockPosition(int c)
+        public static int SnapToGrid(int c)
         {
             int x = Settings.Appearance.GridSize;
             return c + ((x >> 1) - ((c) % x) - ((x >> 1)));
@@ -762,10 +763,10 @@ namespace GarroVik
             {
                 foreach (Element i in p.Elements)
                 {
-                    i.X = LockPosition(i.X);
-                    i.Y = LockPosition(i.Y);
-                    i.Width = LockPosition(i.Width);
-                    i.Height = LockPosition(i.Height);
+                    i.X = SnapToGrid(i.X);
+                    i.Y = SnapToGrid(i.Y);
+                    i.Width = SnapToGrid(i.Width);
+                    i.Height = SnapToGrid(i.Height);
                 }
             }
             if (channelConfigurationChanged != null)
@@ -841,9 +842,10 @@ namespace GarroVik
             }
         }
 
-        public static void SaveConfiguration()
+        public static void Save()
         {
             configuration.Save();
+            ProjectSaved?.Invoke(null, EventArgs.Empty);
         }
 
         public static bool IsPinEnabled()
@@ -853,7 +855,7 @@ namespace GarroVik
 
         public static void SetPin(string c)
         {
-            settings.Pin = Tools.Hash(c);
+            settings.Pin = CryptoHelper.ComputeSha256(c);
         }
 
         public static bool CheckPin(string c)
@@ -866,7 +868,7 @@ namespace GarroVik
             {
                 return false;
             }
-            return Tools.Hash(c) == settings.Pin;
+            return CryptoHelper.ComputeSha256(c) == settings.Pin;
         }
 
         public static string[] GetConfigurations()
@@ -1154,7 +1156,7 @@ namespace GarroVik
         public static void AddDevice(GarroVik.Hardware.Device a)
         {
             configuration.Devices.Add(a);
-            SaveConfiguration();
+            Save();
             OpenDevice(a);
         }
 
@@ -1176,7 +1178,7 @@ namespace GarroVik
             // remove device.
             configuration.Devices.Remove(a);
             a.Dispose();
-            SaveConfiguration();
+            Save();
         }
 
         public static void RemoveReferences(GarroVik.Hardware.Device c)
@@ -1207,7 +1209,7 @@ namespace GarroVik
             {
                 RemoveElement(i);
             }
-            SaveConfiguration();
+            Save();
         }
 
         public static bool HasDevice(GarroVik.Hardware.Device c)
@@ -1238,7 +1240,7 @@ namespace GarroVik
 
         public static void UpdateDevice(GarroVik.Hardware.Device a)
         {
-            SaveConfiguration();
+            Save();
             a.Close();
             OpenDevice(a);
         }
@@ -1435,8 +1437,8 @@ namespace GarroVik
 
         static int Compare(GarroVik.Hardware.PortType a, GarroVik.Hardware.PortType b)
         {
-            string sa = a.@Description();
-            string sb = b.@Description();
+            string sa = EnumHelper.GetDescription(a);
+            string sb = EnumHelper.GetDescription(b);
             return string.Compare(sa, sb);
         }
 
@@ -1489,7 +1491,7 @@ namespace GarroVik
                 {
                     if (d.Enabled)
                     {
-                        if (d is GarroVik.Hardware.DoubleDependValuesDevicePort && (d as GarroVik.Hardware.DoubleDependValuesDevicePort).InputPortID == c.ID)
+                        if (d is GarroVik.Hardware.IControlPort && (d as GarroVik.Hardware.IControlPort).InputPortID == c.ID)
                         {
                             d.Invalidate();
                         }
@@ -1558,9 +1560,9 @@ namespace GarroVik
         {
             lock (c.Device.Ports)
             {
-                if (c is GarroVik.Hardware.DoubleDependValuesDevicePort)
+                if (c is GarroVik.Hardware.IControlPort)
                 {
-                    GarroVik.Hardware.DevicePort i = c.Device.Ports.FirstOrDefault(e => e.ID == (c as GarroVik.Hardware.DoubleDependValuesDevicePort).InputPortID); // an input GarroVik.Hardware.DevicePort (e.g. dutycycle)
+                    GarroVik.Hardware.DevicePort i = c.Device.Ports.FirstOrDefault(e => e.ID == (c as GarroVik.Hardware.IControlPort).InputPortID); // an input GarroVik.Hardware.DevicePort (e.g. dutycycle)
                     if(i == null)
                     {
                         return;
@@ -1595,9 +1597,9 @@ namespace GarroVik
             {
                 foreach(GarroVik.Hardware.DevicePort i in c.Device.Ports)
                 {
-                    if (i is GarroVik.Hardware.DoubleDependValuesDevicePort)
+                    if (i is GarroVik.Hardware.IControlPort)
                     {
-                        if ((i as GarroVik.Hardware.DoubleDependValuesDevicePort).InputPortID == c.ID)
+                        if ((i as GarroVik.Hardware.IControlPort).InputPortID == c.ID)
                         {
                             DeletePort(i, true); // an output GarroVik.Hardware.DevicePort (e.g. Analog Output) as a dependant on an Input GarroVik.Hardware.DevicePort (e.g. DutyCycle).
                         }
@@ -1678,6 +1680,110 @@ namespace GarroVik
                 configuration.Processes.Insert(t, a);
                 configuration.Save();
             }
+        }
+        #endregion
+        #region Main window
+
+        public static event EventHandler SettingsChanged;
+
+        public static event EventHandler ProjectSaved;
+
+        public static bool LayoutMode { get; set; }
+
+        public static bool ShowHiddenElements
+        {
+            get { return LayoutMode; }
+        }
+
+        public static bool SoftwareUpdateFound
+        {
+            get { return false; }
+        }
+
+        public static GarroVik.Hardware.Device Device
+        {
+            get { return configuration == null ? null : configuration.Devices.FirstOrDefault(e => e.Active); }
+        }
+
+        internal static void OnSettingsChanged()
+        {
+            SettingsChanged?.Invoke(null, EventArgs.Empty);
+        }
+
+        public static bool IsPrivileged()
+        {
+            return !Locked;
+        }
+
+        public static AlarmElement[] GetAlarms()
+        {
+            return GetElements().OfType<AlarmElement>().ToArray();
+        }
+
+        public static GarroVik.Hardware.DevicePort AddDevicePort(string deviceName, string portName, int baudRate)
+        {
+            GarroVik.Hardware.Device d = GetDevice(deviceName);
+            if (d == null)
+            {
+                d = new GarroVik.Hardware.Device();
+                d.Name = deviceName;
+                d.InterfaceType = InterfaceType.Serial;
+                d.SerialPort = int.Parse(new string(portName.Where(char.IsDigit).ToArray()));
+                d.BaudRate = baudRate;
+                AddDevice(d);
+            }
+            foreach (int number in GetAddresses(d.ID))
+            {
+                GarroVik.Hardware.PortType[] types = GetPortTypes(d.ID, number);
+                if (types.Length > 0)
+                {
+                    return AddPort(d, number, types[0]);
+                }
+            }
+            throw new InvalidOperationException(string.Format("{0} has no free port.", d.Name));
+        }
+
+        public static Endpoint[] GetSourceEndpoints()
+        {
+            return GetElements().Where(e => !(e is ProfileElement) && e.GetAvailableChannels().Length > 0).Select(e => new Endpoint(e, GetEndpointProperty(e))).ToArray();
+        }
+
+        public static Endpoint[] GetDestinationEndpoints()
+        {
+            return GetElements().Where(e => e is GlobalVariableElement || e is ToggleSwitchElement || e is ButtonElement || (e is DeviceElement && e.HasUserControl)).Select(e => new Endpoint(e, GetEndpointProperty(e))).ToArray();
+        }
+
+        private static string GetEndpointProperty(Element e)
+        {
+            return (e is ToggleSwitchElement || e is ButtonElement) ? nameof(ToggleSwitchElement.State) : nameof(GlobalVariableElement.Value);
+        }
+
+        public static int GetDeviceClassAssignment(Element e)
+        {
+            return configuration.Devices.IndexOf(GetDeviceByPort((e as DeviceElement)?.PortID ?? Guid.Empty));
+        }
+
+        public static void SetDeviceClassAssignment(Element e, int index)
+        {
+            DeviceElement de = e as DeviceElement;
+            GarroVik.Hardware.DevicePort p = de == null ? null : GetPort(de.PortID);
+            if (p == null || index < 0 || index >= configuration.Devices.Count || configuration.Devices[index] == p.Device)
+            {
+                return;
+            }
+            GarroVik.Hardware.Device target = configuration.Devices[index];
+            if (!GetPortTypes(target.ID, p.Number).Contains(p.PortType))
+            {
+                return;
+            }
+            p.Device.RemovePort(p);
+            target.AddPort(p);
+            UpdateDevice(target);
+        }
+
+        public static int GetMaximumDeviceClassId(Element e)
+        {
+            return configuration.Devices.Count - 1;
         }
         #endregion
         public static class Creator

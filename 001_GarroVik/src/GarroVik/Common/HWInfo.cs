@@ -43,6 +43,20 @@ internal sealed class SystemInfo
         ret.MachineName = Environment.MachineName;
         ret.OsVersion = Environment.OSVersion.VersionString;
 
+        if (Environment.OSVersion.Platform == PlatformID.Unix)
+        {
+            // Linux: the machine id (32 hex digits, fixed at install) stands for the volume serial and the disk serial
+            string id = new[] { "/etc/machine-id", "/var/lib/dbus/machine-id" }.Where(File.Exists).Select(f => File.ReadAllText(f).Trim()).FirstOrDefault(f => f.Length >= 32);
+            if (id == null)
+            {
+                throw new Exception("HWInfo is null");
+            }
+            ret.VolumeName = string.Empty;
+            ret.SerialNumber = Convert.ToUInt32(id.Substring(0, 8), 16);
+            ret.DiskSerial = id.Substring(8, 24).ToUpperInvariant();
+            return ret;
+        }
+
         DriveInfo drive = DriveInfo.GetDrives().FirstOrDefault(info => info.RootDirectory.ToString().StartsWith("C"));
         if (drive == null)
         {

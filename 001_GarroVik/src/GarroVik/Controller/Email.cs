@@ -51,7 +51,7 @@ namespace GarroVik
 
 		public static NM::SmtpClient CreateClient()
 		{
-			return CreateClient(D.GetSettings().Email);
+			return CreateClient(D.Settings.Email);
 		}
 
 		public static NM::SmtpClient CreateClient(EmailSettings email)
@@ -60,7 +60,7 @@ namespace GarroVik
 			{
 				Host = email.SmtpHost,
 				Port = email.SmtpPort,
-				Credentials = new NM::NetworkCredential(email.Username, email.PlainPassword),
+				Credentials = new Net::NetworkCredential(email.Username, email.PlainPassword),
 				EnableSsl = email.UseSSL
 			};
 		}
@@ -85,17 +85,17 @@ namespace GarroVik
 			{
 				return false;
 			}
-			if (D.GetSettings().Email.Recipients.Count == 0)
+			if (D.Settings.Email.Recipients.Count == 0)
 			{
 				return false;
 			}
-			if (string.IsNullOrEmpty(D.GetSettings().Email.Username))
+			if (string.IsNullOrEmpty(D.Settings.Email.Username))
 			{
 				return false;
 			}
 			_msg = new NM::MailMessage();
-			D.GetSettings().Email.Recipients.ForEach(_msg.To.Add);
-			_msg.From = new NM::MailAddress(D.GetSettings().Email.Username, "Bru User");
+			D.Settings.Email.Recipients.ForEach(_msg.To.Add);
+			_msg.From = new NM::MailAddress(D.Settings.Email.Username, "Bru User");
 			_msg.Subject = subject;
 			_msg.Body = body;
 			_spc = CreateClient();
@@ -135,5 +135,21 @@ namespace GarroVik
 				new EmailService("AOL","smtp.aol.com",465,true)
 			}.ToArray();
 		}
+	}
+
+	class EmailService
+	{
+		public EmailService(S name, S host, I port, B useSsl)
+		{
+			Name = name;
+			Host = host;
+			Port = port;
+			UseSSL = useSsl;
+		}
+
+		public S Name { get; private set; }
+		public S Host { get; private set; }
+		public I Port { get; private set; }
+		public B UseSSL { get; private set; }
 	}
 }

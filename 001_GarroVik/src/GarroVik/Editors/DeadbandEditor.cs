@@ -52,9 +52,9 @@ namespace GarroVik
             DeadbandPort port = Port as DeadbandPort;
             inputPortCombo.Properties.Items.Clear();
             List<DevicePort> ports = new List<DevicePort>();
-            ports.AddRange(Controller.GetConfiguredPorts(port.Device, PortType.HoldingRegister));
-            ports.AddRange(Controller.GetConfiguredPorts(port.Device, PortType.InputRegister));
-            ports.AddRange(Controller.GetConfiguredPorts(port.Device, PortType.Stream));
+            ports.AddRange(Controller.GetPorts(port.Device, PortType.AnalogInput));
+            ports.AddRange(Controller.GetPorts(port.Device, PortType.OWTemp));
+            ports.AddRange(Controller.GetPorts(port.Device, PortType.SPISensor));
             foreach (DevicePort p in ports)
             {
                 this.inputPortCombo.Properties.Items.Add(new ListItem<Guid>(p.ID, Controller.GetPortName(p)));
@@ -75,7 +75,7 @@ namespace GarroVik
             displayChannelCombo.SelectedIndex = port.PrimaryDisplayChannel;
             reverseToggle.IsOn = port.Reversed;
             pwmToggle.IsOn = port.Pwm;
-            var pwmAvailable = Port.Device != null && Controller.GetAvailablePortTypes(Port.Device.ID, Port.Number).Contains(PortType.PwmDeadband);
+            var pwmAvailable = Port.Device != null && Controller.GetPortTypes(Port.Device.ID, Port.Number).Contains(PortType.PWMOutput);
             this.pwmToggle.Enabled = pwmAvailable;
             if (!pwmAvailable)
             {

@@ -173,7 +173,7 @@ public sealed class DeviceMonitorForm : XtraForm
 					return;
 				}
 
-				if (_device.InterfaceType == Device.DeviceInterfaceType.Network)
+				if (_device.InterfaceType == InterfaceType.Tcp)
 				{
 					this.Text = string.Format(
 						Resources.SerialForm_Network,
@@ -198,7 +198,7 @@ public sealed class DeviceMonitorForm : XtraForm
 			return;
 		}
 
-		if (_device.InterfaceType == Device.DeviceInterfaceType.Network)
+		if (_device.InterfaceType == InterfaceType.Tcp)
 		{
 			this.Text = string.Format(
 				Resources.SerialForm_Network,

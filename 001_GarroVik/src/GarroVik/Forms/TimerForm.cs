@@ -167,7 +167,7 @@ public sealed class TimerEditForm : XtraForm
 
 		timerBox1.SetElement(timer);
 
-		var alarms = AlarmRepository.It.GetAlarms();
+		var alarms = AlarmRepository.GetAlarms();
 
 		// Alarm 1
 		imageComboBoxEdit2.Properties.Items.Add(ResourceStrings.Get(320418956), null, -1);
@@ -308,7 +308,7 @@ public sealed class TimerEditForm : XtraForm
 			return;
 		}
 
-		AlarmRepository.UpdateElement();
+		AlarmRepository.Save();
 
 		OnSaved(EventArgs.Empty);
 	}

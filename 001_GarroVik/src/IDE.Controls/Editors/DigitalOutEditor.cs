@@ -32,9 +32,9 @@ namespace GarroVik
 
             int[] availablePorts;
             if (port.DualThrowPortNum >= 0)
-                availablePorts = Controller.GetAvailablePorts(Port.Device.ID, PortType.DigitalOut, port.DualThrowPortNum);
+                availablePorts = Controller.GetAddresses(Port.Device.ID, PortType.DigitalOutput, port.DualThrowPortNum);
             else
-                availablePorts = Controller.GetAvailablePorts(Port.Device.ID, PortType.DigitalOut);
+                availablePorts = Controller.GetAddresses(Port.Device.ID, PortType.DigitalOutput);
 
             edtDualThrowPort.Properties.Items.Clear();
             edtDualThrowPort.Properties.Items.Add(new ListItem<int>(-1, "None"));

@@ -73,15 +73,15 @@ public sealed partial class ElementView : XtraUserControl
 
         pnlStateButton.BackgroundImage = ImageTinter.Tint(ImageResources.GetBitmap5(), ThemeColors.IconColor());
         pnlStateButton.BackgroundImageLayout = ImageLayout.Center;
-        pnlStateButton.Visible = !AlarmRepository.IsRunning();
+        pnlStateButton.Visible = !AlarmRepository.Locked;
 
         DoubleBuffered = true;
         SetElementSlot(32);
         lblUnits.Visible = false;
 
-        pnlLockEdit.Visible = !AlarmRepository.IsRunning();
+        pnlLockEdit.Visible = !AlarmRepository.Locked;
 
-        AlarmRepository.AddModeChanged(ModeChanged);
+        AlarmRepository.addConfigurationChanged(ModeChanged);
 
         pnlLockEdit.MouseDown += Drag_MouseDown;
         pnlLockEdit.MouseUp += Drag_MouseUp;
@@ -163,7 +163,7 @@ public sealed partial class ElementView : XtraUserControl
         DeviceElement dev = GetElement() as DeviceElement;
         if (dev != null)
         {
-            DevicePort port = AlarmRepository.GetDevicePort(dev.PortID);
+            DevicePort port = AlarmRepository.GetPort(dev.PortID);
             if (port == null)
             {
                 return;
@@ -171,11 +171,11 @@ public sealed partial class ElementView : XtraUserControl
 
             if (!port.Enabled)
             {
-                AlarmRepository.EnablePort(port, true);
+                AlarmRepository.SetOnlyPort(port, true);
             }
             else
             {
-                AlarmRepository.DisablePort(port, true);
+                AlarmRepository.DeletePort(port, true);
             }
             UpdateStateButton(true);
         }
@@ -193,7 +193,7 @@ public sealed partial class ElementView : XtraUserControl
                 case Visibility.Default:
                     return true;
                 case Visibility.HiddenLocked:
-                    return !AlarmRepository.IsRunning();
+                    return !AlarmRepository.Locked;
             }
             return false;
         }
@@ -324,7 +324,7 @@ public sealed partial class ElementView : XtraUserControl
             return;
         }
 
-        if (GetElement().NameVisibility == Visibility.HiddenLocked && AlarmRepository.IsRunning())
+        if (GetElement().NameVisibility == Visibility.HiddenLocked && AlarmRepository.Locked)
         {
             return;
         }
@@ -332,7 +332,7 @@ public sealed partial class ElementView : XtraUserControl
         TextAlignment align = GetElement().NameAlignment;
         if (align == TextAlignment.Default)
         {
-            align = AlarmRepository.GetOptions().Appearance.Element.NameAlignment;
+            align = AlarmRepository.Settings.Appearance.Element.NameAlignment;
         }
 
         Font font = ThemeFonts.RegularFont();
@@ -357,7 +357,7 @@ public sealed partial class ElementView : XtraUserControl
         TextAlignment align = GetElement().NameAlignment;
         if (align == TextAlignment.Default)
         {
-            align = AlarmRepository.GetOptions().Appearance.Element.NameAlignment;
+            align = AlarmRepository.Settings.Appearance.Element.NameAlignment;
         }
 
         Font font = ThemeFonts.RegularFont();
@@ -571,7 +571,7 @@ public sealed partial class ElementView : XtraUserControl
                     Visible = false;
                     break;
                 case Visibility.HiddenLocked:
-                    Visible = !AlarmRepository.IsRunning();
+                    Visible = !AlarmRepository.Locked;
                     break;
             }
         }
@@ -588,7 +588,7 @@ public sealed partial class ElementView : XtraUserControl
                 Appearance.Options.UseBorderColor = false;
                 break;
             case Visibility.HiddenLocked:
-                if (AlarmRepository.IsRunning())
+                if (AlarmRepository.Locked)
                 {
                     Appearance.Options.UseBorderColor = true;
                     Appearance.BorderColor = Color.Pink;
@@ -612,7 +612,7 @@ public sealed partial class ElementView : XtraUserControl
             case Visibility.HiddenLocked:
                 if (_chart != null)
                 {
-                    _chart.Titles[0].Visibility = AlarmRepository.IsRunning() ? DefaultBoolean.False : DefaultBoolean.True;
+                    _chart.Titles[0].Visibility = AlarmRepository.Locked ? DefaultBoolean.False : DefaultBoolean.True;
                 }
                 break;
             default:
@@ -659,7 +659,7 @@ public sealed partial class ElementView : XtraUserControl
                         GaugeStyle style = GetElement().Appearance.CircularGaugeOptions.Style;
                         if (style == GaugeStyle.Default)
                         {
-                            style = AlarmRepository.GetOptions().Appearance.Element.CircularGaugeOptions.Style;
+                            style = AlarmRepository.Settings.Appearance.Element.CircularGaugeOptions.Style;
                         }
                         if (style == GaugeStyle.Basic)
                         {
@@ -722,7 +722,7 @@ public sealed partial class ElementView : XtraUserControl
                         GaugeStyle style = GetElement().Appearance.DigitalGaugeOptions.Style;
                         if (style == GaugeStyle.Default)
                         {
-                            style = AlarmRepository.GetOptions().Appearance.Element.DigitalGaugeOptions.Style;
+                            style = AlarmRepository.Settings.Appearance.Element.DigitalGaugeOptions.Style;
                         }
                         if (style == GaugeStyle.Basic)
                         {
@@ -741,7 +741,7 @@ public sealed partial class ElementView : XtraUserControl
                         DigitalGaugeMode mode = GetElement().Appearance.DigitalGaugeOptions.Mode;
                         if (mode == DigitalGaugeMode.Default)
                         {
-                            mode = AlarmRepository.GetOptions().Appearance.Element.DigitalGaugeOptions.Mode;
+                            mode = AlarmRepository.Settings.Appearance.Element.DigitalGaugeOptions.Mode;
                         }
                         switch (mode)
                         {
@@ -775,7 +775,7 @@ public sealed partial class ElementView : XtraUserControl
                         GaugeStyle style = GetElement().Appearance.LinearGaugeOptions.Style;
                         if (style == GaugeStyle.Default)
                         {
-                            style = AlarmRepository.GetOptions().Appearance.Element.LinearGaugeOptions.Style;
+                            style = AlarmRepository.Settings.Appearance.Element.LinearGaugeOptions.Style;
                         }
                         if (style == GaugeStyle.Basic)
                         {
@@ -971,7 +971,7 @@ public sealed partial class ElementView : XtraUserControl
             }
             else
             {
-                _button.Enabled = !AlarmRepository.IsRunning();
+                _button.Enabled = !AlarmRepository.Locked;
             }
 
             _button.Text = DisplayName;
@@ -1008,7 +1008,7 @@ public sealed partial class ElementView : XtraUserControl
             }
             else
             {
-                _toggleSwitch.Enabled = !AlarmRepository.IsRunning();
+                _toggleSwitch.Enabled = !AlarmRepository.Locked;
             }
 
             lblName.Visible = true;
@@ -1110,7 +1110,7 @@ public sealed partial class ElementView : XtraUserControl
         DeviceElement dev = GetElement() as DeviceElement;
         if (dev != null)
         {
-            DevicePort port = AlarmRepository.GetDevicePort(dev.PortID);
+            DevicePort port = AlarmRepository.GetPort(dev.PortID);
             if (port == null)
             {
                 return;
@@ -1137,11 +1137,11 @@ public sealed partial class ElementView : XtraUserControl
                 default:
                     if (GetElement().HasUserControl)
                     {
-                        pnlStateButton.Visible = IsSelected && (!AlarmRepository.IsRunning() || GetElement().UserControl);
+                        pnlStateButton.Visible = IsSelected && (!AlarmRepository.Locked || GetElement().UserControl);
                     }
                     else
                     {
-                        pnlStateButton.Visible = IsSelected && !AlarmRepository.IsRunning();
+                        pnlStateButton.Visible = IsSelected && !AlarmRepository.Locked;
                     }
                     break;
             }
@@ -1435,7 +1435,7 @@ public sealed partial class ElementView : XtraUserControl
         }
         else if (GetElement() is DeviceElement)
         {
-            DevicePort port = AlarmRepository.GetDevicePort((GetElement() as DeviceElement).PortID);
+            DevicePort port = AlarmRepository.GetPort((GetElement() as DeviceElement).PortID);
             if (port == null)
             {
                 WriteValueToControl("(null)", "Edit to configure");
@@ -1860,7 +1860,7 @@ public sealed partial class ElementView : XtraUserControl
 
         _resize = true;
 
-        int gridSize = AlarmRepository.GetOptions().Appearance.GridSize;
+        int gridSize = AlarmRepository.Settings.Appearance.GridSize;
         Point p = Parent.PointToClient(Control.MousePosition);
         p.X += pnlLockEdit.Width - _position.X + (gridSize >> 1);
         p.Y -= _position.Y - (gridSize >> 1);
@@ -1918,7 +1918,7 @@ public sealed partial class ElementView : XtraUserControl
         _drag = false;
         if (_resize)
         {
-            AlarmRepository.MarkModified();
+            AlarmRepository.Save();
         }
 
         _resize = false;
@@ -1949,7 +1949,7 @@ public sealed partial class ElementView : XtraUserControl
 
         _resizeContainer = true;
 
-        int gridSize = AlarmRepository.GetOptions().Appearance.GridSize;
+        int gridSize = AlarmRepository.Settings.Appearance.GridSize;
         Point p = Parent.PointToClient(Control.MousePosition);
         int width = p.X - Location.X + (gridSize >> 1);
         if (width < 50)
@@ -1977,7 +1977,7 @@ public sealed partial class ElementView : XtraUserControl
 
         if (_resizeContainer)
         {
-            AlarmRepository.MarkModified();
+            AlarmRepository.Save();
         }
 
         _resizeContainer = false;
@@ -1991,7 +1991,7 @@ public sealed partial class ElementView : XtraUserControl
 
     private void ModeChanged(object sender, EventArgs e)
     {
-        pnlLockEdit.Visible = pnlResize.Visible = !AlarmRepository.IsRunning();
+        pnlLockEdit.Visible = pnlResize.Visible = !AlarmRepository.Locked;
 
         if (_button != null)
         {
@@ -2001,7 +2001,7 @@ public sealed partial class ElementView : XtraUserControl
             }
             else
             {
-                _button.Enabled = !AlarmRepository.IsRunning();
+                _button.Enabled = !AlarmRepository.Locked;
             }
         }
 
@@ -2013,7 +2013,7 @@ public sealed partial class ElementView : XtraUserControl
             }
             else
             {
-                _toggleSwitch.Enabled = !AlarmRepository.IsRunning();
+                _toggleSwitch.Enabled = !AlarmRepository.Locked;
             }
         }
 
@@ -2285,7 +2285,7 @@ public sealed partial class ElementView : XtraUserControl
 
     private void HandleEnableButtonClicked()
     {
-        if (AlarmRepository.IsRunning() && !GetElement().UserControl)
+        if (AlarmRepository.Locked && !GetElement().UserControl)
         {
             return;
         }
@@ -2303,7 +2303,7 @@ public sealed partial class ElementView : XtraUserControl
         DeviceElement devEl = GetElement() as DeviceElement;
         if (devEl != null)
         {
-            DevicePort port = AlarmRepository.GetDevicePort(devEl.PortID);
+            DevicePort port = AlarmRepository.GetPort(devEl.PortID);
             if (port == null)
             {
                 return;

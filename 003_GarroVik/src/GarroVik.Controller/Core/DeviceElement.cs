@@ -27,10 +27,10 @@ namespace GarroVik
 					return false;
 				switch (port.PortType)
 				{
-					case PortType.Analog:
-					case PortType.Daq:
-					case PortType.Varispeed:
-					case PortType.VirtualDevice:
+					case PortType.AnalogInput:
+					case PortType.DigitalInput:
+					case PortType.OWTemp:
+					case PortType.SPISensor:
 					case PortType.Hydrometer:
 					case PortType.Counter:
 						return false;
@@ -61,7 +61,7 @@ namespace GarroVik
 
 		public void RefreshPort()
 		{
-			port = Controller.FindPort(PortID);
+			port = Controller.GetPort(PortID);
 
 			if (port != null)
 			{
@@ -74,14 +74,14 @@ namespace GarroVik
 		{
 			ValueChanged();
 
-			DataEngine.Post(new ChannelID() { ElementID = ChannelID, Index = e.Index }, e.Sample.Value);
+			HistoryCache.Record(new ChannelID() { ElementID = ChannelID, Index = e.Index }, e.Sample.Value);
 		}
 		#endregion
 
 		#region Methods
 		protected override int GetChannelCount()
 		{
-			var port = Controller.FindPort(PortID);
+			var port = Controller.GetPort(PortID);
 			if (port == null)
 				return 0;
 			return port.GetChannelCount();
@@ -89,7 +89,7 @@ namespace GarroVik
 
 		public override string GetChannelName(int index)
 		{
-			var port = Controller.FindPort(PortID);
+			var port = Controller.GetPort(PortID);
 			if (port == null)
 				return string.Empty;
 			return port.GetChannelName(index);

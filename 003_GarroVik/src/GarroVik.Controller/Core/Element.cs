@@ -99,7 +99,7 @@ namespace GarroVik
 
 		public virtual void ValueChanged()
 		{
-			Controller.ElementValueChanged(this);
+			Controller.UpdateWorkspace();
 		}
 
 		public Visibility Visibility
@@ -120,7 +120,7 @@ namespace GarroVik
 
 		public TextAlignment NameAlignment
 		{
-			get { return (Appearance.NameAlignment == TextAlignment.NotSet) ? Controller.Settings.Appearance.Element.NameAlignment : Appearance.NameAlignment; }
+			get { return (Appearance.NameAlignment == TextAlignment.Default) ? Controller.Settings.Appearance.Element.NameAlignment : Appearance.NameAlignment; }
 		}
 
 		public FontSettings NameFont
@@ -145,7 +145,7 @@ namespace GarroVik
 
 		public TextAlignment ValueAlignment
 		{
-			get { return (Appearance.ValueAlignment == TextAlignment.NotSet) ? Controller.Settings.Appearance.Element.ValueAlignment : Appearance.ValueAlignment; }
+			get { return (Appearance.ValueAlignment == TextAlignment.Default) ? Controller.Settings.Appearance.Element.ValueAlignment : Appearance.ValueAlignment; }
 		}
 
 		public int? ValueForeColor
@@ -187,6 +187,8 @@ namespace GarroVik
 
 			return channels.ToArray();
 		}
+
+		protected static string _(string text, string context) { return Translation.Get(text, context); }
 
 		protected virtual int GetChannelCount() { return 0; }
 		public virtual string GetChannelName(int index) { return string.Empty; }

@@ -32,7 +32,7 @@ else if (value > 3600) value = 3600; loggingFrequency = value; } }
 			set
 			{
 				variableType = value;
-				Variable = ScriptVariableTypes.CreateVariable(variableType);
+				Variable = VariableFactory.CreateVariable(variableType);
 				Variable.Precision = Precision;
 				Variable.Format = Format;
 				

@@ -87,7 +87,7 @@ namespace GarroVik
 		#region Properties
 		public TimeSpan Value
 		{
-			get { return (Type == TimerType.Up) ? (resetTimeSpan + sw.Elapsed + calSpan) : (resetTimeSpan - sw.Elapsed + calSpan); }
+			get { return (Type == TimerType.CountUp) ? (resetTimeSpan + sw.Elapsed + calSpan) : (resetTimeSpan - sw.Elapsed + calSpan); }
 			set 
 			{
 				TimeSpan setValue = value;
@@ -101,7 +101,7 @@ namespace GarroVik
 				if (sw == null)
 					sw = new Stopwatch();
 
-				if (Type == TimerType.Up)
+				if (Type == TimerType.CountUp)
 					calSpan = setValue - sw.Elapsed - ResetValue;
 				else
 					calSpan = setValue - resetTimeSpan + sw.Elapsed;

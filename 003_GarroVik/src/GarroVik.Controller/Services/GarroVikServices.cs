@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using System.ServiceModel;
 using GarroVik.Hardware;
 using GarroVik;
-using CoreWCF;
 
 namespace GarroVik.LicensingServiceReference
 {

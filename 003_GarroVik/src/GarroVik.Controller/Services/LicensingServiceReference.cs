@@ -6,7 +6,6 @@ namespace GarroVik.LicensingServiceReference
     using System.ComponentModel;
     using System.Diagnostics;
     using System.CodeDom.Compiler;
-    using GarroVik.Services;
 
     [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [DataContractAttribute(Name="LicenseRequest", Namespace="http://schemas.datacontract.org/2004/07/BruServer")]

@@ -18,7 +18,7 @@ public sealed class PortCalibrationForm: XtraForm {
     public PortCalibrationForm() {
         InitializeComponent();
         deviceComboBox.Properties.Items.Clear();
-        foreach(var device in AlarmRepository.GetInstance().Devices) {
+        foreach(var device in AlarmRepository.Configuration.Devices) {
             deviceComboBox.Properties.Items.Add(new NamedValue<Hardware.Device>(device, device.Name));
         }
         precisionComboBox.Properties.TextEditStyle = TextEditStyles.HideTextEditor;
@@ -64,7 +64,7 @@ public sealed class PortCalibrationForm: XtraForm {
     }
 
     private void LoadElement() {
-        var devicePort = AlarmRepository.FindDevicePort(element.PortID);
+        var devicePort = AlarmRepository.GetPort(element.PortID);
         if(devicePort == null) return;
         lock(devicePort.Device.Ports) {
             Text = string.Format(ResourceStrings.Get(320437263), TimerTypeFormatter.Format(devicePort.PortType));
@@ -150,13 +150,13 @@ public sealed class PortCalibrationForm: XtraForm {
             if(portControl != null) {
                 portControl.CommitEditsToPort(errorProvider);
                 if(portControl.GetDevicePort().Enabled)
-                    AlarmRepository.RegisterPort(portControl.GetDevicePort(), true);
+                    AlarmRepository.SetOnlyPort(portControl.GetDevicePort(), true);
                 else {
-                    AlarmRepository.UnregisterPort(portControl.GetDevicePort(), true);
+                    AlarmRepository.DeletePort(portControl.GetDevicePort(), true);
                 }
             }
             elementEditor.CommitEditsToElement(errorProvider);
-            var devicePort = AlarmRepository.FindDevicePort(element.PortID);
+            var devicePort = AlarmRepository.GetPort(element.PortID);
             if(devicePort == null) return;
             if(errorProvider.HasErrors) return;
             StoreCalibratedValue();
@@ -165,8 +165,8 @@ public sealed class PortCalibrationForm: XtraForm {
                 if(calibrationSettings.TryGetValue(calibratedValue, out var settings))
                     settings.ApplyTo(calibratedValue);
             }
-            AlarmRepository.SaveChanges();
-            AlarmRepository.NotifyPortChanged(devicePort);
+            AlarmRepository.Save();
+            AlarmRepository.PortUpdated(devicePort);
             portControl?.OnInitialized();
             RaiseChanged(EventArgs.Empty);
         }
@@ -194,14 +194,14 @@ public sealed class PortCalibrationForm: XtraForm {
             UpdateButtonStates();
             return;
         }
-        var devicePort = AlarmRepository.FindDevicePort(element.PortID);
+        var devicePort = AlarmRepository.GetPort(element.PortID);
         if(devicePort == null) {
             portNumberComboBox.Properties.Items.Clear();
             UpdateButtonStates();
             return;
         }
         portNumberComboBox.Properties.Items.Clear();
-        foreach(int port in AlarmRepository.GetFreePortNumbers(device.ID, devicePort.PortType, devicePort.Number)) {
+        foreach(int port in AlarmRepository.GetAddresses(device.ID, devicePort.PortType, devicePort.Number)) {
             portNumberComboBox.Properties.Items.Add(port);
         }
         if(portNumberComboBox.Properties.Items.Count > 0) {

@@ -58,7 +58,7 @@ public sealed class ChannelChartForm : XtraForm
 
     CenterToParent();
     LoadChannels();
-    shareYAxisToggle.IsOn = AlarmRepository.dvj().DataExplorer.ShareYAxis;
+    shareYAxisToggle.IsOn = AlarmRepository.Settings.DataExplorer.ShareYAxis;
     chartControl.CrosshairEnabled = DefaultBoolean.False;
     chartControl.Legend.Visibility = DefaultBoolean.False;
     channelLookUp.Properties.NullValuePrompt = ResourceStrings.Get(320434565);
@@ -67,20 +67,20 @@ public sealed class ChannelChartForm : XtraForm
     channel2LookUp.Properties.NullValuePrompt = ResourceStrings.Get(320434565);
     channel2LookUp.Properties.ShowNullValuePrompt = ShowNullValuePromptOptions.NullValue | ShowNullValuePromptOptions.EmptyValue | ShowNullValuePromptOptions.EditorFocused;
     ((RepositoryItem)channel2LookUp.Properties).NullText = ResourceStrings.Get(320434565);
-    timeSpanEdit.TimeSpan = AlarmRepository.dvj().DataExplorer.TimeSpan;
+    timeSpanEdit.TimeSpan = AlarmRepository.Settings.DataExplorer.TimeSpan;
     if(timeSpanEdit.TimeSpan < TimeSpan.FromSeconds(60.0))
       timeSpanEdit.TimeSpan = TimeSpan.FromHours(12.0);
     ((MaskSettings<MaskType>)timeSpanEdit.Properties.MaskSettings).Set(ResourceStrings.Get(320409396), (object)ResourceStrings.Get(320409409));
     ((MaskSettings<MaskType>)timeSpanEdit.Properties.MaskSettings).Set(ResourceStrings.Get(320409427), (object)false);
     bool channelRestored = false;
-    if(AlarmRepository.dvj().DataExplorer.SelectedChannel != null)
+    if(AlarmRepository.Settings.DataExplorer.SelectedChannel != null)
     {
       List<ChannelItem> channels = channelLookUp.Properties.DataSource as List<ChannelItem>;
       if(channels != null)
       {
         foreach(ChannelItem item in channels)
         {
-          if (item.ChannelID != null && item.ChannelID.ElementID == AlarmRepository.dvj().DataExplorer.SelectedChannel.ElementID && item.ChannelID.Index == AlarmRepository.dvj().DataExplorer.SelectedChannel.Index)
+          if (item.ChannelID != null && item.ChannelID.ElementID == AlarmRepository.Settings.DataExplorer.SelectedChannel.ElementID && item.ChannelID.Index == AlarmRepository.Settings.DataExplorer.SelectedChannel.Index)
           {
             channelLookUp.EditValue = (object)item.ChannelID;
             channelRestored = true;
@@ -89,14 +89,14 @@ public sealed class ChannelChartForm : XtraForm
         }
       }
     }
-    if(AlarmRepository.dvj().DataExplorer.SelectedChannel2 != null)
+    if(AlarmRepository.Settings.DataExplorer.SelectedChannel2 != null)
     {
       List<ChannelItem> channels2 = channel2LookUp.Properties.DataSource as List<ChannelItem>;
       if (channels2 != null)
       {
         foreach(ChannelItem item2 in channels2)
         {
-          if (item2.ChannelID != null && item2.ChannelID.ElementID == AlarmRepository.dvj().DataExplorer.SelectedChannel2.ElementID && item2.ChannelID.Index == AlarmRepository.dvj().DataExplorer.SelectedChannel2.Index)
+          if (item2.ChannelID != null && item2.ChannelID.ElementID == AlarmRepository.Settings.DataExplorer.SelectedChannel2.ElementID && item2.ChannelID.Index == AlarmRepository.Settings.DataExplorer.SelectedChannel2.Index)
           {
             channel2LookUp.EditValue = (object)item2.ChannelID;
             channelRestored = true;
@@ -180,11 +180,11 @@ public sealed class ChannelChartForm : XtraForm
       ((XYDiagram)chartControl.Diagram).AxisX.VisualRange.Auto = true;
       ((XYDiagram) chartControl.Diagram).AxisY.VisualRange.Auto = true;
     }
-    AlarmRepository.dvj().DataExplorer.TimeSpan = timeSpan;
-    AlarmRepository.dvj().DataExplorer.SelectedChannel = selectedChannel;
-    AlarmRepository.dvj().DataExplorer.SelectedChannel2 = selectedChannel2;
-    AlarmRepository.dvj().DataExplorer.ShareYAxis = shareYAxisToggle.IsOn;
-    AlarmRepository.dvj().Save();
+    AlarmRepository.Settings.DataExplorer.TimeSpan = timeSpan;
+    AlarmRepository.Settings.DataExplorer.SelectedChannel = selectedChannel;
+    AlarmRepository.Settings.DataExplorer.SelectedChannel2 = selectedChannel2;
+    AlarmRepository.Settings.DataExplorer.ShareYAxis = shareYAxisToggle.IsOn;
+    AlarmRepository.Settings.Save();
     if(selectedChannel == null && selectedChannel2 == null)
       return;
     using(BusyOverlay busyOverlay = new BusyOverlay((Form) this))

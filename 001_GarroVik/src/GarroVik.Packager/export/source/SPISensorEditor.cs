@@ -36,7 +36,7 @@ public class PortEditor : XtraUserControl
         {
             errorProvider.SetError(edit, Strings.NameRequired);
         }
-        else if (Controller.IsElementNameInUse(Element, edit.Text))
+        else if (Controller.ElementNameExist(Element, edit.Text))
         {
             errorProvider.SetError(edit, Strings.NameInUse);
         }

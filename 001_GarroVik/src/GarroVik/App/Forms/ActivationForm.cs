@@ -67,7 +67,7 @@ public sealed class ActivationForm : XtraForm
     this.Text = ResourceStrings.Get(320454574);
     this.navigationFrame.TransitionAnimationProperties.FrameCount = 600;
     this.navigationFrame.TransitionAnimationProperties.FrameInterval = 2000;
-    this.emailEdit.Text = AlarmRepository.dvj().LicenseEmail;
+    this.emailEdit.Text = AlarmRepository.Settings.LicenseEmail;
     this.stepProgressBar.SelectedItemIndex = 0;
     this.IconOptions.ShowIcon = false;
     this.UpdateNextButton();

@@ -52,7 +52,7 @@ public sealed partial class DeadbandPortEditor : ElementPortControl
 
         foreach (var p in providers)
         {
-            calefInput.Properties.Items.Add(new NamedValue<Guid>(p.ID, AlarmRepository.GetPortDisplayName(p)));
+            calefInput.Properties.Items.Add(new NamedValue<Guid>(p.ID, AlarmRepository.GetPortName(p)));
         }
 
         this.teModuleName.Text = GetElement().Name;

@@ -16,6 +16,7 @@ namespace GarroVik
             DigitalGaugeOptions = new DigitalGaugeOptions();
             LinearGaugeOptions = new LinearGaugeOptions();
             IndicatorOptions = new IndicatorOptions();
+            ShowSecondaryValue = true;
         }
 
         #region Constants
@@ -73,6 +74,9 @@ namespace GarroVik
         [DataMember]
         public TextDisplayOptions TextDisplayOptions { get; set; }
 
+        [DataMember]
+        public bool ShowSecondaryValue { get; set; }
+
         #endregion
 
         #region Methods
@@ -80,6 +84,7 @@ namespace GarroVik
         [OnDeserializing]
         void OnDeserializing(StreamingContext context)
         {
+            ShowSecondaryValue = true;
         }
 
         [OnDeserialized]

@@ -100,7 +100,7 @@ public sealed partial class AppearanceEditorForm : XtraForm
 
     void LoadValues()
     {
-        var manager = AlarmRepository.GetStyles();
+        var manager = AlarmRepository.Settings;
         ElementAppearance element = manager.Appearance.Element;
 
         backgroundImageEdit.FilePath(element.GetBackgroundImage(0));
@@ -235,7 +235,7 @@ public sealed partial class AppearanceEditorForm : XtraForm
 
     void SaveStyles()
     {
-        var manager = AlarmRepository.GetStyles();
+        var manager = AlarmRepository.Settings;
         ElementAppearance element = manager.Appearance.Element;
 
         element.SetBackgroundImage(0, backgroundImageEdit.FilePath());
@@ -280,7 +280,7 @@ public sealed partial class AppearanceEditorForm : XtraForm
             return;
         }
 
-        var manager = AlarmRepository.GetStyles();
+        var manager = AlarmRepository.Settings;
         manager.Appearance.Default();
 
         LoadValues();

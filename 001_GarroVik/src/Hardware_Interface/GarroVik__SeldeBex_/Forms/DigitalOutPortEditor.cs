@@ -30,9 +30,9 @@ public sealed partial class DigitalOutPortEditor : ElementPortControl {
 
         int[] deviceList = null;
         if (port.DualThrowPortNum >= 0)
-            deviceList = AlarmRepository.LoadDevicePorts(GetDevicePort().Device.ID, GarroVik.Hardware.PortType.DigitalOutput, port.DualThrowPortNum);
+            deviceList = AlarmRepository.GetAddresses(GetDevicePort().Device.ID, GarroVik.Hardware.PortType.DigitalOutput, port.DualThrowPortNum);
         else
-            deviceList = AlarmRepository.LoadDevicePorts(GetDevicePort().Device.ID, GarroVik.Hardware.PortType.DigitalOutput);
+            deviceList = AlarmRepository.GetAddresses(GetDevicePort().Device.ID, GarroVik.Hardware.PortType.DigitalOutput);
 
         textboxDualThrowPort.Properties.Items.Clear();
         textboxDualThrowPort.Properties.Items.Add(new NamedValue<int>(-1, ResourceStrings.Get(320418956)));

@@ -54,7 +54,7 @@ namespace GarroVik {
             }
 
             comboBoxEditPortNumber.Properties.Items.Clear();
-            foreach(Int32 port in Controller.GetAvailablePorts(device.ID))
+            foreach(Int32 port in Controller.GetAddresses(device.ID))
                 comboBoxEditPortNumber.Properties.Items.Add(port);
 
             if(comboBoxEditPortNumber.Properties.Items.Count > 0)
@@ -75,7 +75,7 @@ namespace GarroVik {
 
             Int32 port = (Int32)comboBoxEditPortNumber.SelectedItem;
 
-            foreach(PortType portType in Controller.GetAvailablePortTypesNotInUse(Device.ID, port))
+            foreach(PortType portType in Controller.GetPortTypes(Device.ID, port))
                 comboBoxEditPortType.Properties.Items.Add(new ListItem<PortType>(portType, EnumHelper.GetDescription(portType)));
 
             if(comboBoxEditPortType.Properties.Items.Count > 0)

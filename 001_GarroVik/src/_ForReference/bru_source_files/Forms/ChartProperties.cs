@@ -218,8 +218,8 @@ public sealed class ChartElementEditForm : XtraForm {
         ComboBoxExtensions.SelectByValue<Visibility>(m_ddlDisplayRight, m_chart.Appearance.BorderVisibility);
         //Layers
         m_spinLayer.Minimum = 1;
-        m_spinLayer.Maximum = AlarmRepository.MaxLayerIndex(m_chart) + 1;
-        m_spinLayer.Value = AlarmRepository.GetLayerIndex(m_chart) + 1;
+        m_spinLayer.Maximum = AlarmRepository.GetLast(m_chart) + 1;
+        m_spinLayer.Value = AlarmRepository.GetElementIndex(m_chart) + 1;
 
         m_cpLeftData.EditValue = ColorToValue(m_chart.Channels[0].Appearance.LineColor);
         m_cpRightData.EditValue = ColorToValue(m_chart.Channels[1].Appearance.LineColor);
@@ -251,7 +251,7 @@ public sealed class ChartElementEditForm : XtraForm {
             dxErrorProvider1.SetError(m_editDispName, "Please enter a chart name");
             return;
         }
-        if(AlarmRepository.ExistingName(GetChartElement(), m_editDispName.Text)) {
+        if(AlarmRepository.ElementNameExist(GetChartElement(), m_editDispName.Text)) {
             dxErrorProvider1.SetError(m_editDispName, "An item with this name already exists");
             return;
         }
@@ -270,7 +270,7 @@ public sealed class ChartElementEditForm : XtraForm {
         m_chart.Channels[1].AxisYMax = Convert.ToDouble(m_spinRightMax.Value);
         m_chart.Channels[1].AxisYMin = Convert.ToDouble(m_spinRightMin.Value);
         int selectedLayerIndex = Convert.ToInt32(m_spinLayer.Value);
-        AlarmRepository.ChangeLayerIndex(m_chart, selectedLayerIndex - 1);
+        AlarmRepository.MoveElement(m_chart, selectedLayerIndex - 1);
         m_chart.Appearance.Visibility = ComboBoxExtensions.GetSelectedValue<Visibility>(m_ddlDisplayLeft);
         m_chart.Appearance.BorderVisibility = ComboBoxExtensions.GetSelectedValue<Visibility>(m_ddlDisplayRight);
         m_chart.Channels[0].Appearance.LineColor = ColorFromValue(m_cpLeftData);
@@ -284,7 +284,7 @@ public sealed class ChartElementEditForm : XtraForm {
         m_chart.Height = Convert.ToInt32(m_spinHeight.Value);
         if(dxErrorProvider1.HasErrors)
             return;
-        AlarmRepository.ModifyHappened();
+        AlarmRepository.Save();
         OnSaved(EventArgs.Empty);
     }
 

@@ -21,7 +21,7 @@ namespace GarroVik
             _GridControl.AllowDrop = !Controller.Locked;
             _RowDrag.MoveRow += _RowDrag_MoveRow;
             DevExpress.LookAndFeel.UserLookAndFeel.Default.StyleChanged += Default_StyleChanged;
-            Controller.LockedChanged += Controller_LockedChanged;
+            Controller.addConfigurationChanged(Controller_LockedChanged);
         }
 
         private void _RowDrag_MoveRow(object sender, MoveRowEventArgs e)
@@ -33,7 +33,7 @@ namespace GarroVik
 
         private void MoveRow(int sourceRow, int targetRow)
         {
-            Controller.ReorderProcess(sourceRow, targetRow);
+            Controller.MoveProcess(sourceRow, targetRow);
             _GridControl.RefreshDataSource();
             _GridView.Columns[0].BestFit();
             _GridView.FocusedRowHandle = targetRow;
@@ -192,7 +192,7 @@ namespace GarroVik
             {
                 case 0:
                     Process process = new Process();
-                    process.Name = Controller.DefaultNames.NextProcess();
+                    process.Name = Controller.Creator.GetAlarm();
                     using (FormProcess dialog = new FormProcess())
                     {
                         dialog.Text = "Add Process";
@@ -218,7 +218,7 @@ namespace GarroVik
                     if (view == null)
                         return;
                     _ScriptViews.Remove(view);
-                    Controller.RemoveProcess(view.Process);
+                    Controller.DeleteProcess(view.Process);
                     _GridControl.DataSource = Controller.Configuration.Processes;
                     _GridView.RefreshData();
                     UpdateButtons();

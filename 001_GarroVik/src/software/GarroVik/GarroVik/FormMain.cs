@@ -84,11 +84,11 @@ namespace GarroVik
             tabFormControl.Pages.Clear();
 
             // Load controller
-            Controller.Load();
+            Controller.Initialize();
 
             // Setup controller events
             Controller.SettingsChanged += new EventHandler(Controller_SettingsChanged);
-            Controller.ProjectChanged += new EventHandler(Controller_ProjectChanged);
+            Controller.addConfigurationValuesChanged(new EventHandler(Controller_ProjectChanged));
             Controller.ProjectSaved += new EventHandler(Controller_ProjectSaved);
 
             // Set theme
@@ -104,7 +104,7 @@ namespace GarroVik
 
             // Update form
             UpdateForm();
-            btnRun.Down = Controller.IsRunning;
+            btnRun.Down = Controller.Locked;
             UpdateStatus();
 
             // Setup update form timer
@@ -133,7 +133,7 @@ namespace GarroVik
         /// <param name="e">The <see cref="System.Windows.Forms.FormClosingEventArgs"/> instance containing the event data.</param>
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (Controller.IsRunning && Controller.RequiresRunning)
+            if (Controller.Locked && Controller.IsInputOutput())
             {
                 using (ConfirmRunningDialog form = new ConfirmRunningDialog())
                 {
@@ -174,7 +174,7 @@ namespace GarroVik
             timer.Stop();
             timer.Dispose();
             processViewer.Unload();
-            Controller.Unload(_SaveLayout);
+            Controller.Shutdown(_SaveLayout);
         }
 
 
@@ -197,7 +197,7 @@ namespace GarroVik
         private void UpdateTimerTick(object sender, EventArgs e)
         {
             // Update global status
-            Controller.UpdateStatus();
+            Controller.UpdateAlarmOutputs();
 
             // Update current workspace
             UpdateCurrentWorkspace();
@@ -232,14 +232,14 @@ namespace GarroVik
             _Loading = true;
             tabFormControl.Pages.Clear();
 
-            foreach (Workspace w in Controller.Project.Workspaces)
+            foreach (Workspace w in Controller.Configuration.Workspaces)
                 AddWorkspacePage(w);
 
-            if (Controller.Project.ActiveWorkspaceIndex >= 0 && Controller.Project.ActiveWorkspaceIndex < tabFormControl.Pages.Count)
-                tabFormControl.SelectedPage = tabFormControl.Pages[Controller.Project.ActiveWorkspaceIndex];
+            if (Controller.Configuration.ActiveWorkspaceIndex >= 0 && Controller.Configuration.ActiveWorkspaceIndex < tabFormControl.Pages.Count)
+                tabFormControl.SelectedPage = tabFormControl.Pages[Controller.Configuration.ActiveWorkspaceIndex];
 
             processViewer.LoadProcesses();
-            btnShowProcesses.Checked = Controller.Project.ShowProcesses;
+            btnShowProcesses.Checked = Controller.Configuration.ShowProcesses;
             ShowProcessPanel();
             BeginInvoke(new MethodInvoker(RefreshProcessViewer));
             _Loading = false;
@@ -258,8 +258,8 @@ namespace GarroVik
         /// </summary>
         private void UpdateForm()
         {
-            btnSettings.Enabled = btnMenu.Enabled = !Controller.IsRunning;
-            tabFormControl.AllowMoveTabs = !Controller.IsRunning;
+            btnSettings.Enabled = btnMenu.Enabled = !Controller.Locked;
+            tabFormControl.AllowMoveTabs = !Controller.Locked;
         }
 
         /// <summary>
@@ -306,8 +306,8 @@ namespace GarroVik
             }
             else
             {
-                int found = Controller.Project.Devices.Count;
-                int connected = Controller.Project.Devices.Count(x => x.Connected);
+                int found = Controller.Configuration.Devices.Count;
+                int connected = Controller.Configuration.Devices.Count(x => x.Connected);
                 if (found == 0)
                 {
                     UpdateStatusView(false, LangResx.General_Not_Found, LangResx.Action_Add_Connect,
@@ -367,7 +367,7 @@ namespace GarroVik
             if (v == null)
                 return -1;
 
-            return Controller.Project.Workspaces.IndexOf(v.GetWorkspace());
+            return Controller.Configuration.Workspaces.IndexOf(v.GetWorkspace());
         }
 
         /// <summary>
@@ -425,8 +425,8 @@ namespace GarroVik
             }
             else
             {
-                string name = Controller.Language.GetWorkspaceName();
-                v.LoadWorkspace(Controller.GetNewClearWorkspace(name));
+                string name = Controller.Creator.GetWorkspaceName();
+                v.LoadWorkspace(Controller.AddWorkspace(name));
             }
             v.UpdateWorkspace(v.GetWorkspace().Elements.ToArray());
             v.Dock = DockStyle.Fill;
@@ -501,7 +501,7 @@ namespace GarroVik
             if (v == null)
                 return;
 
-            Controller.Project.ActiveWorkspaceIndex = Controller.Project.Workspaces.IndexOf(v.GetWorkspace());
+            Controller.Configuration.ActiveWorkspaceIndex = Controller.Configuration.Workspaces.IndexOf(v.GetWorkspace());
         }
 
         /// <summary>
@@ -513,7 +513,7 @@ namespace GarroVik
         {
             btnWsImport.Enabled = btnAddTimer.Enabled = btnAddAlarm.Enabled = btnWsRename.Enabled = 
                 GetCurrentWorkspaceViewer() != null;
-            btnWsDelete.Enabled = GetCurrentWorkspaceViewer() != null && Controller.Project.Workspaces.Count > 1;
+            btnWsDelete.Enabled = GetCurrentWorkspaceViewer() != null && Controller.Configuration.Workspaces.Count > 1;
             btnWsClear.Enabled = GetCurrentWorkspaceViewer() != null && 
                 GetCurrentWorkspaceViewer().GetWorkspace().Elements.Count > 0;
 
@@ -552,7 +552,7 @@ namespace GarroVik
                 if (f.ShowDialog(this) == DialogResult.OK)
                 {
                     GetCurrentWorkspaceViewer().GetWorkspace().Name = f.Value;
-                    Controller.Project.Save();
+                    Controller.Configuration.Save();
                     tabFormControl.SelectedPage.Text = f.Value;
                 }
             }
@@ -578,7 +578,7 @@ namespace GarroVik
             }
 
             // Delete workspace and save
-            Controller.Delete(GetCurrentWorkspaceViewer().GetWorkspace());
+            Controller.RemoveWorkspace(GetCurrentWorkspaceViewer().GetWorkspace());
             Controller.Save();
 
             // Remove page
@@ -592,7 +592,7 @@ namespace GarroVik
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void btnWsImport_Click(object sender, EventArgs e)
         {
-            if (Controller.Project.Devices.Count == 0)
+            if (Controller.Configuration.Devices.Count == 0)
             {
                 if (Msg.Question(this, LangResx.Question_Import, LangResx.Question_Import_Shortcut,
                     MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
@@ -615,7 +615,7 @@ namespace GarroVik
                     {
                         DevicePort p = Controller.AddDevicePort(f.DeviceName, f.PortName, f.PortBaudRate);
                         DeviceElement de = new DeviceElement();
-                        de.Name = Controller.Language.GetDeviceName(p);
+                        de.Name = Controller.Creator.GetPortName(p);
                         de.PortID = p.ID;
                         de.RefreshPort();
                         GetCurrentWorkspaceViewer().AddElement(de);
@@ -637,7 +637,7 @@ namespace GarroVik
         /// <param name="e">The <see cref="DevExpress.XtraBars.ItemClickEventArgs"/> instance containing the event data.</param>
         private void btnRun_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (!(sender as DevExpress.XtraBars.BarButtonItem).Down && Controller.RequiresRunning)
+            if (!(sender as DevExpress.XtraBars.BarButtonItem).Down && Controller.IsInputOutput())
             {
                 using (ConfirmRunningDialog form = new ConfirmRunningDialog())
                 {
@@ -646,7 +646,7 @@ namespace GarroVik
                 }
             }
 
-            Controller.SetRunState(btnRun.Down);
+            Controller.SetConnected(btnRun.Down);
         }
 
         /// <summary>
@@ -663,7 +663,7 @@ namespace GarroVik
 
             // Add timer element
             TimerElement te = new TimerElement();
-            te.Name = Controller.Language.GetTimerName(GetCurrentWorkspaceViewer().GetWorkspace());
+            te.Name = Language.GetTimerName(GetCurrentWorkspaceViewer().GetWorkspace());
             te.ResetValue = TimeSpan.Zero;
             GetCurrentWorkspaceViewer().AddElement(te);
         }
@@ -682,7 +682,7 @@ namespace GarroVik
 
             // Add alarm element
             AlarmElement ae = new AlarmElement();
-            ae.Name = Controller.Language.GetAlarmName(GetCurrentWorkspaceViewer().GetWorkspace());
+            ae.Name = Language.GetAlarmName(GetCurrentWorkspaceViewer().GetWorkspace());
             GetCurrentWorkspaceViewer().AddElement(ae);
         }
 
@@ -700,7 +700,7 @@ namespace GarroVik
 
             // Add chart element
             ChartElement ce = new ChartElement();
-            ce.Name = Controller.Language.GetChartName(GetCurrentWorkspaceViewer().GetWorkspace());
+            ce.Name = Language.GetChartName(GetCurrentWorkspaceViewer().GetWorkspace());
             GetCurrentWorkspaceViewer().AddElement(ce);
         }
 
@@ -718,7 +718,7 @@ namespace GarroVik
 
             // Add script element
             ScriptElement ce = new ScriptElement();
-            ce.Name = Controller.Language.GetScriptName(GetCurrentWorkspaceViewer().GetWorkspace());
+            ce.Name = Language.GetScriptName(GetCurrentWorkspaceViewer().GetWorkspace());
             GetCurrentWorkspaceViewer().AddElement(ce);
         }
 
@@ -736,7 +736,7 @@ namespace GarroVik
 
             // Add button element
             ButtonElement ae = new ButtonElement();
-            ae.Name = Controller.Language.GetButtonName(GetCurrentWorkspaceViewer().GetWorkspace());
+            ae.Name = Language.GetButtonName(GetCurrentWorkspaceViewer().GetWorkspace());
             GetCurrentWorkspaceViewer().AddElement(ae);
         }
 
@@ -754,7 +754,7 @@ namespace GarroVik
 
             // Add toggle switch element
             ToggleSwitchElement ae = new ToggleSwitchElement();
-            ae.Name = Controller.Language.GetToggleSwitchName(GetCurrentWorkspaceViewer().GetWorkspace());
+            ae.Name = Language.GetToggleSwitchName(GetCurrentWorkspaceViewer().GetWorkspace());
             GetCurrentWorkspaceViewer().AddElement(ae);
         }
 
@@ -781,7 +781,7 @@ namespace GarroVik
                     if (v == null)
                         return;
 
-                    Controller.SaveWorkspace(v.GetWorkspace(), index++);
+                    Controller.MoveWorkspace(v.GetWorkspace(), index++);
                 }
             }
             Controller.Save();
@@ -807,7 +807,7 @@ namespace GarroVik
             }
 
             // Delete all elements then save
-            Controller.DeleteElements(GetCurrentWorkspaceViewer().GetWorkspace());
+            Controller.LockWorkspace(GetCurrentWorkspaceViewer().GetWorkspace());
             Controller.Save();
 
             // Clear out workspace viewer
@@ -891,7 +891,7 @@ namespace GarroVik
         private void btnShowProcesses_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ShowProcessPanel();
-            Controller.Project.ShowProcesses = btnShowProcesses.Checked;
+            Controller.Configuration.ShowProcesses = btnShowProcesses.Checked;
             Controller.Save();
         }
 

@@ -317,7 +317,7 @@ namespace GarroVik
             UpdateDeviceButtons();
 
             // Service
-            btnRemovePin.Enabled = Controller.HasPIN;
+            btnRemovePin.Enabled = Controller.IsPinEnabled();
             timerService.Enabled = true;
             UpdateLicenseDisplay();
             // Set tab after the content has been loaded
@@ -502,7 +502,7 @@ namespace GarroVik
         private void PopulateConfigLookAndFeel()
         {
             cmbConfigURLs.Properties.Items.Clear();
-            foreach (var item in Controller.GetAvailableConfigurations())
+            foreach (var item in Controller.GetConfigurations())
             {
                 cmbConfigURLs.Properties.Items.Add(new ListItem<string>(item, Path.GetFileNameWithoutExtension(item)));
             }
@@ -535,7 +535,7 @@ namespace GarroVik
             if (item == null)
                 return;
 
-            Controller.ProcessDeviceEnableChanged(item.Device);
+            Controller.UpdateDevice(item.Device);
         }
 
         public void SetPage(SettingsPage page)
@@ -570,7 +570,7 @@ namespace GarroVik
                 {
                     if (!string.IsNullOrEmpty(form.Value))
                     {
-                        Controller.NewConfiguration(form.Value);
+                        Controller.SaveConfiguration(form.Value);
 
                         PopulateConfigLookAndFeel();
 
@@ -593,7 +593,7 @@ namespace GarroVik
             if (DXMessageBox.Show(this, ox.Iy(), ox.cb(), MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.No)
                 return;
 
-            Controller.RemoveConfiguration(configName);
+            Controller.DeleteConfiguration(configName);
 
             PopulateConfigLookAndFeel();
             ComboBoxEditSelector.Select(cmbConfigURLs, Path.GetFileNameWithoutExtension(Controller.Settings.General.ConfigurationName));

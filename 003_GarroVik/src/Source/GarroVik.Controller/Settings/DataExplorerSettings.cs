@@ -1,3 +1,7 @@
+using System;
+using System.Runtime.Serialization;
+using GarroVik.Hardware;
+
 namespace GarroVik;
 
 [DataContract(Namespace = "")]

@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
 namespace GarroVik;
 
 [DataContract(Namespace = "")]
@@ -36,7 +40,7 @@ public class EmailSettings
                 return string.Empty;
             try
             {
-                return Crypto.Decrypt(Password);
+                return CryptoHelper.Decrypt(Password);
             }
             catch (ArgumentException)
             {
@@ -51,7 +55,7 @@ public class EmailSettings
             }
             else
             {
-                Password = Crypto.Encrypt(value);
+                Password = CryptoHelper.Encrypt(value);
             }
         }
     }

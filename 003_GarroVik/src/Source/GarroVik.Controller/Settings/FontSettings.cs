@@ -1,3 +1,6 @@
+using System.Drawing;
+using System.Runtime.Serialization;
+
 namespace GarroVik;
 
 [DataContract(Namespace = "")]

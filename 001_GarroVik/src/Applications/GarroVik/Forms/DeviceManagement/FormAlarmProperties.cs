@@ -174,7 +174,7 @@ namespace GarroVik
 				comboBoxEdit1.Properties.TextEditStyle = TextEditStyles.HideTextEditor;
 				comboBoxEdit1.Properties.Items.Clear();
 				comboBoxEdit1.Properties.Items.Add(new ListItem<Guid>(Guid.Empty, Language.Strings.None));
-				foreach (DevicePort port in Controller.GetConfiguredPorts(PortType.Digital))
+				foreach (DevicePort port in Controller.GetPorts(PortType.DigitalOutput))
 				{
 					comboBoxEdit1.Properties.Items.Add(new ListItem<Guid>(port.ID, Controller.GetPortName(port)));
 				}

@@ -47,14 +47,14 @@ public sealed class EmailSettingsForm : XtraForm {
     /// Xử lý sự kiện dialog chuẩn bị hiển thị
     /// </summary>
     private void EmailSettingsForm_Load(object sender, EventArgs e) {
-        this.txtHost.Text = AlarmRepository.GetSettings().Email.SmtpHost;
-        this.txtPort.Text = AlarmRepository.GetSettings().Email.SmtpPort.ToString();
-        this.txtUsername.Text = AlarmRepository.GetSettings().Email.Username;
-        this.txtPassword.Text = AlarmRepository.GetSettings().Email.PlainPassword;
-        this.tglEnabledSSL.IsOn = AlarmRepository.GetSettings().Email.UseSSL;
+        this.txtHost.Text = AlarmRepository.Settings.Email.SmtpHost;
+        this.txtPort.Text = AlarmRepository.Settings.Email.SmtpPort.ToString();
+        this.txtUsername.Text = AlarmRepository.Settings.Email.Username;
+        this.txtPassword.Text = AlarmRepository.Settings.Email.PlainPassword;
+        this.tglEnabledSSL.IsOn = AlarmRepository.Settings.Email.UseSSL;
 
         // Danh sách nhà cung cấp email
-        var currentProvider = AlarmRepository.GetSettings().Email.Provider;
+        var currentProvider = AlarmRepository.Settings.Email.Provider;
 
         foreach (var provider in EmailSender.GetPresetServers()) {
             this.cmbEmailProvider.Properties.Items.Add(new NamedValue<MailProvider>(provider, provider.GetName()));
@@ -104,7 +104,7 @@ public sealed class EmailSettingsForm : XtraForm {
                     this.client = EmailSender.CreateClient();
                     this.client.SendCompleted += new SendCompletedEventHandler(Client_SendCompleted);
                     this.client.SendAsync(
-                        EmailSender.CreateMessage(f.GetInputText(), AlarmRepository.GetSettings().Email.Username),
+                        EmailSender.CreateMessage(f.GetInputText(), AlarmRepository.Settings.Email.Username),
                         null);
                 }
                 catch (Exception ex) {
@@ -121,8 +121,8 @@ public sealed class EmailSettingsForm : XtraForm {
     }
 
     private void UpdateSetting() {
-        AlarmRepository.GetSettings().Email.Provider = this.cmbEmailProvider.Text;
-        AlarmRepository.GetSettings().Email.SmtpHost = this.txtHost.Text;
+        AlarmRepository.Settings.Email.Provider = this.cmbEmailProvider.Text;
+        AlarmRepository.Settings.Email.SmtpHost = this.txtHost.Text;
 
         //Parse string to int32
         int smtpPort = 0;
@@ -130,11 +130,11 @@ public sealed class EmailSettingsForm : XtraForm {
             this.txtPort.Text,
             out smtpPort);
 
-        AlarmRepository.GetSettings().Email.SmtpPort = smtpPort;
+        AlarmRepository.Settings.Email.SmtpPort = smtpPort;
 
-        AlarmRepository.GetSettings().Email.UseSSL = this.tglEnabledSSL.IsOn;
-        AlarmRepository.GetSettings().Email.Username = this.txtUsername.Text;
-        AlarmRepository.GetSettings().Email.PlainPassword = this.txtPassword.Text;
+        AlarmRepository.Settings.Email.UseSSL = this.tglEnabledSSL.IsOn;
+        AlarmRepository.Settings.Email.Username = this.txtUsername.Text;
+        AlarmRepository.Settings.Email.PlainPassword = this.txtPassword.Text;
     }
 
     /// <summary>
@@ -144,7 +144,7 @@ public sealed class EmailSettingsForm : XtraForm {
         // Apply settings
         this.UpdateSetting();
 
-        AlarmRepository.GetSettings().Save();
+        AlarmRepository.Settings.Save();
 
         // Set result OK
         this.DialogResult = DialogResult.OK;
@@ -157,9 +157,9 @@ public sealed class EmailSettingsForm : XtraForm {
         var provider = ComboBoxExtensions.GetSelectedValue<MailProvider>(cmbEmailProvider);
 
         if (provider == null) {// Lấy thiết lập bởi người dùng
-            this.txtHost.Text = AlarmRepository.GetSettings().Email.SmtpHost;
-            this.txtPort.Text = AlarmRepository.GetSettings().Email.SmtpPort.ToString();
-            this.tglEnabledSSL.IsOn = AlarmRepository.GetSettings().Email.UseSSL;
+            this.txtHost.Text = AlarmRepository.Settings.Email.SmtpHost;
+            this.txtPort.Text = AlarmRepository.Settings.Email.SmtpPort.ToString();
+            this.tglEnabledSSL.IsOn = AlarmRepository.Settings.Email.UseSSL;
         } else {
             this.txtHost.Text = provider.GetHost();
             this.txtPort.Text = provider.GetPort().ToString();

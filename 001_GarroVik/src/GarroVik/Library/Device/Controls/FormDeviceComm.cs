@@ -231,7 +231,7 @@ namespace GarroVik
                 return;
             }
 
-            if (device.InterfaceType == InterfaceType.Ethernet)
+            if (device.InterfaceType == InterfaceType.Tcp)
             {
                 Text = string.Format(nr.ox.ev(), device.Address, device.Connected ? nr.ox.ew() : nr.ox.eW());
             }

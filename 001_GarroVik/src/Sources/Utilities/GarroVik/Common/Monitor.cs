@@ -13,13 +13,13 @@ internal static class HistoryCache
 {
     private static Timer s_statisticsRefreshTimer;
     private static SqlUsageStore s_statistics;
-    private static DailyFileLogger s_logger;
+    private static Log s_logger;
     private static readonly object s_staticLock = new object();
     private static readonly Dictionary<Guid, Batch> s_batches = new Dictionary<Guid, Batch>();
     private static readonly Dictionary<ChannelID, ChannelRecorder> s_recorders = new Dictionary<ChannelID, ChannelRecorder>();
     private static readonly List<ChannelEventHub> s_trackerList = new List<ChannelEventHub>();
 
-    public static void Initialize(DailyFileLogger logger)
+    public static void Initialize(Log logger)
     {
         s_logger = logger;
         s_statistics = new SqlUsageStore(s_logger);
@@ -86,7 +86,7 @@ internal static class HistoryCache
     public static ChannelID[] GetAvailableChannels()
     {
         List<ChannelID> channels = new List<ChannelID>();
-        foreach (Element item in AlarmRepository.Elements)
+        foreach (Element item in AlarmRepository.GetElements())
         {
             channels.AddRange(item.GetAvailableChannels());
         }//foreach
@@ -95,7 +95,7 @@ internal static class HistoryCache
 
     public static string GetElementName(ChannelID channel)
     {
-        Element element = AlarmRepository.FindElement(channel.ElementID);
+        Element element = AlarmRepository.GetElement(channel.ElementID);
         if (element == null)
         {
             return string.Empty;
@@ -105,7 +105,7 @@ internal static class HistoryCache
 
     public static string GetChannelName(ChannelID channel)
     {
-        return ResolveChannelName(channel, AlarmRepository.FindElement(channel.ElementID));
+        return ResolveChannelName(channel, AlarmRepository.GetElement(channel.ElementID));
     }//close
 
     public static string ResolveChannelName(ChannelID channel, Element element)

@@ -40,7 +40,7 @@ public sealed partial class PidPortSettingsPage : ElementPortControl
 
         foreach (var port in ports)
         {
-            cbeInputPort.Properties.Items.Add(new NamedValue<Guid>(port.ID, AlarmRepository.GetFullDescription(port)));
+            cbeInputPort.Properties.Items.Add(new NamedValue<Guid>(port.ID, AlarmRepository.GetPortName(port)));
         }
         
         txtName.Text = GetElement().Name;
@@ -67,7 +67,7 @@ public sealed partial class PidPortSettingsPage : ElementPortControl
         var isPwm = false;
         if (GetDevicePort().Device != null)
         {
-            isPwm = AlarmRepository.GetPortType(GetDevicePort().Device.ID, GetDevicePort().Number).Contains(PortType.PWMOutput);
+            isPwm = AlarmRepository.GetPortTypes(GetDevicePort().Device.ID, GetDevicePort().Number).Contains(PortType.PWMOutput);
         }
         cbePwm.Enabled = isPwm;
         if (!isPwm) cbePwm.IsOn = false;

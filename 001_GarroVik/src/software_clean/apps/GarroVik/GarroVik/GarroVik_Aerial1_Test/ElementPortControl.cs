@@ -61,7 +61,7 @@ public class ElementPortControl : XtraUserControl
             return;
         }
 
-        if (AlarmRepository.IsNameInUse(GetElement(), textEdit.Text))
+        if (AlarmRepository.ElementNameExist(GetElement(), textEdit.Text))
         {
             errorProvider.SetError(textEdit, ResourceStrings.Get(320442938));
             return;

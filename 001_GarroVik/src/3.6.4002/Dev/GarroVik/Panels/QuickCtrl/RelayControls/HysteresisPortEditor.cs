@@ -26,7 +26,7 @@ public sealed partial class HysteresisPortEditor : ElementPortControl
     vPorts.AddRange( AlarmRepository.GetPorts( vPort.Device, PortType.SPISensor ) );
 
     foreach ( var vPortItem in vPorts )
-      cbePort.Properties.Items.Add( new NamedValue<Guid>( vPortItem.ID, AlarmRepository.GetDisplayFullName( vPortItem ) ) );
+      cbePort.Properties.Items.Add( new NamedValue<Guid>( vPortItem.ID, AlarmRepository.GetPortName( vPortItem ) ) );
 
     teDeviceName.Text = GetElement().Name;
     tsDeviceEnabled.IsOn = vPort.Enabled;
