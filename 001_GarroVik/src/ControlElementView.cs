@@ -43,7 +43,7 @@ namespace GarroVik
         private IClock clock;
         private bool isResizing;
         private bool isResized;
-        private DataReceiver receiver;
+        private ChannelEventHub receiver;
         private Point clickPoint;
         private ChartControl chartControl;
         private GaugeControl gauge;
@@ -574,7 +574,7 @@ namespace GarroVik
                 ElementDisplayKind elementKind = Element.Appearance.DisplayKind;
                 switch (elementKind)
                 {
-                    case ElementDisplayKind.Circular:
+                    case ElementDisplayKind.CircularGauge:
                         if (gauge.Gauges[0] is not CircularGauge circularGauge)
                             break;
 
@@ -589,7 +589,7 @@ namespace GarroVik
                         if (circularStyle == GaugeStyle.Default)
                             circularStyle = Controller.Settings.Appearance.Element.CircularGaugeOptions.Style;
                             
-                        if (circularStyle == GaugeStyle.Custom)
+                        if (circularStyle == GaugeStyle.Basic)
                         {
                             ArcScaleComponent scale1 = circularGauge.AddScale();
 
@@ -613,7 +613,7 @@ namespace GarroVik
                         {
 
                             circularGauge.AddDefaultElements();
-                            if (circularStyle != GaugeStyle.Solid)
+                            if (circularStyle != GaugeStyle.GothicMat)
                             {
                                 circularGauge.AddEffectLayer();
                                 circularGauge.AddSpindleCap();
@@ -626,7 +626,7 @@ namespace GarroVik
                             circularGauge.ApplyStyles(styles);
                         }
 
-                        if (circularStyle == GaugeStyle.CircularSemiBorderLighter)
+                        if (circularStyle == GaugeStyle.ShiningDark)
                         {
                             var brush = (circularGauge.EffectLayers[0].Shape as ComplexShape).Collection.First().Appearance.ContentBrush as LinearGradientBrushObject;
                             if (brush != null)
@@ -643,7 +643,7 @@ namespace GarroVik
 
                         break;
 
-                    case ElementDisplayKind.Digital:
+                    case ElementDisplayKind.DigitalGauge:
                         if (gauge.Gauges[0] is not DigitalGauge digitalGauge)
                             break;
 
@@ -654,7 +654,7 @@ namespace GarroVik
                         if (digitalStyle == GaugeStyle.Default)
                             digitalStyle = Controller.Settings.Appearance.Element.DigitalGaugeOptions.Style;
 
-                        if (digitalStyle == GaugeStyle.Custom)
+                        if (digitalStyle == GaugeStyle.Basic)
                         {
                             digitalGauge.AppearanceOff.ContentBrush = new SolidBrushObject(Theme.Colors.AlphaBlend(Color.FromArgb(12, Theme.Colors.ControlText), Theme.Colors.Control));
                             digitalGauge.AppearanceOn.ContentBrush = new SolidBrushObject(Theme.Colors.AlphaBlend(Color.FromArgb(200, Theme.Colors.ControlText), Theme.Colors.Control));
@@ -677,26 +677,26 @@ namespace GarroVik
 
                         switch (mode)
                         {
-                            case DigitalGaugeMode.True:
+                            case DigitalGaugeMode.SevenSegment:
                                 digitalGauge.DisplayMode = DigitalGaugeDisplayMode.SevenSegment;
                                 break;
 
-                            case DigitalGaugeMode.TrueCondensed:
+                            case DigitalGaugeMode.FourteenSegment:
                                 digitalGauge.DisplayMode = DigitalGaugeDisplayMode.FourteenSegment;
                                 break;
 
-                            case DigitalGaugeMode.Seven:
+                            case DigitalGaugeMode.Matrix5x8:
                                 digitalGauge.DisplayMode = DigitalGaugeDisplayMode.Matrix5x8;
                                 break;
 
-                            case DigitalGaugeMode.SevenCondensed:
+                            case DigitalGaugeMode.Matrix8x14:
                                 digitalGauge.DisplayMode = DigitalGaugeDisplayMode.Matrix8x14;
                                 break;
                         }
 
                         break;
 
-                    case ElementDisplayKind.Linear:
+                    case ElementDisplayKind.LinearGauge:
                         if (gauge.Gauges[0] is not LinearGauge linearGauge)
                             break;
 
@@ -714,7 +714,7 @@ namespace GarroVik
                             if (linearStyle == GaugeStyle.Default)
                                 linearStyle = Controller.Settings.Appearance.Element.LinearGaugeOptions.Style;
                              
-                            if (linearStyle == GaugeStyle.Custom)
+                            if (linearStyle == GaugeStyle.Basic)
                             {
                                 LinearScaleComponent scale1 = linearGauge.AddScale();
 
@@ -729,7 +729,7 @@ namespace GarroVik
                             else
                             {
                                 linearGauge.AddDefaultElements();
-                                if ((linearStyle == GaugeStyle.Light || linearStyle == GaugeStyle.Dark) && linearGauge.BackgroundLayers.Count > 0)
+                                if ((linearStyle == GaugeStyle.FlatLight || linearStyle == GaugeStyle.FlatDark) && linearGauge.BackgroundLayers.Count > 0)
                                 {
                                     linearGauge.BackgroundLayers.Remove(linearGauge.BackgroundLayers[0]);
                                 }
@@ -749,7 +749,7 @@ namespace GarroVik
 
                             break;
 
-                        case ElementDisplayKind.Indicator:
+                        case ElementDisplayKind.StateIndicator:
                             break;
                 }
             }
@@ -935,18 +935,18 @@ namespace GarroVik
                 gauge = null;
             }
 
-            if (element.Appearance.DisplayKind != ElementDisplayKind.Default && gauge == null)
+            if (element.Appearance.DisplayKind != ElementDisplayKind.Text && gauge == null)
             {
                 gauge = new GaugeControl();
                 IGauge newGauge = null;
 
                 switch (element.Appearance.DisplayKind)
                 {
-                    case ElementDisplayKind.Circular:
+                    case ElementDisplayKind.CircularGauge:
                         newGauge = new CircularGauge() { AutoSize = DevExpress.Utils.DefaultBoolean.True };
                         break;
 
-                    case ElementDisplayKind.Digital:
+                    case ElementDisplayKind.DigitalGauge:
                         DigitalGauge digitalGauge = new DigitalGauge();
                         digitalGauge.AddDefaultElements();
                         digitalGauge.AddEffectLayer();
@@ -955,11 +955,11 @@ namespace GarroVik
                         newGauge = digitalGauge;
                         break;
 
-                    case ElementDisplayKind.Linear:
+                    case ElementDisplayKind.LinearGauge:
                         newGauge = new LinearGauge();
                         break;
 
-                    case ElementDisplayKind.Indicator:
+                    case ElementDisplayKind.StateIndicator:
                         StateIndicatorGauge indicatorGauge = new StateIndicatorGauge();
                         StateIndicatorComponent indicator = indicatorGauge.AddIndicator();
                         StateIndicatorShapeType[] shapes = new StateIndicatorShapeType[]
@@ -994,7 +994,7 @@ namespace GarroVik
                 gauge.Click += OnGaugeClick;
             }
 
-            labelDisplay.Visible = Element.Appearance.DisplayKind == ElementDisplayKind.Default;
+            labelDisplay.Visible = Element.Appearance.DisplayKind == ElementDisplayKind.Text;
             labelName.Text = GetDisplayText();
             labelName.Padding = new System.Windows.Forms.Padding(6, 4, 6, 6);
             ApplyElementBounds();
@@ -1033,7 +1033,7 @@ namespace GarroVik
             {
                 switch (Element.Appearance.EnableButtonVisibility)
                 {
-                    case EnableButtonVisibility.Default:
+                    case EnableButtonVisibility.UserControl:
                         if (Element.HasUserControl)
                             buttonEnable.Visible = IsDeviceElement() && (!Controller.Locked || Element.UserControl);
                         else
@@ -1137,7 +1137,7 @@ namespace GarroVik
 
         private void OnToggleSwitchClicked(object sender, EventArgs e)
         {
-            ((Element as ToggleSwitchElement).State = (sender as ToggleSwitch).IsOn);
+            (Element as ToggleSwitchElement).State = (sender as ToggleSwitch).IsOn;
         }
 
         private void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -1146,7 +1146,7 @@ namespace GarroVik
                 stateChangeNotified = true;
         }
 
-        private void AddCache(DataReceiver receiver, Series series, ChannelID channelID, DownSampler sampler)
+        private void AddCache(ChannelEventHub receiver, Series series, ChannelID channelID, DownSampler sampler)
         {
             if (channelID == null)
                 return;
@@ -1189,7 +1189,7 @@ namespace GarroVik
                 series.Points.EndUpdate();
             }
 
-            receiver.RegisterHandler(channelID, OnChannelDataReceived);
+            receiver.AddHandler(channelID, OnChannelDataReceived);
         }
 
         private void OnChannelDataReceived(ChannelID channelID, DataSample sample)
@@ -1524,7 +1524,7 @@ namespace GarroVik
         {
             switch (state)
             {
-                case IndicatorColor.Black:
+                case IndicatorColor.Off:
                     return 0;
                 case IndicatorColor.Green:
                     return 1;
@@ -1633,7 +1633,7 @@ namespace GarroVik
                 var indicatorGauge = GetGauge() as DevExpress.XtraGauges.Win.Gauges.State.StateIndicatorGauge;
                 if (indicatorGauge != null)
                 {
-                    IndicatorColor color = IndicatorColor.Black;
+                    IndicatorColor color = IndicatorColor.Off;
                     if (!string.IsNullOrEmpty(value))
                     {
                         if (value == Resources.AlarmTrueText || value == Resources.ScriptTrueText)
@@ -1655,7 +1655,7 @@ namespace GarroVik
                 return;
             }
 
-            if (Element.Appearance.DisplayKind == ElementDisplayKind.Default)
+            if (Element.Appearance.DisplayKind == ElementDisplayKind.Text)
             {
                 if (value == Resources.AlarmTrueText || value == Resources.ScriptTrueText)
                 {
@@ -1859,10 +1859,10 @@ namespace GarroVik
             }
             else if (Element is DeviceElement)
             {
-                using (FormDeviceProperties form = new FormDeviceProperties())
+                using (PortCalibrationForm form = new PortCalibrationForm())
                 {
-                    form.ApplyClick += OnSettingsApplied;
-                    form.DeleteClicked += OnDeviceProperties;
+                    form.Changed += OnSettingsApplied;
+                    form.Accepted += OnDeviceProperties;
                     form.Element = Element as DeviceElement;
                     if (form.ShowDialog(this) == DialogResult.OK)
                     {
@@ -1885,11 +1885,11 @@ namespace GarroVik
             }
             else if (Element is ScriptElement)
             {
-                using (FormVariableProperties form = new FormVariableProperties())
+                using (ScriptElementEditForm form = new ScriptElementEditForm())
                 {
-                    form.ApplyClick += OnSettingsApplied;
-                    form.DeleteClick += OnDeleteClicked;
-                    form.Element = Element as ScriptElement;
+                    form.AddApplyHandler(OnSettingsApplied);
+                    form.AddDeleteHandler(OnDeleteClicked);
+                    form.SetScriptElement(Element as ScriptElement);
                     if (form.ShowDialog(this) == DialogResult.OK)
                     {
                         SetElement(this.Element);
@@ -1898,11 +1898,11 @@ namespace GarroVik
             }
             else if (Element is GlobalVariableElement)
             {
-                using (FormGlobalVariableProperties form = new FormGlobalVariableProperties())
+                using (VariableEditorForm form = new VariableEditorForm())
                 {
-                    form.ApplyClick += OnSettingsApplied;
-                    form.DeleteClick += OnDeleteClicked;
-                    form.Element = Element as GlobalVariableElement;
+                    form.AddSaved(OnSettingsApplied);
+                    form.AddDeleted(OnDeleteClicked);
+                    form.SetVariableElement(Element as GlobalVariableElement);
                     if (form.ShowDialog(this) == DialogResult.OK)
                     {
                         SetElement(this.Element);
@@ -1911,11 +1911,11 @@ namespace GarroVik
             }
             else if (Element is ChartElement)
             {
-                using (FormChartProperties form = new FormChartProperties())
+                using (ChartElementEditForm form = new ChartElementEditForm())
                 {
-                    form.ApplyClick += OnSettingsApplied;
-                    form.DeleteClick += OnDeleteClicked;
-                    form.Element = Element as ChartElement;
+                    form.AddSaved(OnSettingsApplied);
+                    form.AddCancelled(OnDeleteClicked);
+                    form.SetChartElement(Element as ChartElement);
                     form.ShowDialog(this);
                 }
             }
@@ -1934,11 +1934,11 @@ namespace GarroVik
             }
             else if (Element is ToggleSwitchElement)
             {
-                using (FormSwitchProperties form = new FormSwitchProperties())
+                using (ElementEditForm2 form = new ElementEditForm2())
                 {
-                    form.ApplyClick += OnSettingsApplied;
-                    form.DeleteClick += OnDeleteClicked;
-                    form.Element = Element as ToggleSwitchElement;
+                    form.AddSaved(OnSettingsApplied);
+                    form.AddDiscarded(OnDeleteClicked);
+                    form.SetElement(Element as ToggleSwitchElement);
                     if (form.ShowDialog(this) == DialogResult.OK)
                     {
                         SetElement(this.Element);
@@ -1947,11 +1947,11 @@ namespace GarroVik
             }
             else if (Element is ProfileElement)
             {
-                using (FormProfileProperties form = new FormProfileProperties())
+                using (ProfileEditorForm form = new ProfileEditorForm())
                 {
-                    form.ApplyClick += OnSettingsApplied;
-                    form.DeleteClick += OnDeleteClicked;
-                    form.Element = Element as ProfileElement;
+                    form.AddSaved(OnSettingsApplied);
+                    form.AddCancelled(OnDeleteClicked);
+                    form.SetProfile(Element as ProfileElement);
                     if (form.ShowDialog(this) == DialogResult.OK)
                     {
                         SetElement(this.Element);
@@ -2132,7 +2132,7 @@ namespace GarroVik
                         break;
 
                     case PortType.DutyCycle:
-                        using (FormKeyPad form = new FormKeyPad())
+                        using (DecimalInputForm2 form = new DecimalInputForm2())
                         {
                             form.MinimumValue = decimal.Zero;
                             form.MaximumValue = 100;
@@ -2147,8 +2147,8 @@ namespace GarroVik
                         }
                         break;
 
-                    case PortType.PWMOut:
-                        using (FormKeyPad form = new FormKeyPad())
+                    case PortType.PWMOutput:
+                        using (DecimalInputForm2 form = new DecimalInputForm2())
                         {
                             PWMOutPort pwmPort = port as PWMOutPort;
                             form.Precision = pwmPort.CalValue.Precision;
@@ -2162,7 +2162,7 @@ namespace GarroVik
                         break;
 
                     case PortType.Hysteresis:
-                        using (FormKeyPad form = new FormKeyPad())
+                        using (DecimalInputForm2 form = new DecimalInputForm2())
                         {
                             form.Precision = 3;
                             form.Value = (port as HysteresisPort).Target;
@@ -2175,7 +2175,7 @@ namespace GarroVik
                         break;
 
                     case PortType.PID:
-                        using (FormKeyPad form = new FormKeyPad())
+                        using (DecimalInputForm2 form = new DecimalInputForm2())
                         {
                             form.Precision = 3;
                             form.Value = (port as PIDPort).Target;
@@ -2188,7 +2188,7 @@ namespace GarroVik
                         break;
 
                     case PortType.Deadband:
-                        using (FormKeyPad form = new FormKeyPad())
+                        using (DecimalInputForm2 form = new DecimalInputForm2())
                         {
                             form.Precision = 3;
                             form.Value = (port as DeadbandPort).Target;
@@ -2220,7 +2220,7 @@ namespace GarroVik
                 ValueVariable valueVariable = variable as ValueVariable;
                 if (valueVariable != null)
                 {
-                    using (FormKeyPad form = new FormKeyPad())
+                    using (DecimalInputForm2 form = new DecimalInputForm2())
                     {
                         form.Precision = 12;
                         form.Value = Convert.ToDecimal(valueVariable.Value);
@@ -2248,7 +2248,7 @@ namespace GarroVik
                 ValueVariable valueVariable = globalVariableElement.Variable as ValueVariable;
                 if (valueVariable != null)
                 {
-                    using (FormKeyPad form = new FormKeyPad())
+                    using (DecimalInputForm2 form = new DecimalInputForm2())
                     {
                         form.Precision = globalVariableElement.Precision;
                         form.Value = Convert.ToDecimal(valueVariable.Value);

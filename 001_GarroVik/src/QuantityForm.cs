@@ -94,7 +94,7 @@ public sealed class DecimalInputForm2 : XtraForm {
 						keypadButtons[i].Text = ResourceStrings.Get(320419070);
 						break;
 					case DigitKey.DecimalPoint:
-						keypadButtons[i].Text = Convert.ToString(gi.crm);
+						keypadButtons[i].Text = Convert.ToString(GarroVik.KeypadHelper.DP);
 						break;
 					case DigitKey.Backspace:
 						keypadButtons[i].Text = string.Empty;
@@ -104,11 +104,18 @@ public sealed class DecimalInputForm2 : XtraForm {
 			keypadButtons[i].Tag = (DigitKey)i;
 			keypadButtons[i].Click += KeypadButtonClick;
 		}
-		layoutItemCaption.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, ScaleHelper.ScaleVertical(7), 0);
+		layoutItemCaption.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, (int)(7 * AutoScaleFactor.Height), 0);
 		SetValue(decimal.Zero);
 		SetCaption(string.Empty);
 		UpdateRange();
 	}
+	public int Precision { get { return GetDecimalPlaces(); } set { SetDecimalPlaces(value); } }
+	public decimal MinimumValue { get { return GetMinimum(); } set { SetMinimum(value); } }
+	public decimal MaximumValue { get { return GetMaximum(); } set { SetMaximum(value); } }
+	public decimal Value { get { return GetValue(); } set { SetValue(value); } }
+	public string ValueText { get { return GetText(); } set { SetText(value); } }
+	public string UnitText { get { return GetCaption(); } set { SetCaption(value); } }
+	public bool UseSystemPasswordChar { get { return IsMasked(); } set { SetMasked(value); } }
 	public bool IsMasked() {
 		return valueTextEdit.Properties.UseSystemPasswordChar;
 	}
@@ -194,7 +201,7 @@ public sealed class DecimalInputForm2 : XtraForm {
 	}
 	private void TrimLeadingZeros() {
 		while (!string.IsNullOrEmpty(valueTextEdit.Text) && valueTextEdit.Text.Length > 1 && valueTextEdit.Text[0] == '0' &&
-			   valueTextEdit.Text[1] != gi.crm) {
+			   valueTextEdit.Text[1] != GarroVik.KeypadHelper.DP) {
 			valueTextEdit.Text = valueTextEdit.Text.Substring(1, valueTextEdit.Text.Length - 1);
 		}
 	}
@@ -202,8 +209,8 @@ public sealed class DecimalInputForm2 : XtraForm {
 		if (string.IsNullOrEmpty(valueTextEdit.Text)) {
 			valueTextEdit.Text = Convert.ToString(digit);
 		} else {
-			var newText = gi.crn(digit, valueTextEdit);
-			if (GetDecimalPlaces() > 0 && gi.dyv(newText) > GetDecimalPlaces()) {
+			var newText = GarroVik.KeypadHelper.GetProposedText(digit, valueTextEdit);
+			if (GetDecimalPlaces() > 0 && GarroVik.KeypadHelper.GetCurrentPrecision(newText) > GetDecimalPlaces()) {
 				return;
 			}
 			InsertChar(digit);
@@ -216,8 +223,8 @@ public sealed class DecimalInputForm2 : XtraForm {
 			valueTextEdit.SelectionStart = valueTextEdit.Text.Length;
 			valueTextEdit.SelectionLength = 0;
 		} else {
-			valueTextEdit.Text = gi.crn(character, valueTextEdit);
-			if (string.Equals(valueTextEdit.Text, Convert.ToString(gi.crm))) {
+			valueTextEdit.Text = GarroVik.KeypadHelper.GetProposedText(character, valueTextEdit);
+			if (string.Equals(valueTextEdit.Text, Convert.ToString(GarroVik.KeypadHelper.DP))) {
 				valueTextEdit.Text = ResourceStrings.Get(320419070) + valueTextEdit.Text;
 			}
 			valueTextEdit.SelectionStart = valueTextEdit.Text.Length;
@@ -231,15 +238,15 @@ public sealed class DecimalInputForm2 : XtraForm {
 	}
 	private void AppendDecimalPoint() {
 		if (string.IsNullOrEmpty(valueTextEdit.Text)) {
-			valueTextEdit.Text = ResourceStrings.Get(320419070) + gi.crm;
+			valueTextEdit.Text = ResourceStrings.Get(320419070) + GarroVik.KeypadHelper.DP;
 			valueTextEdit.SelectionStart = valueTextEdit.Text.Length;
 			valueTextEdit.SelectionLength = 0;
 		} else {
-			var text = gi.crn(valueTextEdit);
-			if (!string.IsNullOrEmpty(text) && text.Contains(gi.crm)) {
+			var text = GarroVik.KeypadHelper.GetUnselectedText(valueTextEdit);
+			if (!string.IsNullOrEmpty(text) && text.Contains(GarroVik.KeypadHelper.DP)) {
 				return;
 			}
-			InsertChar(gi.crm);
+			InsertChar(GarroVik.KeypadHelper.DP);
 		}
 	}
 	private void ProcessKey(DigitKey key) {
@@ -300,7 +307,7 @@ public sealed class DecimalInputForm2 : XtraForm {
 		valueTextEdit.Text = ResourceStrings.Get(320419070);
 	}
 	private void ValueTextEditKeyDown(object sender, KeyEventArgs e) {
-		gi.crn(valueTextEdit, e, decimalPlaces);
+		GarroVik.KeypadHelper.ProcessTextEditKeyDown(valueTextEdit, e, decimalPlaces);
 	}
 	private void ValueTextEditKeyPress(object sender, KeyPressEventArgs e) {
 	}
@@ -309,8 +316,8 @@ public sealed class DecimalInputForm2 : XtraForm {
 			var value = GetRawValue();
 			if (minimum != maximum) {
 				if (value < minimum || value > maximum) {
-					xEdit.Properties.Appearance.BackColor = ThemeFonts.ThemeColors.amy(Color.FromArgb(10, Color.Red), ThemeFonts.ThemeColors.amy());
-					xEdit.Properties.Appearance.ForeColor = ThemeFonts.ThemeColors.amy(Color.FromArgb(90, Color.Red), ThemeFonts.ThemeColors.amz());
+					xEdit.Properties.Appearance.BackColor = GarroVik.Theme.Colors.AlphaBlend(Color.FromArgb(10, Color.Red), GarroVik.Theme.Colors.Control);
+					xEdit.Properties.Appearance.ForeColor = GarroVik.Theme.Colors.AlphaBlend(Color.FromArgb(90, Color.Red), GarroVik.Theme.Colors.ControlText);
 					return;
 				}
 			}

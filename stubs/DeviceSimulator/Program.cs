@@ -1,6 +1,6 @@
 // Stand-in for the GarroVik controller board (no board here): a TCP server on 127.0.0.1:<port> that speaks the
 // board's ASCII protocol as 004 Device.cs speaks it (census/services.md "Device wire protocol"), with simulated values.
-// Request: ';'-terminated frame of commands  !N,op,params (configure)  ?N (inquiry)  /N (delete)  {line}w{text} (display)  * (ping),
+// Request: ';'-terminated frame of commands  !N,op,params (configure)  ?N (inquiry)  /N (delete)  ${line}w{text} (display, last in a frame)  * (ping),
 // optionally followed by &XX (XOR checksum in hex). Reply: one ';'-terminated frame: #N for each inquiry on an unconfigured port,
 // then ?N=value for each inquiry on a configured one; "*" when there is nothing else to say.
 using System;
@@ -29,7 +29,7 @@ namespace DeviceSimulator
 
     static class Program
     {
-        static readonly Regex Command = new Regex(@"(?<c>[!?/])(?<n>\d+)(?<p>(?:,-?\d+(?:\.\d+)?)*)|(?<line>\d+)w(?<text>.*?)(?=\d+w|[!?/*]|$)|\*");
+        static readonly Regex Command = new Regex(@"(?<c>[!?/])(?<n>\d+)(?<p>(?:,-?\d+(?:\.\d+)?)*)|\$(?<line>\d+)w(?<text>.*?)(?=\$\d+w|$)|\*");
         static readonly Dictionary<int, SimPort> Ports = new Dictionary<int, SimPort>();
         static readonly DateTime Start = DateTime.Now;
         static readonly Random Noise = new Random(12345);

@@ -16,6 +16,8 @@ namespace GarroVik.Tests
         {
             Directory.CreateDirectory(Home);
             Environment.SetEnvironmentVariable("HOME", Home);
+            ServiceProvider.Register<GarroVik.Time.IClock, GarroVik.Time.SystemClock>();
+            ServiceProvider.Register<IDatabase, SQLiteDatabase>(ServiceLifetime.Singleton);
             Controller.Initialize();
         }
 

@@ -44,12 +44,12 @@ public sealed partial class RichTextSyntaxHighlighter
 
     List<SyntaxHighlightToken> BuildTokens() {
         SyntaxHighlightProperties defaultProperties = new SyntaxHighlightProperties();
-        defaultProperties.ForeColor = ThemeFonts.ThemeColors.amz();
+        defaultProperties.ForeColor = ad.ag.wl();
         var keywordProperties = new SyntaxHighlightProperties() {
             ForeColor = System.Drawing.Color.FromArgb(0, 148, 255)
         };
         var delimitedProperties = new SyntaxHighlightProperties() {
-            ForeColor = ThemeFonts.ThemeColors.ana()
+            ForeColor = ad.ag.wm()
         };
         var pairedProperties = new SyntaxHighlightProperties() {
             ForeColor = System.Drawing.Color.FromArgb(211, 105, 197)
@@ -179,7 +179,7 @@ public sealed partial class RichTextSyntaxHighlighter
 
     void FillGaps(List<SyntaxHighlightToken> tokens) {
         SyntaxHighlightProperties defaultProperties = new SyntaxHighlightProperties();
-        defaultProperties.ForeColor = ThemeFonts.ThemeColors.amz();
+        defaultProperties.ForeColor = ad.ag.wl();
         int gapLength = 0;
 
         if (tokens.Count == 0) {

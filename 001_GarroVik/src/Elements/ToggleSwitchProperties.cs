@@ -143,7 +143,7 @@ public sealed class ElementEditForm2: XtraForm {
 	}
 
 	void buttonElementEdit_Click(object sender, EventArgs e) {
-		ActionService.GetInstance().ShowElementProperties(element);
+		FormMain.Instance.PromptMoveElement(element);
 	}
 	protected override void Dispose(bool disposing) {
 		if (disposing && (components != null)) {

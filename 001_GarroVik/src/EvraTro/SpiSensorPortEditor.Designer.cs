@@ -66,24 +66,24 @@ public sealed class SpiSensorPortEditor : ElementPortControl
         InitializeComponent();
     }
 
-    public override void __n4a3f67c76156e3dcee093d40()
+    public override void OnBound()
     {
         GarroVik.Hardware.SPISensorPort port = GetDevicePort() as GarroVik.Hardware.SPISensorPort;
         nameTextEdit.Text = GetElement().Name;
         enabledToggle.IsOn = port.Enabled;
-        refreshMultipleEdit.byy(port.RefreshMultiple);
+        refreshMultipleEdit.SetValue(port.RefreshMultiple);
         pollRateAvgEdit.EditValue = port.PollRate;
         weightAvgEdit.EditValue = port.AvgWeight;
     }
 
-    public override void __n4a3f67c76156e3dcee093d40(DXErrorProvider errorProvider)
+    public override void CommitEditsToPort(DXErrorProvider errorProvider)
     {
         ValidateName(errorProvider, nameTextEdit);
         if (!errorProvider.HasErrors)
         {
             GarroVik.Hardware.SPISensorPort spiSensorPort = GetDevicePort() as GarroVik.Hardware.SPISensorPort;
             spiSensorPort.Enabled = enabledToggle.IsOn;
-            spiSensorPort.RefreshMultiple = System.Convert.ToInt32(refreshMultipleEdit.byy());
+            spiSensorPort.RefreshMultiple = System.Convert.ToInt32(refreshMultipleEdit.GetValue());
             spiSensorPort.PollRate = System.Convert.ToInt32(pollRateAvgEdit.EditValue);
             spiSensorPort.AvgWeight = System.Convert.ToInt32(weightAvgEdit.EditValue);
             GetElement().Name = nameTextEdit.Text;
@@ -329,11 +329,11 @@ public sealed class SpiSensorPortEditor : ElementPortControl
         valuesItem.Spacing = new DevExpress.XtraLayout.Utils.Padding(20, 0, 10, 0);
         valuesItem.TextSize = new System.Drawing.Size(0, 0);
         valuesItem.TextVisible = false;
-        refreshMultipleEdit.byy(0);
+        refreshMultipleEdit.SetValue(0);
         refreshMultipleEdit.EditValue = "1";
         refreshMultipleEdit.Location = new System.Drawing.Point(116, 115);
-        refreshMultipleEdit.byz(60m);
-        refreshMultipleEdit.bza(1m);
+        refreshMultipleEdit.SetMaxValue(60m);
+        refreshMultipleEdit.SetMinValue(1m);
         refreshMultipleEdit.Name = "multipleTextEdit";
         refreshMultipleEdit.Properties.Buttons.AddRange(new EditorButton[1]
         {
@@ -342,7 +342,7 @@ public sealed class SpiSensorPortEditor : ElementPortControl
         refreshMultipleEdit.Size = new System.Drawing.Size(93, 20);
         refreshMultipleEdit.StyleController = layoutControl;
         refreshMultipleEdit.TabIndex = 19;
-        refreshMultipleEdit.byy(1m);
+        refreshMultipleEdit.SetValue(1m);
         refreshMultipleItem.Control = refreshMultipleEdit;
         refreshMultipleItem.CustomizationFormText = "multiple";
         refreshMultipleItem.Location = new System.Drawing.Point(0, 62);
@@ -351,10 +351,10 @@ public sealed class SpiSensorPortEditor : ElementPortControl
         refreshMultipleItem.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 10, 0);
         refreshMultipleItem.Text = "multiple";
         refreshMultipleItem.TextSize = new System.Drawing.Size(77, 13);
-        weightAvgEdit.byy(0);
+        weightAvgEdit.SetValue(0);
         weightAvgEdit.Location = new System.Drawing.Point(116, 182);
-        weightAvgEdit.byz(100m);
-        weightAvgEdit.bza(1m);
+        weightAvgEdit.SetMaxValue(100m);
+        weightAvgEdit.SetMinValue(1m);
         weightAvgEdit.Name = "weighAvgTextEdit";
         weightAvgEdit.Properties.Buttons.AddRange(new EditorButton[1]
         {
@@ -363,17 +363,17 @@ public sealed class SpiSensorPortEditor : ElementPortControl
         weightAvgEdit.Size = new System.Drawing.Size(92, 20);
         weightAvgEdit.StyleController = layoutControl;
         weightAvgEdit.TabIndex = 20;
-        weightAvgEdit.byy(1m);
+        weightAvgEdit.SetValue(1m);
         weightAvgItem.Control = weightAvgEdit;
         weightAvgItem.Location = new System.Drawing.Point(0, 0);
         weightAvgItem.Name = "layoutControlItem5";
         weightAvgItem.Size = new System.Drawing.Size(188, 24);
         weightAvgItem.Text = "Values (measure points)";
         weightAvgItem.TextSize = new System.Drawing.Size(77, 13);
-        pollRateAvgEdit.byy(0);
+        pollRateAvgEdit.SetValue(0);
         pollRateAvgEdit.Location = new System.Drawing.Point(116, 216);
-        pollRateAvgEdit.byz(25000m);
-        pollRateAvgEdit.bza(250m);
+        pollRateAvgEdit.SetMaxValue(25000m);
+        pollRateAvgEdit.SetMinValue(250m);
         pollRateAvgEdit.Name = "pollrateavgTextEdit";
         pollRateAvgEdit.Properties.Buttons.AddRange(new EditorButton[1]
         {
@@ -382,7 +382,7 @@ public sealed class SpiSensorPortEditor : ElementPortControl
         pollRateAvgEdit.Size = new System.Drawing.Size(92, 20);
         pollRateAvgEdit.StyleController = layoutControl;
         pollRateAvgEdit.TabIndex = 21;
-        pollRateAvgEdit.byy(250m);
+        pollRateAvgEdit.SetValue(250m);
         pollRateAvgItem.Control = pollRateAvgEdit;
         pollRateAvgItem.Location = new System.Drawing.Point(0, 24);
         pollRateAvgItem.Name = "layoutControlItem6";

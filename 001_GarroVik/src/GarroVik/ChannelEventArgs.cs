@@ -4,9 +4,9 @@ using GarroVik.Hardware;
 internal sealed class ChannelEventArgs : EventArgs
 {
     private ChannelID m_channelId;
-    private TimedReading m_data;
+    private DataSample m_data;
 
-    public ChannelEventArgs(ChannelID channelId, TimedReading data)
+    public ChannelEventArgs(ChannelID channelId, DataSample data)
     {
         SetChannelId(channelId);
         SetData(data);
@@ -22,12 +22,12 @@ internal sealed class ChannelEventArgs : EventArgs
         m_channelId = channelId;
     }
 
-    public TimedReading GetData()
+    public DataSample GetData()
     {
         return m_data;
     }
 
-    private void SetData(TimedReading data)
+    private void SetData(DataSample data)
     {
         m_data = data;
     }

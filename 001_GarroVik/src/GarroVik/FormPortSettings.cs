@@ -11,10 +11,10 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 
-public sealed class SettingsForm : XtraForm
+public sealed class FormDevice : XtraForm
 {
     private Device m_device;
-    private event EventHandler Saved;
+    public event EventHandler InterfaceTypeChanged;
     private System.ComponentModel.IContainer components;
     private LayoutControl layoutControl;
     private LayoutControlGroup layoutControlGroupRoot;
@@ -73,7 +73,9 @@ public sealed class SettingsForm : XtraForm
     private LabelControl labelLogging;
     private LayoutControlItem layoutItemLoggingLabel;
 
-    public SettingsForm()
+    public Device Device { get => GetDevice(); set => SetDevice(value); }
+
+    public FormDevice()
     {
         InitializeComponent();
     }
@@ -90,12 +92,12 @@ public sealed class SettingsForm : XtraForm
 
     public void AddSaved(EventHandler handler)
     {
-        Saved += handler;
+        InterfaceTypeChanged += handler;
     }
 
     public void RemoveSaved(EventHandler handler)
     {
-        Saved -= handler;
+        InterfaceTypeChanged -= handler;
     }
     
     protected override void OnLoad(EventArgs e)
@@ -169,7 +171,7 @@ public sealed class SettingsForm : XtraForm
 
     protected void OnSaved(EventArgs e)
     {
-        var handler = Saved;
+        var handler = InterfaceTypeChanged;
         if(handler != null) handler(this, e);
     }
 
@@ -215,7 +217,7 @@ public sealed class SettingsForm : XtraForm
         GarroVik.Configuration configTEMP = AlarmRepository.Configuration;
         if (configTEMP == null)
         { return false; }
-        return configTEMP.Devices.Any(x => x != GetDevice() && x.InterfaceType == InterfaceType.Serial && Convert.ToInt32(x.WiringMap) == check);
+        return configTEMP.Devices.Any(x => x != GetDevice() && x.InterfaceType == InterfaceType.Serial && x.SerialPort == check);
     }
 
     private void buttonOk_Click(object sender, EventArgs e)
@@ -359,7 +361,7 @@ public sealed class SettingsForm : XtraForm
     {
         this.components = new System.ComponentModel.Container();
         DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions1 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
-        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SettingsForm));
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormDevice));
         DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
         DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
         DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();

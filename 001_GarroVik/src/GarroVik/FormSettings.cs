@@ -25,19 +25,26 @@ namespace GarroVik
     {
         private void EditSelectedDevice()
         {
-            if (bkp.FocusedRowHandle < 0) return;
+            if (interfacesGridView.FocusedRowHandle < 0) return;
 
             using FormDevice f = new();
 
             f.InterfaceTypeChanged += new EventHandler(OnDeviceInterfaceTypeChanged);
             f.Text = Language.FormSettings053;
-            f.Device = (bkp.GetRow(bkp.FocusedRowHandle) as DeviceItem).Device;
+            f.Device = (interfacesGridView.GetRow(interfacesGridView.FocusedRowHandle) as DeviceItem).Device;
 
             if (f.ShowDialog(this) == DialogResult.OK)
             {
-                D();
+                PopulateDevices();
                 Controller.UpdateDevice(f.Device);
             }
+        }
+
+        private static bool GetEnabledState(GarroVik.Hardware.Device device) => device.Enabled;
+
+        private static string GetPortDescription(GarroVik.Hardware.Device device)
+        {
+            return device.InterfaceType.GetDescription() + Environment.NewLine + (device.InterfaceType == InterfaceType.Tcp ? device.Address + ":" + device.Port : "COM" + device.SerialPort + ", " + device.BaudRate);
         }
 
         private void OnDeviceInterfaceTypeChanged(object sender, EventArgs e)
@@ -59,59 +66,59 @@ namespace GarroVik
 
         private void OnRemoveDeviceClick(object sender, EventArgs e)
         {
-            if (bkp.FocusedRowHandle < 0) return;
+            if (interfacesGridView.FocusedRowHandle < 0) return;
 
-            GarroVik.Hardware.Device device = (bkp.GetRow(bkp.FocusedRowHandle) as DeviceItem).Device;
+            GarroVik.Hardware.Device device = (interfacesGridView.GetRow(interfacesGridView.FocusedRowHandle) as DeviceItem).Device;
 
             if (DXMessageBox.Show(this, Language.FormSettings054, Language.FormSettings052, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != DialogResult.Yes) return;
 
             Controller.DeleteDevice(device);
 
-            D();
+            PopulateDevices();
 
             OnDeviceRemoved(EventArgs.Empty);
         }
 
         private void OnRefreshStatus(object sender, EventArgs e)
         {
-            bko.RefreshDataSource();
+            interfacesGridControl.RefreshDataSource();
             UpdateServiceStatus();
         }
 
         private void UpdateServiceStatus()
         {
-            biv = Controller.GetServiceStatus();
-            A();
+            _status = Controller.GetServiceStatus();
+            UpdateEnabledState();
 
-            if (biv == null) return;
+            if (_status == null) return;
 
-            switch (biv.State)
+            switch (_status.State)
             {
                 case ServiceState.Running:
 
-                    bpu.Text = Language.FormSettings055;
-                    bpu.ForeColor = Color.FromArgb(67, 160, 71);
+                    scheduleStatusLabel.Text = Language.FormSettings055;
+                    scheduleStatusLabel.ForeColor = Color.FromArgb(67, 160, 71);
 
-                    bpu.Appearance.FontSizeDelta = 4;
-                    bpu.Appearance.Image = bnf.Images[0];
+                    scheduleStatusLabel.Appearance.FontSizeDelta = 4;
+                    scheduleStatusLabel.Appearance.Image = statusImageCollection.Images[0];
                 break;
 
                 case ServiceState.Stopped:
 
-                    bpu.Text = Language.FormSettings056;
-                    bpu.ForeColor = Theme.Colors.ControlText;
+                    scheduleStatusLabel.Text = Language.FormSettings056;
+                    scheduleStatusLabel.ForeColor = Theme.Colors.ControlText;
 
-                    bpu.Appearance.FontSizeDelta = 4;
-                    bpu.Appearance.Image = null;
+                    scheduleStatusLabel.Appearance.FontSizeDelta = 4;
+                    scheduleStatusLabel.Appearance.Image = null;
                 break;
 
-                case ServiceState.Error:
+                case ServiceState.Failed:
 
-                    bpu.Text = string.Format(Language.FormSettings057, biv.Exception != null ? biv.Exception.Message : Language.FormSettings058);
-                    bpu.ForeColor = Color.FromArgb(204, 0, 51);
+                    scheduleStatusLabel.Text = string.Format(Language.FormSettings057, _status.Exception != null ? _status.Exception.Message : Language.FormSettings058);
+                    scheduleStatusLabel.ForeColor = Color.FromArgb(204, 0, 51);
 
-                    bpu.Appearance.FontSizeDelta = 0;
-                    bpu.Appearance.Image = bnf.Images[1];
+                    scheduleStatusLabel.Appearance.FontSizeDelta = 0;
+                    scheduleStatusLabel.Appearance.Image = statusImageCollection.Images[1];
                 break;
             }
         }
@@ -132,32 +139,32 @@ namespace GarroVik
         {
             try
             {
-                bmk.ClearErrors();
+                errorProvider.ClearErrors();
 
-                if (string.IsNullOrEmpty(bpf.Text))
+                if (string.IsNullOrEmpty(pinEdit.Text))
                 {
-                    bmk.SetError(bpf, Language.FormSettings059);
+                    errorProvider.SetError(pinEdit, Language.FormSettings059);
                 }
 
-                if (string.IsNullOrEmpty(bpe.Text))
+                if (string.IsNullOrEmpty(confirmPinEdit.Text))
                 {
-                    bmk.SetError(bpe, Language.FormSettings060);
+                    errorProvider.SetError(confirmPinEdit, Language.FormSettings060);
                 }
 
-                if (bpf.Text != bpe.Text)
+                if (pinEdit.Text != confirmPinEdit.Text)
                 {
-                    bmk.SetError(bpe, Language.FormSettings061);
+                    errorProvider.SetError(confirmPinEdit, Language.FormSettings061);
                 }
 
-                if (bmk.HasErrors) return;
+                if (errorProvider.HasErrors) return;
 
-                Controller.SetPin(bpf.Text);
+                Controller.SetPin(pinEdit.Text);
 
                 Controller.Settings.Save();
 
-                bpf.Text = bpe.Text = string.Empty;
+                pinEdit.Text = confirmPinEdit.Text = string.Empty;
 
-                blx.Enabled = Controller.IsPinEnabled();
+                removePinButton.Enabled = Controller.IsPinEnabled();
 
                 DXMessageBox.Show(this, Language.FormSettings062, Language.FormSettings063, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -172,41 +179,41 @@ namespace GarroVik
             Controller.Settings.Security.Pin = string.Empty;
             Controller.Settings.Save();
 
-            blx.Enabled = Controller.IsPinEnabled();
+            removePinButton.Enabled = Controller.IsPinEnabled();
 
             DXMessageBox.Show(this, Language.FormSettings064, Language.FormSettings065, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void OnShowCommsClick(object sender, EventArgs e)
         {
-            if (bkp.FocusedRowHandle < 0) return;
+            if (interfacesGridView.FocusedRowHandle < 0) return;
 
-            Diagnostics.ShowComms((bkp.GetRow(bkp.FocusedRowHandle) as DeviceItem).Device);
+            Diagnostics.ShowComms((interfacesGridView.GetRow(interfacesGridView.FocusedRowHandle) as DeviceItem).Device);
         }
 
         private void OnConfigurationChanged(object sender, EventArgs e)
         {
-            Controller.LockConfiguration((bkh.EditValue as ListItem<string>).Value);
+            Controller.LockConfiguration((sourceComboBox.EditValue as ListItem<string>).Value);
 
-            bkh.IsModified = false;
+            sourceComboBox.IsModified = false;
 
-            D();
-            d();
+            PopulateDevices();
+            UpdateDeviceButtons();
         }
 
         private void OnActivateLicenseClick(object sender, EventArgs e)
         {
-            Controller.Settings.License.LicenseEmail = bnl.Text;
-            Controller.Settings.License.PlainLicensePassword = bnp.Text;
+            Controller.Settings.License.LicenseEmail = accountUserEdit.Text;
+            Controller.Settings.License.PlainLicensePassword = accountPasswordEdit.Text;
             Controller.Settings.Save();
 
-            bnm.Enabled = false;
-            bnr.Text = Language.FormSettings066;
+            accountSignInGroup.Enabled = false;
+            accountSignInButton.Text = Language.FormSettings066;
 
-            bit = new BackgroundWorker();
-            bit.DoWork += new DoWorkEventHandler(this.ValidateLicenseDoWork);
-            bit.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.ValidateLicenseCompleted);
-            bit.RunWorkerAsync();
+            _serviceSettingsWorker = new BackgroundWorker();
+            _serviceSettingsWorker.DoWork += new DoWorkEventHandler(this.ValidateLicenseDoWork);
+            _serviceSettingsWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.ValidateLicenseCompleted);
+            _serviceSettingsWorker.RunWorkerAsync();
         }
 
         private void ValidateLicenseDoWork(object sender, DoWorkEventArgs e)
@@ -244,25 +251,25 @@ namespace GarroVik
                 }
             }
 
-            bit = null;
-            b();
+            _serviceSettingsWorker = null;
+            UpdateLicenseDisplay();
         }
 
         private void OnReleaseLicenseClick(object sender, EventArgs e)
         {
-            Controller.Settings.License.LicenseEmail = bnl.Text;
-            Controller.Settings.License.PlainLicensePassword = bnp.Text;
+            Controller.Settings.License.LicenseEmail = accountUserEdit.Text;
+            Controller.Settings.License.PlainLicensePassword = accountPasswordEdit.Text;
             Controller.Settings.Save();
 
-            bnm.Enabled = false;
-            bpc.Text = Language.FormSettings072;
+            accountSignInGroup.Enabled = false;
+            accountSignOutButton.Text = Language.FormSettings072;
 
-            bit = new BackgroundWorker();
+            _serviceSettingsWorker = new BackgroundWorker();
 
-            bit.DoWork += new DoWorkEventHandler(ReleaseLicenseDoWork);
-            bit.RunWorkerCompleted += new RunWorkerCompletedEventHandler(ReleaseLicenseCompleted);
+            _serviceSettingsWorker.DoWork += new DoWorkEventHandler(ReleaseLicenseDoWork);
+            _serviceSettingsWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(ReleaseLicenseCompleted);
 
-            bit.RunWorkerAsync();
+            _serviceSettingsWorker.RunWorkerAsync();
         }
 
         private void ReleaseLicenseDoWork(object sender, DoWorkEventArgs e)
@@ -280,8 +287,8 @@ namespace GarroVik
                 DXMessageBox.Show(this, ex.Message, Language.FormSettings067, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            bit = null;
-            b();
+            _serviceSettingsWorker = null;
+            UpdateLicenseDisplay();
         }
 
         private void OnStartEvalClick(object sender, EventArgs e)
@@ -290,49 +297,49 @@ namespace GarroVik
 
             f.ShowDialog(this);
 
-            b();
+            UpdateLicenseDisplay();
         }
 
         private void FormSettings_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (bit != null) e.Cancel = true;
+            if (_serviceSettingsWorker != null) e.Cancel = true;
         }
 
         private void LoadPalettes()
         {
-            bpd.Properties.Items.Clear();
+            paletteComboBox.Properties.Items.Clear();
 
             string[] palettes = Theme.GetAvailablePalettes();
 
             foreach (var palette in palettes)
             {
-                bpd.Properties.Items.Add(palette);
+                paletteComboBox.Properties.Items.Add(palette);
             }
 
             if (palettes.Length == 0)
             {
-                bpd.Text = string.Empty;
+                paletteComboBox.Text = string.Empty;
             }
             else if (!string.IsNullOrWhiteSpace(UserLookAndFeel.Default.ActiveSvgPaletteName))
             {
-                bpd.EditValue = UserLookAndFeel.Default.ActiveSvgPaletteName;
+                paletteComboBox.EditValue = UserLookAndFeel.Default.ActiveSvgPaletteName;
             }
             else if (palettes.Contains(Theme.DefaultPalette))
             {
-                bpd.EditValue = Theme.DefaultPalette;
+                paletteComboBox.EditValue = Theme.DefaultPalette;
             }
             else
             {
-                bpd.EditValue = string.Empty;
+                paletteComboBox.EditValue = string.Empty;
             }
 
-            bpd.Enabled = palettes.Length != 0;
+            paletteComboBox.Enabled = palettes.Length != 0;
         }
 
         private void ApplyAppearance()
         {
-            Controller.Settings.Appearance.Theme = bnb.EditValue as string;
-            Controller.Settings.Appearance.Palette = bpd.EditValue as string;
+            Controller.Settings.Appearance.Theme = themeComboBox.EditValue as string;
+            Controller.Settings.Appearance.Palette = paletteComboBox.EditValue as string;
 
             Theme.Apply(Controller.Settings.Appearance.Theme, Controller.Settings.Appearance.Palette);
 
@@ -370,7 +377,7 @@ namespace GarroVik
 
         private void OnGridSizeChanged(object sender, EventArgs e)
         {
-            int val = ComboBoxEditSelector.GetSelectedValue<int>(boi);
+            int val = ComboBoxEditSelector.GetSelectedValue<int>(formatComboBox);
 
             if (val == Controller.Settings.Appearance.GridSize) return;
 
@@ -382,18 +389,14 @@ namespace GarroVik
             if (large) Controller.LockPositions();
         }
 
-        private void OnBackstageItemClick(object sender, BackstageViewItemEventArgs e)
-        {
-        }
-
         private void OnDeviceEditorValueChanged(object sender, EventArgs e)
         {
-            bkp.PostEditor();
+            interfacesGridView.PostEditor();
         }
 
         private void OnMinimizeToTrayToggled(object sender, EventArgs e)
         {
-            Controller.Settings.Startup.MinimizeToTray = boo.IsOn;
+            Controller.Settings.Startup.MinimizeToTray = optionToggleSwitch.IsOn;
             Controller.Settings.Save();
 
             FormMain.Instance.RefreshTrayIcon();
@@ -401,7 +404,7 @@ namespace GarroVik
 
         private void OnAutoLockTimeChanged(object sender, EventArgs e)
         {
-            Controller.Settings.Security.AutoLockIdleTime = ComboBoxEditSelector.GetSelectedValue<int>(bpw);
+            Controller.Settings.Security.AutoLockIdleTime = ComboBoxEditSelector.GetSelectedValue<int>(optionComboBox);
             Controller.Settings.Save();
         }
 
@@ -409,35 +412,35 @@ namespace GarroVik
         {
             ApplyAppearance();
 
-            bpd.IsModified = false;
+            paletteComboBox.IsModified = false;
         }
 
         private void OnReserveUrlClick(object sender, EventArgs e)
         {
-            bpr.Enabled = bpq.Enabled = false;
+            scheduleStartButton.Enabled = scheduleStopButton.Enabled = false;
 
-            biu.BeginReserveUrl(a());
+            _urlReservationEditor.RequestElevatedRun(GetReservationString());
         }
 
         private void OnReleaseUrlClick(object sender, EventArgs e)
         {
-            bpr.Enabled = bpq.Enabled = false;
+            scheduleStartButton.Enabled = scheduleStopButton.Enabled = false;
 
-            biu.BeginReleaseUrl(a());
+            _urlReservationEditor.RequestRun(GetReservationString());
         }
 
         private void OnServiceToggled(object sender, EventArgs e)
         {
             try
             {
-                Controller.Settings.Service.Enabled = bpj.IsOn;
+                Controller.Settings.Service.Enabled = scheduleToggleSwitch.IsOn;
                 Controller.Settings.Save();
 
-                if (bpj.IsOn)
+                if (scheduleToggleSwitch.IsOn)
                 {
                     if (Licensing.Type != LicenseType.Full && Licensing.Type != LicenseType.Lite)
                     {
-                        bpj.IsOn = false;
+                        scheduleToggleSwitch.IsOn = false;
                         DXMessageBox.Show(this,Language.FormSettings074, Language.FormSettings075, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
@@ -461,20 +464,20 @@ namespace GarroVik
 
         private void OnBypassCounterClick(object sender, EventArgs e)
         {
-            biy++;
+            _counter++;
 
-            if (biy > 20)
+            if (_counter > 20)
             {
                 Licensing.BypassModeEnabled();
-                b();
+                UpdateLicenseDisplay();
             }
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (biz != null))
+            if (disposing && (components != null))
             {
-                biz.Dispose();
+                components.Dispose();
             }
 
             base.Dispose(disposing);

@@ -158,7 +158,7 @@ namespace GarroVik
 
         private void PopupKeyPad()
         {
-            using (FormKeyPad keypad = new FormKeyPad())
+            using (DecimalInputForm2 keypad = new DecimalInputForm2())
             {
                 keypad.ValueText = this.Text;
                 keypad.Precision = Precision;

@@ -13,7 +13,7 @@ namespace GarroVik
             while (true)
             {
                 bool bOk;
-                using (FormKeyPad keypad = new FormKeyPad())
+                using (DecimalInputForm2 keypad = new DecimalInputForm2())
                 {
                     keypad.Precision = 0;
                     keypad.MinimumValue = 0;

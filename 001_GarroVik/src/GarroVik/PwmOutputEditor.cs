@@ -37,7 +37,7 @@ public sealed class PwmOutputEditor : ElementPortControl
         txtPWMValue.DecimalPlaces = 2;
     }
 
-    public override void LoadControls()
+    public override void OnBound()
     {
         var controller = GetDevicePort() as PWMOutPort;
         txtUserDescription.Text = GetElement().Name;
@@ -47,7 +47,7 @@ public sealed class PwmOutputEditor : ElementPortControl
         txtPWMValue.DecimalPlaces = controller.CalValue.Precision;
     }
 
-    public override void SaveControls(DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxerrorprovider1)
+    public override void CommitEditsToPort(DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxerrorprovider1)
     {
         ValidateName(dxerrorprovider1, txtUserDescription);
         if (dxerrorprovider1.HasErrors) return;

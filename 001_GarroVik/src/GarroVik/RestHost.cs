@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.ServiceModel.Web;
 using GarroVik;
 
 [System.ServiceModel.ServiceBehavior(InstanceContextMode =
@@ -12,13 +14,13 @@ internal sealed class GlobalVariableService : IControllerService
 
     }
 
-    public GlobalServiceElement GlobalVariable(string name)
+    public GlobalServiceElement GetGlobal(string name)
     {
         GlobalServiceElement ret = new GlobalServiceElement();
         Element element = AlarmRepository.GetElementByName(name);
         if (element == null)
         {
-            return ret;
+            return Answer(HttpStatusCode.NotFound, $"Global variable '{name}' not found");
         }
         if (element is GlobalVariableElement global)
         {
@@ -50,7 +52,7 @@ internal sealed class GlobalVariableService : IControllerService
 
     }
 
-    public GlobalServiceElement[] GlobalVariables(int offset, int limit)
+    public GlobalServiceElement[] GetGlobals(int offset, int limit)
     {
         List<GlobalServiceElement> ret = new List<GlobalServiceElement>();
         if (offset < 0)
@@ -85,23 +87,34 @@ internal sealed class GlobalVariableService : IControllerService
         global.Value = inputVar.Value;
     }
 
-    public void GlobalVariable(string name, GlobalServiceElement inputVar)
+    public void SetGlobal(string name, GlobalServiceElement inputVar)
     {
+        if (inputVar == null)
+        {
+            Answer(HttpStatusCode.BadRequest, "Global data is required");
+            return;
+        }
         Element element = AlarmRepository.GetElementByName(name);
         if (element == null)
         {
+            Answer(HttpStatusCode.NotFound, $"Global variable '{name}' not found");
             return;
         }
         if (element is GlobalVariableElement global)
         {
             UpdateGlobalVariable(global, inputVar);
         }
+        else
+        {
+            Answer(HttpStatusCode.BadRequest, "Element is not a global variable");
+        }
     }
 
-    public void GlobalVariables(GlobalServiceElement[] inputVars)
+    public void SetGlobals(GlobalServiceElement[] inputVars)
     {
         if (inputVars == null)
         {
+            Answer(HttpStatusCode.BadRequest, "Globals data is required");
             return;
         }
         foreach (GlobalServiceElement ele in inputVars)
@@ -114,4 +127,10 @@ internal sealed class GlobalVariableService : IControllerService
         }
     }
 
+    private static GlobalServiceElement Answer(HttpStatusCode status, string text)
+    {
+        WebOperationContext.Current.OutgoingResponse.StatusCode = status;
+        WebOperationContext.Current.OutgoingResponse.StatusDescription = text;
+        return null;
+    }
 }

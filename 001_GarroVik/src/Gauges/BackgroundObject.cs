@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using GarroVik;
     // Annotation:
     //
     // Base class for the layer objects which can be 

@@ -19,7 +19,7 @@ internal interface IProcessor
     void Reset();
 }
 
-internal delegate void ChannelEventHandler(GarroVik.Hardware.ChannelID channel, TimedReading reading);
+internal delegate void ChannelEventHandler(GarroVik.Hardware.ChannelID channel, GarroVik.Hardware.DataSample reading);
 
 internal interface IHasInputPort
 {

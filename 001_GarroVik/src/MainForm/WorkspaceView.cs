@@ -20,6 +20,8 @@ public class WorkspaceView : DevExpress.XtraEditors.XtraScrollableControl {
         set { this.workspace = value; }
     }
 
+    public Workspace GetWorkspace() => this.workspace;
+
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public Image BackImage {
         get { return this.backImage; }
@@ -80,7 +82,7 @@ public class WorkspaceView : DevExpress.XtraEditors.XtraScrollableControl {
 
         if(!Controller.ShowHiddenElements) {
             if(e.Appearance.Visibility == Visibility.Hidden) view.Visible = false;
-            else if(e.Appearance.Visibility == Visibility.Locked && Controller.Locked) view.Visible = false;
+            else if(e.Appearance.Visibility == Visibility.HiddenLocked && Controller.Locked) view.Visible = false;
         }
 
         this.Controls.Add(view);
@@ -98,13 +100,13 @@ public class WorkspaceView : DevExpress.XtraEditors.XtraScrollableControl {
             return;
         }
         switch(view.Element.Visibility) {
-            case Visibility.Normal:
+            case Visibility.Visible:
                 view.Visible = true;
                 break;
             case Visibility.Hidden:
                 view.Visible = false;
                 break;
-            case Visibility.Locked:
+            case Visibility.HiddenLocked:
                 view.Visible = !Controller.Locked;
                 break;
             default:

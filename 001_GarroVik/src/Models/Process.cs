@@ -22,6 +22,10 @@ namespace GarroVik
         [DataMember]
         public string FileName { get; set; }
 
+        /// <summary>Start the script when the configuration loads.</summary>
+        [DataMember]
+        public bool AutoStart { get; set; }
+
         public Interpreter Interpreter { get; private set; }
 
         public ScriptState State

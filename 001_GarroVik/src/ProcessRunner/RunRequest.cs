@@ -15,5 +15,10 @@ public sealed partial class ProcessRunner
         private RequestKind kind;
         private string target;
         #endregion
+
+        public RequestKind GetKind() { return kind; }
+        public void SetKind(RequestKind value) { kind = value; }
+        public string GetTarget() { return target; }
+        public void SetTarget(string value) { target = value; }
     }
 }

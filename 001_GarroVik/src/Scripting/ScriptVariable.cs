@@ -9,10 +9,12 @@ namespace GarroVik.Scripting {
         public string Format { get; set; }
         public abstract string ValueText { get; }
         public abstract bool TrySetValue(string text);
+        internal abstract object BoxedValue { get; set; }
     }
 
     public abstract class ScriptVariable<T> : ScriptVariable {
         public T Value { get; set; }
+        internal override object BoxedValue { get { return Value; } set { Value = (T)value; } }
         protected abstract bool TryParse(string text, out T value);
         public override bool TrySetValue(string text) {
             T value;
@@ -65,7 +67,7 @@ namespace GarroVik.Scripting {
     public sealed class TimeSpanVariable : ScriptVariable<TimeSpan> {
         public override ScriptVariableType Type { get { return ScriptVariableType.TimeSpan; } }
         public override string ValueText {
-            get { return string.IsNullOrEmpty(Format) ? Value.ToString(@"d\.hh\:mm\:ss") : Value.ToString(Format); }
+            get { return ScriptValueConverter.GetString(Value, Format); }
         }
         protected override bool TryParse(string text, out TimeSpan value) {
             return TimeSpan.TryParse(text, CultureInfo.InvariantCulture, out value);

@@ -287,7 +287,7 @@ namespace nr
         public static string Q() => T();
         public static string R() => T();
         public static string S() => T();
-        public static string T() => T();
+        public static string T() => T("T");
         public static string V() => T();
         public static string Y() => T();
         public static string aR() => T();
@@ -376,6 +376,7 @@ namespace nr
         public static string iB() => T();
         public static string iC() => T();
         public static string iO() => T();
+        public static string @is() => T();
         public static string iP() => T();
         public static string iQ() => T();
         public static string iR() => T();

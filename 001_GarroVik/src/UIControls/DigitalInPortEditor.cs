@@ -34,7 +34,7 @@ public sealed class DigitalInPortEditor : ElementPortControl {
         InitializeComponent();
     }
 
-    public override void LoadSettings() {
+    public override void OnBound() {
         DigitalInPort port = GetDevicePort() as DigitalInPort;
         txtName.Text = GetElement().Name;
         tglEnabled.IsOn = port.Enabled;
@@ -42,7 +42,7 @@ public sealed class DigitalInPortEditor : ElementPortControl {
         numRefreshMultiple.Value = port.RefreshMultiple;
     }
 
-    public override void SaveSettings(DXErrorProvider errorProvider) {
+    public override void CommitEditsToPort(DXErrorProvider errorProvider) {
         ValidateName(errorProvider, txtName);
         if (errorProvider.HasErrors) {
             return;

@@ -14,7 +14,7 @@ namespace GarroVik
 {
 	public class FormDataExplorer : DevExpress.XtraEditors.XtraForm
 	{
-		CrosshairManager _crosshairManager;
+		ChartZoomSelector _crosshairManager;
 		private IClock _clock;
 
 		public FormDataExplorer()
@@ -93,7 +93,7 @@ namespace GarroVik
 			this.m_comboChannel2.EditValueChanged += new System.EventHandler( this.comboChannel_EditValueChanged );
 			this.m_timeSpanEdit.EditValueChanged += new System.EventHandler( this.m_timeSpanEdit_EditValueChanged );
 			m_shareYAxis.Toggled += new System.EventHandler( this.m_shareYAxis_Toggled );
-			_crosshairManager = new CrosshairManager( chartControl1 );
+			_crosshairManager = new ChartZoomSelector( chartControl1 );
 		}
 
 		private void m_timeSpanEdit_EditValueChanged( object sender, System.EventArgs e )
@@ -136,7 +136,7 @@ namespace GarroVik
 					HistoryCache.GetElementName( channel ),
 					HistoryCache.GetChannelName( channel ) ) );
 			}
-			return newList.OrderBy( x => x.Text1 ).ThenBy( y => y.Text2 ).ToList();
+			return newList.OrderBy( x => x.ElementName ).ThenBy( y => y.ChannelName ).ToList();
 		}
 
 		private void DisplaySelectedChannel( bool bDisplayChannel, bool bSaveSettings )
@@ -274,7 +274,7 @@ namespace GarroVik
 		{
 			if( _crosshairManager != null )
 			{
-				_crosshairManager.ShowCursor( m_toggleCameraMode.Checked );
+				_crosshairManager.IsSelecting = m_toggleCameraMode.Checked;
 			}
 			XYDiagram diag = this.chartControl1.Diagram as XYDiagram;
 			if( diag != null )

@@ -1,3 +1,8 @@
+using System;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
 using GarroVik.Migration;
 using GarroVik.Services;
 using GarroVik.Shared;
@@ -165,7 +170,7 @@ public static class Program
         {
             if (Licensing.Type != LicenseType.Professional)
             {
-                webServerLogger.Append("Web API service is disabled for non-professional licenses");
+                webServerLogger.Add("Web API service is disabled for non-professional licenses");
                 StopWebServer();
                 return;
             }
@@ -174,33 +179,35 @@ public static class Program
 
             StopWebServer();
             
-            webServerLogger.Append($"Starting GarroVik Web API server on port {GlobalSettings.Service.Port}...");
+            webServerLogger.Add($"Starting GarroVik Web API server on port {GlobalSettings.Service.Port}...");
             
             webServerCts = new CancellationTokenSource();
             webServerTask = Task.Run(() => 
             {
                 try
                 {
-                    webServerLogger.Append("GarroVik Web API server started successfully");
+                    webServerLogger.Add("GarroVik Web API server started successfully");
                     
-                    GarroVik.Web.Program.Main(args, webServerCts.Token);
+                    Controller.StartService();
+                    webServerCts.Token.WaitHandle.WaitOne();
+                    Controller.StopService();
                     
-                    webServerLogger.Append("GarroVik Web API server stopped normally");
+                    webServerLogger.Add("GarroVik Web API server stopped normally");
                 }
                 catch (OperationCanceledException)
                 {
-                    webServerLogger.Append("GarroVik Web API server stopped due to cancellation");
+                    webServerLogger.Add("GarroVik Web API server stopped due to cancellation");
                 }
                 catch (Exception ex)
                 {
-                    webServerLogger.Append($"GarroVik Web API server encountered an error: {ex.Message}");
+                    webServerLogger.Add($"GarroVik Web API server encountered an error: {ex.Message}");
                     ServiceProvider.Get<IExceptionReporter>()?.ReportException(ex, "WebServer");
                 }
             }, webServerCts.Token);
         }
         else
         {
-            webServerLogger.Append("Web API service is disabled in settings.yaml");
+            webServerLogger.Add("Web API service is disabled in settings.yaml");
             StopWebServer();
         }
     }
@@ -209,7 +216,7 @@ public static class Program
     {
         if (webServerCts != null && webServerTask != null)
         {
-            webServerLogger.Append("Stopping GarroVik Web API server...");
+            webServerLogger.Add("Stopping GarroVik Web API server...");
             webServerCts.Cancel();
             
             try
@@ -217,21 +224,21 @@ public static class Program
                 // Wait briefly for graceful shutdown
                 if (!webServerTask.Wait(TimeSpan.FromSeconds(5)))
                 {
-                    webServerLogger.Append("GarroVik Web API server did not stop gracefully within timeout");
+                    webServerLogger.Add("GarroVik Web API server did not stop gracefully within timeout");
                 }
                 else
                 {
-                    webServerLogger.Append("GarroVik Web API server stopped successfully");
+                    webServerLogger.Add("GarroVik Web API server stopped successfully");
                 }
             }
             catch (AggregateException ex)
             {
-                webServerLogger.Append($"GarroVik Web API server stopped with exceptions: {ex.InnerException?.Message ?? ex.Message}");
+                webServerLogger.Add($"GarroVik Web API server stopped with exceptions: {ex.InnerException?.Message ?? ex.Message}");
                 ServiceProvider.Get<IExceptionReporter>()?.ReportException(ex, "WebServer");
             }
             catch (Exception ex)
             {
-                webServerLogger.Append($"Error stopping GarroVik Web API server: {ex.Message}");
+                webServerLogger.Add($"Error stopping GarroVik Web API server: {ex.Message}");
                 ServiceProvider.Get<IExceptionReporter>()?.ReportException(ex, "WebServer");
             }
             

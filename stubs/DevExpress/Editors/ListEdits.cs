@@ -22,6 +22,12 @@ namespace DevExpress.XtraEditors
             Sync();
         }
 
+        public new int SelectedIndex
+        {
+            get => base.SelectedIndex;
+            set { if (value >= -1 && value < Items.Count) base.SelectedIndex = value; }
+        }
+
         protected virtual RepositoryItemComboBox CreateProperties() { return new RepositoryItemComboBox(); }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]

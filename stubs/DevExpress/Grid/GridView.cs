@@ -211,6 +211,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void RefreshData() => grid?.RefreshDataSource();
 
+        public bool PostEditor() => grid == null || grid.EndEdit();
+
         public void BestFitColumns() => grid?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
 
         public void MoveLast() => FocusedRowHandle = RowCount - 1;

@@ -1,7 +1,6 @@
 using System;
 using GarroVik;
 using GarroVik.Scripting;
-using BruWpf.Properties;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using System.Windows.Forms;
@@ -147,7 +146,7 @@ public sealed partial class VariableEditorForm : XtraForm {
     }
 
     private void SimpleButtonShowValueExpression_OnClick(object sender, EventArgs e) {
-        ActionService.GetInstance().ShowValueExpression(Element);
+        FormMain.Instance.PromptMoveElement(Element);
     }
 
     #endregion

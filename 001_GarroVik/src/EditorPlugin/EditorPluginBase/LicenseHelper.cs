@@ -282,13 +282,16 @@ internal static class LicenseManager
     {
         LicenseRequest licenseRequest = createLicenseRequest();
         LicenseServiceClient client = createLicenseServiceClient();
-        client.ReleaseLicense(licenseRequest);
+        bool released = client.ReleaseLicense(licenseRequest);
 
         if (File.Exists(LicenseFilePath))
             File.Delete(LicenseFilePath);
 
         startTimer(false);
         setLicensed(false);
+
+        if (!released)
+            throw new Exception("The licence server refused to release this licence.");
     }
 
     private static LicenseStatus verifyLicense()

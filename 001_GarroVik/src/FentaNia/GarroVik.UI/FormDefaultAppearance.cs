@@ -31,7 +31,7 @@ namespace GarroVik
 
             foreach (Visibility visibility in Enum.GetValues(typeof(Visibility)))
             {
-                if (visibility == Visibility.Unknown) continue;
+                if (visibility == Visibility.Default) continue;
 
                 cboVisibilityElement.Properties.Items.Add(new ListItem<Visibility>(visibility, EnumHelper.GetDescription(visibility)));
                 cboVisibilityBorder.Properties.Items.Add(new ListItem<Visibility>(visibility, EnumHelper.GetDescription(visibility)));
@@ -39,7 +39,7 @@ namespace GarroVik
             }
             foreach (TextAlignment alignment in Enum.GetValues(typeof(TextAlignment)))
             {
-                if (alignment == TextAlignment.Unknown) continue;
+                if (alignment == TextAlignment.Default) continue;
 
                 cboAlignmentName.Properties.Items.Add(new ListItem<TextAlignment>(alignment, EnumHelper.GetDescription(alignment)));
                 cboAlignmentValue.Properties.Items.Add(new ListItem<TextAlignment>(alignment, EnumHelper.GetDescription(alignment)));
@@ -65,7 +65,7 @@ namespace GarroVik
 
             foreach (GaugeStyle style in Enum.GetValues(typeof(GaugeStyle)))
             {
-                if (style == GaugeStyle.Unknown) continue;
+                if (style == GaugeStyle.Default) continue;
 
                 edWatchCircularGaugeStyle.Properties.Items.Add(new ListItem<GaugeStyle>(style, EnumHelper.GetDescription(style)));
                 edSetupLinearGaugeStyle.Properties.Items.Add(new ListItem<GaugeStyle>(style, EnumHelper.GetDescription(style)));
@@ -75,7 +75,7 @@ namespace GarroVik
             edDigitalGaugeMode.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             foreach (DigitalGaugeMode mode in Enum.GetValues(typeof(DigitalGaugeMode)))
             {
-                if (mode == DigitalGaugeMode.Unknown) continue;
+                if (mode == DigitalGaugeMode.Default) continue;
 
                 edDigitalGaugeMode.Properties.Items.Add(new ListItem<DigitalGaugeMode>(mode, EnumHelper.GetDescription(mode)));
             }
@@ -89,7 +89,7 @@ namespace GarroVik
         {
             ElementAppearance appearance = Controller.Settings.Appearance.Element;
 
-            fbeBackgroundImage.FileName = appearance.GetBackgroundImage(LevelType.Main);
+            fbeBackgroundImage.FileName = appearance.GetBackgroundImage(0);
 
             ComboBoxEditSelector.Select(cboVisibilityElement, appearance.Visibility);
             ComboBoxEditSelector.Select(cboVisibilityBorder, appearance.BorderVisibility);
@@ -200,7 +200,7 @@ namespace GarroVik
         void Save()
         {
             ElementAppearance appearance = Controller.Settings.Appearance.Element;
-            appearance.SetBackgroundImage(LevelType.Main, 
+            appearance.SetBackgroundImage(0, 
                 fbeBackgroundImage.FileName);
 
             appearance.Visibility = ComboBoxEditSelector.GetSelectedValue<Visibility>(cboVisibilityElement);

@@ -299,7 +299,7 @@ namespace GarroVik
                 mainLog.Add(ay.acf(1543150518), configurationSettingsFile);
                 try
                 {
-                    settings = Settings.FromFile(configurationSettingsFile);
+                    settings = Settings.Load();
                 }
                 catch(Exception e)
                 {
@@ -545,6 +545,7 @@ namespace GarroVik
                     c.SerialOptions = d.SerialOptions;
                 }
             }
+            c.AnalogOptions = DeviceTypes.FirstOrDefault(e => e.Name == c.TypeName)?.AnalogOptions ?? new GarroVik.Hardware.AnalogOptions();
             c.Connect();
         }
 
@@ -583,6 +584,7 @@ namespace GarroVik
 
         private static void Timer1Tick(object sender, EventArgs e)
         {
+            CheckTimerAlarms();
             Timer2Alarm();
         }
 
@@ -619,12 +621,12 @@ namespace GarroVik
             AlarmElement a = configuration.ActiveAlarm;
             if (a != null)
             {
-                if (soundPlayer == null)
+                if (soundPlayer == null && a.Sound != AlarmSound.None)
                 {
                     string f = null;
                     if (a.Sound != AlarmSound.Default)
                     {
-                        f = a.SoundFile;
+                        f = new[] { a.SoundFile, a.SoundFile2, a.SoundFile3 }[a.ZeroFileIndex];
                     }
                     if (!File.Exists(f))
                     {
@@ -1525,6 +1527,10 @@ namespace GarroVik
 
 				case GarroVik.Hardware.PortType.SPISensor: a = new SPISensorPort() as GarroVik.Hardware.DevicePort; break;
 
+                case GarroVik.Hardware.PortType.Deadband: a = new DeadbandPort(); break;
+
+                case GarroVik.Hardware.PortType.Hydrometer: a = new HydrometerPort(); break;
+
                 default: throw new NotSupportedException();
             }
 
@@ -1732,7 +1738,7 @@ namespace GarroVik
                 d.BaudRate = baudRate;
                 AddDevice(d);
             }
-            foreach (int number in GetAddresses(d.ID))
+            foreach (int number in GetAddresses(d.ID).OrderBy(n => n.ToString() != portName))
             {
                 GarroVik.Hardware.PortType[] types = GetPortTypes(d.ID, number);
                 if (types.Length > 0)
@@ -1908,6 +1914,10 @@ namespace GarroVik
                     case GarroVik.Hardware.PortType.OWTemp: s = ay.acf(1543150255); break;
 
 					case GarroVik.Hardware.PortType.SPISensor: s = ay.acf(1543150289); break;
+
+                    case GarroVik.Hardware.PortType.Deadband: s = ay.acf(1543150116); break;
+
+                    case GarroVik.Hardware.PortType.Hydrometer: s = ay.acf(1543150117); break;
 
                     default: throw new NotSupportedException();
                 }

@@ -109,7 +109,7 @@ public class CustomSpinEdit : SpinEdit
 
     private void ShowKeyPad(Control owner)
     {
-        using FormKeyPad form = new FormKeyPad
+        using DecimalInputForm2 form = new DecimalInputForm2
         {
             Value = Value,
             MinimumValue = Properties.MinValue,

@@ -34,6 +34,26 @@ public static partial class DXMessageBox
                 throw new ArgumentException(null, nameof(defaultButton));
         }
     }
+    private static DialogResult[] ToDialogResult(MessageBoxButtons buttons)
+    {
+        switch (buttons)
+        {
+            case MessageBoxButtons.OK:
+                return new[] { DialogResult.OK };
+            case MessageBoxButtons.OKCancel:
+                return new[] { DialogResult.OK, DialogResult.Cancel };
+            case MessageBoxButtons.AbortRetryIgnore:
+                return new[] { DialogResult.Abort, DialogResult.Retry, DialogResult.Ignore };
+            case MessageBoxButtons.YesNoCancel:
+                return new[] { DialogResult.Yes, DialogResult.No, DialogResult.Cancel };
+            case MessageBoxButtons.YesNo:
+                return new[] { DialogResult.Yes, DialogResult.No };
+            case MessageBoxButtons.RetryCancel:
+                return new[] { DialogResult.Retry, DialogResult.Cancel };
+            default:
+                throw new ArgumentException(null, nameof(buttons));
+        }
+    }
     private static SD.Icon ToIcon(MessageBoxIcon icon)
     {
         switch (icon)

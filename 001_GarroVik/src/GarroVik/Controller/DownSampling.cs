@@ -12,38 +12,38 @@ namespace GarroVik
 		List<DataSample> _intermediateSamples = new List<DataSample>();
 		public DownSampler()
 		{
-			DownSampledData = new List<DataSample>();
+			Samples = new List<DataSample>();
 		}
-		public DateTime CurrentPeriod { get; set; }
-		public TimeSpan DownsamplingPeriod { get; set; }
-		public List<DataSample> DownSampledData { get; private set; }
-		public void ClearCurrentData()
+		public DateTime NextSampleTime { get; set; }
+		public TimeSpan SampleSpan { get; set; }
+		public List<DataSample> Samples { get; private set; }
+		public void Clear()
 		{
-			DownSampledData.Clear();
+			Samples.Clear();
 		}
-		public void AddDataPoints(DataSample[] newData)
+		public void Process(DataSample[] newData)
 		{
 			foreach (var d in newData)
 			{
-				if (!double.IsNaN(d.Value))
+				if (d.Value.HasValue)
 				{
 					_intermediateSamples.Add(d);
 				}
 				else
 				{
-					DownSampledData.Add(d);
+					Samples.Add(d);
 				}
-				if (d.Time >= CurrentPeriod)
+				if (d.Timestamp >= NextSampleTime)
 				{
 					if (_intermediateSamples.Count > 0)
 					{
 						var item = new DataSample();
-						item.Time = d.Time;
+						item.Timestamp = d.Timestamp;
 						item.Value = _intermediateSamples.Average(s => s.Value);
-						DownSampledData.Add(item);
+						Samples.Add(item);
 						_intermediateSamples.Clear();
 					}
-					CurrentPeriod += DownsamplingPeriod;
+					NextSampleTime += SampleSpan;
 				}
 			}
 		}

@@ -124,22 +124,22 @@ namespace GarroVik
 			}
 		}
 
-		public static EmailService[] SuggestedServices()
+		public static EmailProvider[] GetKnownProviders()
 		{
-			return new List<EmailService>
+			return new List<EmailProvider>
 			{
-				new EmailService("smtp.gmail.com","smtp.gmail.com",587,true),
-				new EmailService("1und1","smtp.1und1.de",587,true),
-				new EmailService("Yahoo","smtp.mail.yahoo.com",587,true),
-				new EmailService("Yahoo-Alt","smtp.mail.yahoo.com",465,true),
-				new EmailService("AOL","smtp.aol.com",465,true)
+				new EmailProvider("smtp.gmail.com","smtp.gmail.com",587,true),
+				new EmailProvider("1und1","smtp.1und1.de",587,true),
+				new EmailProvider("Yahoo","smtp.mail.yahoo.com",587,true),
+				new EmailProvider("Yahoo-Alt","smtp.mail.yahoo.com",465,true),
+				new EmailProvider("AOL","smtp.aol.com",465,true)
 			}.ToArray();
 		}
 	}
 
-	class EmailService
+	class EmailProvider
 	{
-		public EmailService(S name, S host, I port, B useSsl)
+		public EmailProvider(S name, S host, I port, B useSsl)
 		{
 			Name = name;
 			Host = host;

@@ -198,21 +198,21 @@ public sealed partial class ProfileEditDialog {
 		// thresholdEdit
 		// 
 		this.thresholdEdit.EditValue = "50.00";
-		this.thresholdEdit.Format(null);
+		this.thresholdEdit.Format = null;
 		this.thresholdEdit.Location = new System.Drawing.Point(158, 12);
 		this.thresholdEdit.Margin = new System.Windows.Forms.Padding(4);
-		this.thresholdEdit.Maximum(new decimal(new int[] {
+		this.thresholdEdit.Maximum = new decimal(new int[] {
         0,
         0,
         0,
-        0}));
-		this.thresholdEdit.Minimum(new decimal(new int[] {
+        0});
+		this.thresholdEdit.Minimum = new decimal(new int[] {
         0,
         0,
         0,
-        0}));
+        0});
 		this.thresholdEdit.Name = "thresholdEdit";
-		this.thresholdEdit.Precision(12);
+		this.thresholdEdit.Precision = 12;
 		editorButtonImageOptions1.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.True;
 		editorButtonImageOptions1.Image = ((System.Drawing.Image)(resources.GetObject("editorButtonImageOptions1.Image")));
 		this.thresholdEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -220,31 +220,31 @@ public sealed partial class ProfileEditDialog {
 		this.thresholdEdit.Size = new System.Drawing.Size(240, 26);
 		this.thresholdEdit.StyleController = this.layoutControlMain;
 		this.thresholdEdit.TabIndex = 23;
-		this.thresholdEdit.IsEmpty(false);
-		this.thresholdEdit.Value(new decimal(new int[] {
+		this.thresholdEdit.IsEmpty = false;
+		this.thresholdEdit.Value = new decimal(new int[] {
         0,
         0,
         0,
-        0}));
+        0});
 		// 
 		// increasingEdit
 		// 
 		this.increasingEdit.EditValue = "50.00";
-		this.increasingEdit.Format(null);
+		this.increasingEdit.Format = null;
 		this.increasingEdit.Location = new System.Drawing.Point(160, 44);
 		this.increasingEdit.Margin = new System.Windows.Forms.Padding(4);
-		this.increasingEdit.Maximum(new decimal(new int[] {
+		this.increasingEdit.Maximum = new decimal(new int[] {
         0,
         0,
         0,
-        0}));
-		this.increasingEdit.Minimum(new decimal(new int[] {
+        0});
+		this.increasingEdit.Minimum = new decimal(new int[] {
         0,
         0,
         0,
-        0}));
+        0});
 		this.increasingEdit.Name = "increasingEdit";
-		this.increasingEdit.Precision(12);
+		this.increasingEdit.Precision = 12;
 		editorButtonImageOptions2.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.True;
 		editorButtonImageOptions2.Image = ((System.Drawing.Image)(resources.GetObject("editorButtonImageOptions2.Image")));
 		this.increasingEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -252,31 +252,31 @@ public sealed partial class ProfileEditDialog {
 		this.increasingEdit.Size = new System.Drawing.Size(236, 26);
 		this.increasingEdit.StyleController = this.layoutControlMain;
 		this.increasingEdit.TabIndex = 23;
-		this.increasingEdit.IsEmpty(false);
-		this.increasingEdit.Value(new decimal(new int[] {
+		this.increasingEdit.IsEmpty = false;
+		this.increasingEdit.Value = new decimal(new int[] {
         0,
         0,
         0,
-        0}));
+        0});
 		// 
 		// decreasingEdit
 		// 
 		this.decreasingEdit.EditValue = "50.00";
-		this.decreasingEdit.Format(null);
+		this.decreasingEdit.Format = null;
 		this.decreasingEdit.Location = new System.Drawing.Point(160, 78);
 		this.decreasingEdit.Margin = new System.Windows.Forms.Padding(4);
-		this.decreasingEdit.Maximum(new decimal(new int[] {
+		this.decreasingEdit.Maximum = new decimal(new int[] {
         0,
         0,
         0,
-        0}));
-		this.decreasingEdit.Minimum(new decimal(new int[] {
+        0});
+		this.decreasingEdit.Minimum = new decimal(new int[] {
         0,
         0,
         0,
-        0}));
+        0});
 		this.decreasingEdit.Name = "decreasingEdit";
-		this.decreasingEdit.Precision(12);
+		this.decreasingEdit.Precision = 12;
 		editorButtonImageOptions3.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.True;
 		editorButtonImageOptions3.Image = ((System.Drawing.Image)(resources.GetObject("editorButtonImageOptions3.Image")));
 		this.decreasingEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -284,12 +284,12 @@ public sealed partial class ProfileEditDialog {
 		this.decreasingEdit.Size = new System.Drawing.Size(236, 26);
 		this.decreasingEdit.StyleController = this.layoutControlMain;
 		this.decreasingEdit.TabIndex = 23;
-		this.decreasingEdit.IsEmpty(false);
-		this.decreasingEdit.Value(new decimal(new int[] {
+		this.decreasingEdit.IsEmpty = false;
+		this.decreasingEdit.Value = new decimal(new int[] {
         0,
         0,
         0,
-        0}));
+        0});
 		// 
 		// thresholdEditItem
 		// 

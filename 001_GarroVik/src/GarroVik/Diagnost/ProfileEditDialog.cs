@@ -11,12 +11,12 @@ public sealed partial class ProfileEditDialog : XtraForm {
 	public void SetEntry(ProfileEntry value) {
 		entry = value;
 		if (entry == null) {
-			thresholdEdit.Value(0);
+			thresholdEdit.Value = 0;
 			return;
 		}
 		decimal result;
 		decimal.TryParse(entry.Threshold, out result);
-		thresholdEdit.Value(result);
+		thresholdEdit.Value = result;
 		if (type == typeof(bool)) {
 			bool output;
 			bool.TryParse(entry.ValueIncreasing,out output);
@@ -26,9 +26,9 @@ public sealed partial class ProfileEditDialog : XtraForm {
 			return;
 		}
 		decimal.TryParse(entry.ValueIncreasing, out result);
-		increasingEdit.Value(result);
+		increasingEdit.Value = result;
 		decimal.TryParse(entry.ValueDecreasing, out result);
-		decreasingEdit.Value(result);
+		decreasingEdit.Value = result;
 	}
 	public bool IsRelativeMode() { return values; }
 	public void SetRelativeMode(bool value) {
@@ -60,13 +60,13 @@ public sealed partial class ProfileEditDialog : XtraForm {
 		if (entry == null) {
 			return;
 		}
-		entry.Threshold = thresholdEdit.Value().ToString();
+		entry.Threshold = thresholdEdit.Value.ToString();
 		if(type==typeof(bool)){
 			entry.ValueIncreasing = increasingToggle.IsOn.ToString();
 			entry.ValueDecreasing = decreasingToggle.IsOn.ToString();
 		} else {
-			entry.ValueIncreasing = increasingEdit.Value().ToString();
-			entry.ValueDecreasing = decreasingEdit.Value().ToString();	
+			entry.ValueIncreasing = increasingEdit.Value.ToString();
+			entry.ValueDecreasing = decreasingEdit.Value.ToString();	
 		}
 		DialogResult = System.Windows.Forms.DialogResult.OK;
 		Close();

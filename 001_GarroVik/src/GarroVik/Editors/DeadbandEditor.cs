@@ -1,4 +1,4 @@
-using GarroVik.Core;
+
 using GarroVik.Hardware;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;

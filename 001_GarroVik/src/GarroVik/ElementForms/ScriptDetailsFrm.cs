@@ -191,7 +191,7 @@ public sealed class ScriptElementEditForm : XtraForm
 
     private void OnHelpClick(object sender, EventArgs e)
     {
-        ActionService.GetInstance().ShowHelp(m_Element);
+        FormMain.Instance.PromptMoveElement(m_Element);
     }
 
     #endregion

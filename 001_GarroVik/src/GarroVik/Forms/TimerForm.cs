@@ -18,7 +18,7 @@ using System.Windows.Forms;
 using GarroVik;
 using DevExpress.XtraFilterEditor;
 
-public sealed class TimerEditForm : XtraForm
+public sealed class FormTimerProperties : XtraForm
 {
 	private EventHandler m_timerUpdated;
 	private EventHandler m_timerDeleting;
@@ -83,68 +83,72 @@ public sealed class TimerEditForm : XtraForm
 	private SimpleButton btnAction;
 	private LayoutControlItem layoutItemAction;
 
-	public TimerEditForm()
+	public FormTimerProperties()
 	{
 		InitializeComponent();
 	}
 
-	public TimerElement Timer { get; set; }
+	public TimerElement Element { get; set; }
 
-	public void AddSaved(EventHandler value)
+	public event EventHandler ApplyClick
 	{
-		var value2 = m_timerUpdated;
-		EventHandler comparand;
-		do
+		add
 		{
-			comparand = value2;
-			EventHandler value3 = (EventHandler)Delegate.Combine(comparand, value);
-			value2 = Interlocked.CompareExchange(ref m_timerUpdated, value3, comparand);
+			var value2 = m_timerUpdated;
+			EventHandler comparand;
+			do
+			{
+				comparand = value2;
+				EventHandler value3 = (EventHandler)Delegate.Combine(comparand, value);
+				value2 = Interlocked.CompareExchange(ref m_timerUpdated, value3, comparand);
+			}
+			while ((object)value2 != comparand);
 		}
-		while ((object)value2 != comparand);
+		remove
+		{
+			var value2 = m_timerUpdated;
+			EventHandler comparand;
+			do
+			{
+				comparand = value2;
+				EventHandler value3 = (EventHandler)Delegate.Remove(comparand, value);
+				value2 = Interlocked.CompareExchange(ref m_timerUpdated, value3, comparand);
+			}
+			while ((object)value2 != comparand);
+		}
 	}
 
-	public void RemoveSaved(EventHandler value)
+	public event EventHandler DeleteClick
 	{
-		var value2 = m_timerUpdated;
-		EventHandler comparand;
-		do
+		add
 		{
-			comparand = value2;
-			EventHandler value3 = (EventHandler)Delegate.Remove(comparand, value);
-			value2 = Interlocked.CompareExchange(ref m_timerUpdated, value3, comparand);
+			var value2 = m_timerDeleting;
+			EventHandler comparand;
+			do
+			{
+				comparand = value2;
+				EventHandler value3 = (EventHandler)Delegate.Combine(comparand, value);
+				value2 = Interlocked.CompareExchange(ref m_timerDeleting, value3, comparand);
+			}
+			while ((object)value2 != comparand);
 		}
-		while ((object)value2 != comparand);
-	}
-
-	public void AddDeleted(EventHandler value)
-	{
-		var value2 = m_timerDeleting;
-		EventHandler comparand;
-		do
+		remove
 		{
-			comparand = value2;
-			EventHandler value3 = (EventHandler)Delegate.Combine(comparand, value);
-			value2 = Interlocked.CompareExchange(ref m_timerDeleting, value3, comparand);
+			var value2 = m_timerDeleting;
+			EventHandler comparand;
+			do
+			{
+				comparand = value2;
+				EventHandler value3 = (EventHandler)Delegate.Remove(comparand, value);
+				value2 = Interlocked.CompareExchange(ref m_timerDeleting, value3, comparand);
+			}
+			while ((object)value2 != comparand);
 		}
-		while ((object)value2 != comparand);
-	}
-
-	public void RemoveDeleted(EventHandler value)
-	{
-		var value2 = m_timerDeleting;
-		EventHandler comparand;
-		do
-		{
-			comparand = value2;
-			EventHandler value3 = (EventHandler)Delegate.Remove(comparand, value);
-			value2 = Interlocked.CompareExchange(ref m_timerDeleting, value3, comparand);
-		}
-		while ((object)value2 != comparand);
 	}
 
 	private void TimerForm_Load(object sender, EventArgs e)
 	{
-		var timer = Timer;
+		var timer = Element;
 
 		txt_Name.Text = timer.Name;
 
@@ -163,7 +167,7 @@ public sealed class TimerEditForm : XtraForm
 		
 		timeSpanEdit1.EditValue = timer.ResetValue;
 
-		toggleSwitch1.IsOn = Timer.UserControl;
+		toggleSwitch1.IsOn = Element.UserControl;
 
 		timerBox1.SetElement(timer);
 
@@ -238,17 +242,17 @@ public sealed class TimerEditForm : XtraForm
 		{
 			case 0: // Start
 				{
-					Timer.Start();
+					Element.Start();
 					break;
 				}
 			case 1: // Stop
 				{
-					Timer.Stop();
+					Element.Stop();
 					break;
 				}
 			case 2: // Reset
 				{
-					Timer.Reset();
+					Element.Reset();
 					break;
 				}
 		}
@@ -287,19 +291,19 @@ public sealed class TimerEditForm : XtraForm
 	{
 		validationProvider.ClearErrors();
 
-		Timer.Name = txt_Name.Text;
-		Timer.Type = (TimerType)imageComboBoxEdit1.EditValue;
-		Timer.ResetValue = (TimeSpan)timeSpanEdit1.EditValue;
+		Element.Name = txt_Name.Text;
+		Element.Type = (TimerType)imageComboBoxEdit1.EditValue;
+		Element.ResetValue = (TimeSpan)timeSpanEdit1.EditValue;
 
-		Timer.UserControl = toggleSwitch1.IsOn;
+		Element.UserControl = toggleSwitch1.IsOn;
 
-		Timer.Alarms[0].AlarmID = GetIdFromComboBox(imageComboBoxEdit2);
-		Timer.Alarms[0].Threshold = timeSpanEdit4.TimeSpan;
-		Timer.Alarms[0].Enabled = Timer.Alarms[0].AlarmID != Guid.Empty;
+		Element.Alarms[0].AlarmID = GetIdFromComboBox(imageComboBoxEdit2);
+		Element.Alarms[0].Threshold = timeSpanEdit4.TimeSpan;
+		Element.Alarms[0].Enabled = Element.Alarms[0].AlarmID != Guid.Empty;
 
-		Timer.Alarms[1].AlarmID = GetIdFromComboBox(imageComboBoxEdit4);
-		Timer.Alarms[1].Threshold = timeSpanEdit6.TimeSpan;
-		Timer.Alarms[1].Enabled = Timer.Alarms[1].AlarmID != Guid.Empty;
+		Element.Alarms[1].AlarmID = GetIdFromComboBox(imageComboBoxEdit4);
+		Element.Alarms[1].Threshold = timeSpanEdit6.TimeSpan;
+		Element.Alarms[1].Enabled = Element.Alarms[1].AlarmID != Guid.Empty;
 
 		timerBox1.CommitEditsToElement(validationProvider);
 
@@ -388,7 +392,7 @@ public sealed class TimerEditForm : XtraForm
 
 	private void btnAction_Click(object sender, EventArgs e)
 	{
-		ActionService.Instance.Execute(Timer);
+		FormMain.Instance.PromptMoveElement(Element);
 	}
 
 	protected override void Dispose(bool disposing)

@@ -1,5 +1,4 @@
 using System;
-using KeypadFormControl;
 
 namespace GarroVik
 {
@@ -425,7 +424,7 @@ namespace GarroVik
             this.backstageViewControl.Size = new System.Drawing.Size(1012, 697);
             this.backstageViewControl.TabIndex = 0;
             this.backstageViewControl.Text = nr.ox.iO();
-            this.backstageViewControl.Click += new System.EventHandler(this.BackstageViewControl_Click);
+            this.backstageViewControl.Click += new System.EventHandler(this.listWindowsForms_SelectedIndexChanged);
             // 
             // interfacesClientControl
             // 
@@ -464,7 +463,7 @@ namespace GarroVik
             this.searchInterfacesButton.StyleController = this.interfacesLayoutControl;
             this.searchInterfacesButton.TabIndex = 9;
             this.searchInterfacesButton.Text = nr.ox.iQ();
-            this.searchInterfacesButton.Click += new System.EventHandler(this.SearchInterfacesButton_Click);
+            this.searchInterfacesButton.Click += new System.EventHandler(this.OnShowCommsClick);
             // 
             // interfacesInfoLabel
             // 
@@ -487,7 +486,7 @@ namespace GarroVik
             this.removeInterfaceButton.StyleController = this.interfacesLayoutControl;
             this.removeInterfaceButton.TabIndex = 7;
             this.removeInterfaceButton.Text = nr.ox.bq();
-            this.removeInterfaceButton.Click += new System.EventHandler(this.RemoveInterfaceButton_Click);
+            this.removeInterfaceButton.Click += new System.EventHandler(this.OnRemoveDeviceClick);
             // 
             // editInterfaceButton
             // 
@@ -498,7 +497,7 @@ namespace GarroVik
             this.editInterfaceButton.StyleController = this.interfacesLayoutControl;
             this.editInterfaceButton.TabIndex = 6;
             this.editInterfaceButton.Text = nr.ox.hT();
-            this.editInterfaceButton.Click += new System.EventHandler(this.EditInterfaceButton_Click);
+            this.editInterfaceButton.Click += new System.EventHandler(this.OnEditDeviceClick);
             // 
             // addInterfaceButton
             // 
@@ -509,7 +508,7 @@ namespace GarroVik
             this.addInterfaceButton.StyleController = this.interfacesLayoutControl;
             this.addInterfaceButton.TabIndex = 5;
             this.addInterfaceButton.Text = nr.ox.bs();
-            this.addInterfaceButton.Click += new System.EventHandler(this.AddInterfaceButton_Click);
+            this.addInterfaceButton.Click += new System.EventHandler(this.OnDeviceAdd);
             // 
             // interfacesGridControl
             // 
@@ -554,8 +553,8 @@ namespace GarroVik
             this.interfacesGridView.OptionsView.ShowGroupPanel = false;
             this.interfacesGridView.OptionsView.ShowIndicator = false;
             this.interfacesGridView.OptionsView.ShowVerticalLines = DevExpress.Utils.DefaultBoolean.False;
-            this.interfacesGridView.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.InterfacesGridView_FocusedRowChanged);
-            this.interfacesGridView.DoubleClick += new System.EventHandler(this.InterfacesGridView_DoubleClick);
+            this.interfacesGridView.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.OnDeviceFocusedChanged);
+            this.interfacesGridView.DoubleClick += new System.EventHandler(this.OnDevicesDoubleClick);
             // 
             // nameColumn
             // 
@@ -633,7 +632,7 @@ namespace GarroVik
             // 
             this.enabledCheckEdit.AutoHeight = false;
             this.enabledCheckEdit.Name = nr.ox.iw();
-            this.enabledCheckEdit.CheckedChanged += new System.EventHandler(this.EnabledCheckEdit_CheckedChanged);
+            this.enabledCheckEdit.CheckedChanged += new System.EventHandler(this.OnDeviceEditorValueChanged);
             // 
             // interfacesRootGroup
             // 
@@ -750,7 +749,7 @@ namespace GarroVik
             this.sourceRefreshButton.StyleController = this.sourceLayoutControl;
             this.sourceRefreshButton.TabIndex = 7;
             this.sourceRefreshButton.Text = nr.ox.iZ();
-            this.sourceRefreshButton.Click += new System.EventHandler(this.SourceRefreshButton_Click);
+            this.sourceRefreshButton.Click += new System.EventHandler(this.OnConfigRemove);
             // 
             // sourceInfoLabel
             // 
@@ -778,7 +777,7 @@ namespace GarroVik
             this.sourceComboBox.Size = new System.Drawing.Size(497, 38);
             this.sourceComboBox.StyleController = this.sourceLayoutControl;
             this.sourceComboBox.TabIndex = 5;
-            this.sourceComboBox.Modified += new System.EventHandler(this.SourceComboBox_Modified);
+            this.sourceComboBox.Modified += new System.EventHandler(this.OnConfigurationChanged);
             // 
             // sourceApplyButton
             // 
@@ -789,7 +788,7 @@ namespace GarroVik
             this.sourceApplyButton.StyleController = this.sourceLayoutControl;
             this.sourceApplyButton.TabIndex = 4;
             this.sourceApplyButton.Text = nr.ox.Jb();
-            this.sourceApplyButton.Click += new System.EventHandler(this.SourceApplyButton_Click);
+            this.sourceApplyButton.Click += new System.EventHandler(this.OnConfigAdd);
             // 
             // sourceRootGroup
             // 
@@ -972,7 +971,7 @@ namespace GarroVik
             this.removePinButton.StyleController = this.securityLayoutControl;
             this.removePinButton.TabIndex = 8;
             this.removePinButton.Text = nr.ox.JH();
-            this.removePinButton.Click += new System.EventHandler(this.RemovePinButton_Click);
+            this.removePinButton.Click += new System.EventHandler(this.OnClearPinClick);
             // 
             // securityInfoLabel
             // 
@@ -996,7 +995,7 @@ namespace GarroVik
             this.savePinButton.StyleController = this.securityLayoutControl;
             this.savePinButton.TabIndex = 6;
             this.savePinButton.Text = nr.ox.cF();
-            this.savePinButton.Click += new System.EventHandler(this.SavePinButton_Click);
+            this.savePinButton.Click += new System.EventHandler(this.OnSetPinClick);
             // 
             // securityRootGroup
             // 
@@ -1136,7 +1135,7 @@ namespace GarroVik
             this.accountSignOutButton.StyleController = this.accountLayoutControl;
             this.accountSignOutButton.TabIndex = 12;
             this.accountSignOutButton.Text = nr.ox.Jo();
-            this.accountSignOutButton.Click += new System.EventHandler(this.AccountSignOutButton_Click);
+            this.accountSignOutButton.Click += new System.EventHandler(this.OnReleaseLicenseClick);
             // 
             // accountSignInInfoLabel
             // 
@@ -1173,7 +1172,7 @@ namespace GarroVik
             this.accountSignInButton.StyleController = this.accountLayoutControl;
             this.accountSignInButton.TabIndex = 9;
             this.accountSignInButton.Text = nr.ox.IV();
-            this.accountSignInButton.Click += new System.EventHandler(this.AccountSignInButton_Click);
+            this.accountSignInButton.Click += new System.EventHandler(this.OnActivateLicenseClick);
             // 
             // accountPasswordEdit
             // 
@@ -1210,7 +1209,7 @@ namespace GarroVik
             this.accountStatusLabel.StyleController = this.accountLayoutControl;
             this.accountStatusLabel.TabIndex = 5;
             this.accountStatusLabel.Text = nr.ox.JS();
-            this.accountStatusLabel.Click += new System.EventHandler(this.AccountStatusLabel_Click);
+            this.accountStatusLabel.Click += new System.EventHandler(this.OnBypassCounterClick);
             // 
             // accountRootGroup
             // 
@@ -1433,7 +1432,7 @@ namespace GarroVik
             this.optionComboBox.Size = new System.Drawing.Size(93, 38);
             this.optionComboBox.StyleController = this.displayLayoutControl;
             this.optionComboBox.TabIndex = 15;
-            this.optionComboBox.EditValueChanged += new System.EventHandler(this.OptionComboBox_EditValueChanged);
+            this.optionComboBox.EditValueChanged += new System.EventHandler(this.OnAutoLockTimeChanged);
             // 
             // paletteComboBox
             // 
@@ -1445,7 +1444,7 @@ namespace GarroVik
             this.paletteComboBox.Size = new System.Drawing.Size(273, 38);
             this.paletteComboBox.StyleController = this.displayLayoutControl;
             this.paletteComboBox.TabIndex = 14;
-            this.paletteComboBox.Modified += new System.EventHandler(this.PaletteComboBox_Modified);
+            this.paletteComboBox.Modified += new System.EventHandler(this.OnPaletteChanged);
             // 
             // formatComboBox
             // 
@@ -1457,7 +1456,7 @@ namespace GarroVik
             this.formatComboBox.Size = new System.Drawing.Size(99, 38);
             this.formatComboBox.StyleController = this.displayLayoutControl;
             this.formatComboBox.TabIndex = 13;
-            this.formatComboBox.EditValueChanged += new System.EventHandler(this.FormatComboBox_EditValueChanged);
+            this.formatComboBox.EditValueChanged += new System.EventHandler(this.OnGridSizeChanged);
             // 
             // formatNoteLabel
             // 
@@ -1481,7 +1480,7 @@ namespace GarroVik
             this.formatApplyButton.StyleController = this.displayLayoutControl;
             this.formatApplyButton.TabIndex = 11;
             this.formatApplyButton.Text = nr.ox.jB();
-            this.formatApplyButton.Click += new System.EventHandler(this.FormatApplyButton_Click);
+            this.formatApplyButton.Click += new System.EventHandler(this.OnDefaultAppearanceClick);
             // 
             // themeComboBox
             // 
@@ -1496,7 +1495,7 @@ namespace GarroVik
             this.themeComboBox.Size = new System.Drawing.Size(106, 38);
             this.themeComboBox.StyleController = this.displayLayoutControl;
             this.themeComboBox.TabIndex = 6;
-            this.themeComboBox.Modified += new System.EventHandler(this.ThemeComboBox_Modified);
+            this.themeComboBox.Modified += new System.EventHandler(this.OnThemeChanged);
             // 
             // themeImageCollection
             // 
@@ -1514,7 +1513,7 @@ namespace GarroVik
             this.optionToggleSwitch.Size = new System.Drawing.Size(115, 35);
             this.optionToggleSwitch.StyleController = this.displayLayoutControl;
             this.optionToggleSwitch.TabIndex = 8;
-            this.optionToggleSwitch.Toggled += new System.EventHandler(this.OptionToggleSwitch_Toggled);
+            this.optionToggleSwitch.Toggled += new System.EventHandler(this.OnMinimizeToTrayToggled);
             // 
             // displayRootGroup
             // 
@@ -1739,7 +1738,7 @@ namespace GarroVik
             this.scheduleStopButton.StyleController = this.scheduleLayoutControl;
             this.scheduleStopButton.TabIndex = 20;
             this.scheduleStopButton.Text = nr.ox.jS();
-            this.scheduleStopButton.Click += new System.EventHandler(this.ScheduleStopButton_Click);
+            this.scheduleStopButton.Click += new System.EventHandler(this.OnReleaseUrlClick);
             // 
             // scheduleStartButton
             // 
@@ -1750,7 +1749,7 @@ namespace GarroVik
             this.scheduleStartButton.StyleController = this.scheduleLayoutControl;
             this.scheduleStartButton.TabIndex = 19;
             this.scheduleStartButton.Text = nr.ox.jT();
-            this.scheduleStartButton.Click += new System.EventHandler(this.ScheduleStartButton_Click);
+            this.scheduleStartButton.Click += new System.EventHandler(this.OnReserveUrlClick);
             // 
             // scheduleStateLabel
             // 
@@ -2014,7 +2013,7 @@ namespace GarroVik
             this.openFolderButton.StyleController = this.folderLayoutControl;
             this.openFolderButton.TabIndex = 13;
             this.openFolderButton.Text = nr.ox.KH();
-            this.openFolderButton.Click += new System.EventHandler(this.OpenFolderButton_Click);
+            this.openFolderButton.Click += new System.EventHandler(this.OnEmailSettingsClick);
             // 
             // folderPathEdit
             // 
@@ -2030,7 +2029,7 @@ namespace GarroVik
             this.folderPathEdit.Size = new System.Drawing.Size(258, 38);
             this.folderPathEdit.StyleController = this.folderLayoutControl;
             this.folderPathEdit.TabIndex = 12;
-            this.folderPathEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.FolderPathEdit_ButtonClick);
+            this.folderPathEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnConfigRowPress);
             // 
             // folderListBox
             // 
@@ -2041,7 +2040,7 @@ namespace GarroVik
             this.folderListBox.Size = new System.Drawing.Size(627, 189);
             this.folderListBox.StyleController = this.folderLayoutControl;
             this.folderListBox.TabIndex = 11;
-            this.folderListBox.DoubleClick += new System.EventHandler(this.FolderListBox_DoubleClick);
+            this.folderListBox.DoubleClick += new System.EventHandler(this.OnListDoubleClick);
             // 
             // folderToggleSwitch
             // 
@@ -2054,7 +2053,7 @@ namespace GarroVik
             this.folderToggleSwitch.Size = new System.Drawing.Size(122, 35);
             this.folderToggleSwitch.StyleController = this.folderLayoutControl;
             this.folderToggleSwitch.TabIndex = 4;
-            this.folderToggleSwitch.Modified += new System.EventHandler(this.FolderToggleSwitch_Modified);
+            this.folderToggleSwitch.Modified += new System.EventHandler(this.OnEmailEnabledToggled);
             // 
             // folderRootGroup
             // 
@@ -2207,7 +2206,7 @@ namespace GarroVik
             this.aboutLinkLabel.StyleController = this.aboutLayoutControl;
             this.aboutLinkLabel.TabIndex = 9;
             this.aboutLinkLabel.Text = nr.ox.Kl();
-            this.aboutLinkLabel.HyperlinkClick += new DevExpress.Utils.HyperlinkClickEventHandler(this.AboutLinkLabel_HyperlinkClick);
+            this.aboutLinkLabel.HyperlinkClick += new DevExpress.Utils.HyperlinkClickEventHandler(this.OnHyperlinkClick);
             // 
             // aboutTitleLabel
             // 
@@ -2379,7 +2378,7 @@ namespace GarroVik
             this.accountTab.Caption = nr.ox.Kr();
             this.accountTab.ContentControl = this.accountClientControl;
             this.accountTab.Name = nr.ox.KS();
-            this.accountTab.SelectedChanged += new DevExpress.XtraBars.Ribbon.BackstageViewItemEventHandler(this.AccountTab_SelectedChanged);
+            this.accountTab.SelectedChanged += new DevExpress.XtraBars.Ribbon.BackstageViewItemEventHandler(this.OnBackstageItemClick);
             // 
             // displayTab
             // 
@@ -2416,7 +2415,7 @@ namespace GarroVik
             // refreshTimer
             // 
             this.refreshTimer.Interval = 1000;
-            this.refreshTimer.Tick += new System.EventHandler(this.RefreshTimer_Tick);
+            this.refreshTimer.Tick += new System.EventHandler(this.OnRefreshStatus);
             // 
             // mainLayoutControl
             // 
@@ -2660,8 +2659,8 @@ namespace GarroVik
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = nr.ox.gY();
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormSettings_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormSettings_FormClosed);
-            this.Load += new System.EventHandler(this.FormSettings_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.OnFormClosed);
+            this.Load += new System.EventHandler(this.OnLoad);
             ((System.ComponentModel.ISupportInitialize)(this.backstageViewControl)).EndInit();
             this.backstageViewControl.ResumeLayout(false);
             this.interfacesClientControl.ResumeLayout(false);

@@ -1,3 +1,6 @@
+// FormMain opens the settings screen (FormSettings) as SettingsDialog and names the page it opens on StatusAction.
+global using SettingsDialog = GarroVik.FormSettings;
+global using StatusAction = GarroVik.SettingsPage;
 #if Client
 namespace BruC;
 #else
@@ -14,6 +17,6 @@ public enum SettingsPage {
     Security = 3,
     Licensing = 4,
     Environment = 5,
-    Email = 7,
-    About = 8
+    Email = 8,
+    About = 9
 }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using GarroVik.DevExpress;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -39,7 +38,7 @@ namespace GarroVik
         private EmptySpaceItem EmptySpaceItem1;
         private SimpleButton ButtonTest;
         private LayoutControlItem ButtonCancelLayout;
-        private AppearanceEditor _appearanceEditor;
+        private ElementEditor _appearanceEditor;
         private LayoutControlItem AppearaceEditorLayout;
         private DXErrorProvider _errorProvider;
         private SimpleButton ButtonMove;
@@ -67,7 +66,7 @@ namespace GarroVik
             NameTextEdit.Text = Element.Name;
             ToggleSwitchUserControl.IsOn = Element.UserControl;
 
-            _appearanceEditor.Element = _element;
+            _appearanceEditor.SetElement(_element);
 
             LoadAppearance();
             TabbedGroupcMain.SelectedTabPageIndex = 0;
@@ -116,7 +115,7 @@ namespace GarroVik
             _element.Name = NameTextEdit.Text;
             _element.UserControl = ToggleSwitchUserControl.IsOn;
 
-            _appearanceEditor.Save(_errorProvider);
+            _appearanceEditor.CommitEditsToElement(_errorProvider);
             if (_errorProvider.HasErrors)
                 return;
 
@@ -169,7 +168,7 @@ namespace GarroVik
         {
             LayoutControlMain = new LayoutControl();
             ButtonMove = new SimpleButton();
-            _appearanceEditor = new AppearanceEditor();
+            _appearanceEditor = new ElementEditor();
             ButtonTest = new SimpleButton();
             LabelMaximumDescription = new LabelControl();
             LabelMinimumDescription = new LabelControl();
@@ -252,11 +251,11 @@ namespace GarroVik
             ButtonMove.StyleController = LayoutControlMain;
             ButtonMove.TabIndex = 24;
             ButtonMove.Text = "Move";
-            ButtonMove.Click += ButtonApply_Click;
+            ButtonMove.Click += ButtonMove_Click;
             // 
             // _appearanceEditor
             // 
-            _appearanceEditor.Element = null;
+            _appearanceEditor.SetElement(null);
             _appearanceEditor.Location = new System.Drawing.Point(24, 47);
             _appearanceEditor.Margin = new System.Windows.Forms.Padding(4);
             _appearanceEditor.Name = "_appearanceEditor";
@@ -507,7 +506,7 @@ namespace GarroVik
             ButtonApply.StyleController = LayoutControlMain;
             ButtonApply.TabIndex = 32;
             ButtonApply.Text = "Apply";
-            ButtonApply.Click += ButtonMove_Click;
+            ButtonApply.Click += ButtonApply_Click;
             // 
             // ButtonMoveLayout
             // 

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using GarroVik.Core;
+
 using GarroVik.Hardware;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;

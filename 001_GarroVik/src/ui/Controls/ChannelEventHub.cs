@@ -27,7 +27,7 @@ internal sealed class ChannelEventHub {
         }
     }
 
-    internal void Dispatch(ChannelID c, TimedReading e) {
+    internal void Dispatch(ChannelID c, DataSample e) {
         lock (this.handlers) {
             Delegate d;
             if (!this.handlers.TryGetValue(c, out d)) {

@@ -15,6 +15,10 @@ namespace GarroVik.Scripting
         Paused,
         [System.ComponentModel.Description("Running")]
         Running,
+        [System.ComponentModel.Description("Ready")]
+        Ready,
+        [System.ComponentModel.Description("Error")]
+        Error,
     };
 }
 

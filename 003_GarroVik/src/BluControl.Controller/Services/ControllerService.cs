@@ -1,10 +1,13 @@
 using GarroVik.Scripting;
+#if COREWCF // CoreWCF is not served: the WCF host serves Interfaces/IControllerService.cs
 using CoreWCF;
 using CoreWCF.Runtime;
+#endif
 using System;
 
 namespace GarroVik
 {
+#if COREWCF
     [ServiceContract]
     public interface IControllerService
     {
@@ -24,6 +27,7 @@ namespace GarroVik
         [CoreWCF.Web.WebInvoke(Method = "PUT", UriTemplate = "Globals", RequestFormat = CoreWCF.Web.WebMessageFormat.Json, ResponseFormat = CoreWCF.Web.WebMessageFormat.Json)]
         void SetGlobals(GlobalServiceElement[] globals);
     }
+#endif
 
     public enum ServiceState
     {

@@ -184,6 +184,20 @@ namespace GarroVik
 			sw.Stop();
 			InitRunning = false;
 		}
+		/// <summary>The IDs of the enabled alarms whose threshold the value passed (in its counting direction) since the last call.</summary>
+		public Guid[] GetPassedAlarms()
+		{
+			TimeSpan value = Value;
+			var passed = new System.Collections.Generic.List<Guid>();
+			foreach (TimerAlarm alarm in Alarms)
+			{
+				TimeSpan? last = alarm.LastTimerValue;
+				alarm.LastTimerValue = value;
+				if (alarm.Enabled && last.HasValue && (Type == TimerType.CountUp ? last < alarm.Threshold && value >= alarm.Threshold : last > alarm.Threshold && value <= alarm.Threshold))
+					passed.Add(alarm.AlarmID);
+			}
+			return passed.ToArray();
+		}
 		protected override int GetChannelCount()
 		{
 			return 1;

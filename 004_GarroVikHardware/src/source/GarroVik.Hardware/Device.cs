@@ -784,7 +784,7 @@ namespace GarroVik.Hardware
                     if (line.Value.Refreshed)
                     {
                         line.Value.Refreshed = false;
-                        sb.Append($"{line.Key}w{line.Value.Text}");
+                        sb.Append($"{Protocol.DisplayCharacter}{line.Key}w{line.Value.Text}");
                     }
 
                 if (sb.Length == 0)

@@ -124,13 +124,13 @@ public sealed class PortCalibrationForm: XtraForm {
                 return new CounterPortSettingsControl();
             }
             case Hardware.PortType.OWTemp: {
-                return new OwTempPortSettingsView();
+                return new GarroVik.OWTempEditor();
             }
             case Hardware.PortType.SPISensor: {
                 return new SpiSensorPortEditor();
             }
             case Hardware.PortType.Hydrometer: {
-                return new HydrometerSettingsControl();
+                return new GarroVik.TiltEditor();
             }
             default: {
                 return new ElementPortControl();

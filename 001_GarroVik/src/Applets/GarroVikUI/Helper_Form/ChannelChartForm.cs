@@ -147,7 +147,7 @@ public sealed class ChannelChartForm : XtraForm
     List<ChannelItem> c = new List<ChannelItem>();
     foreach (ChannelID x in HistoryCache.GetAvailableChannels())
       c.Add(new ChannelItem(x, HistoryCache.GetElementName(x), HistoryCache.GetChannelName(x)));
-    return c.OrderBy(p => p.EU).ThenBy(p => p.Header).ToList();
+    return c.OrderBy(p => p.ElementName).ThenBy(p => p.ChannelName).ToList();
   }
 
   private void RefreshChart(bool refresh, bool resetView)
@@ -189,8 +189,8 @@ public sealed class ChannelChartForm : XtraForm
       return;
     using(BusyOverlay busyOverlay = new BusyOverlay((Form) this))
     {
-      TimedReading[] series1Samples = null;
-      TimedReading[] series2Samples = null;
+      DataSample[] series1Samples = null;
+      DataSample[] series2Samples = null;
       busyOverlay.SetShowImage(true);
       busyOverlay.SetMessage(ResourceStrings.Get(320434581));
       busyOverlay.Show();
@@ -223,17 +223,17 @@ public sealed class ChannelChartForm : XtraForm
     }
   }
 
-  private void FillSeries(Series c, TimedReading[] e)
+  private void FillSeries(Series c, DataSample[] e)
   {
     c.Points.BeginUpdate();
     c.Points.Clear();
     if(e != null)
     {
       DateTime p = DateTime.MinValue;
-      foreach(TimedReading sample in e)
+      foreach(DataSample sample in e)
       {
-        TimedReading reading = sample;
-        if(!reading.Reading.HasValue)
+        DataSample reading = sample;
+        if(!reading.Value.HasValue)
         {
           if(p != DateTime.MinValue)
             c.Points.Add(new SeriesPoint(p));
@@ -242,7 +242,7 @@ public sealed class ChannelChartForm : XtraForm
         else
           c.Points.Add(new SeriesPoint(reading.Timestamp, new double[1]
           {
-            reading.Reading.Value
+            reading.Value.Value
           }));
         p = reading.Timestamp;
       }

@@ -411,7 +411,7 @@ public sealed class ProfileEditorForm : DevExpress.XtraEditors.XtraForm
 
     private void OnActionsButtonClick(object sender, EventArgs e)
     {
-        ActionService.GetInstance().Execute(profile);
+        FormMain.Instance.PromptMoveElement(profile);
     }
 
     protected override void Dispose(bool disposing)

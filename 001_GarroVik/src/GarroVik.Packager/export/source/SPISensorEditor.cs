@@ -8,7 +8,7 @@ using DevExpress.XtraLayout;
 
 namespace GarroVik;
 
-public class PortEditor : XtraUserControl
+public class PortEditor : ElementPortControl
 {
     private IContainer components;
     public Element? Element { get; private set; }
@@ -29,6 +29,10 @@ public class PortEditor : XtraUserControl
     public virtual void DisplayProperties()
     {
     }
+
+    public override void OnBound() => Initialize(GetElement(), GetDevicePort());
+
+    public override void CommitEditsToPort(DXErrorProvider errorProvider) => Save(errorProvider);
 
     protected void VerifyName(DXErrorProvider errorProvider, TextEdit edit)
     {

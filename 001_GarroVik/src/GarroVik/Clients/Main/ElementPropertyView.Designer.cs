@@ -207,9 +207,9 @@ partial class ElementEditor
         this.BackgroundTabPage = new DevExpress.XtraTab.XtraTabPage();
         this.BackgroundLayoutControl = new DevExpress.XtraLayout.LayoutControl();
         this.BackgroundImageIndexComboBoxEdit = new DevExpress.XtraEditors.ComboBoxEdit();
-        this.BackgroundImage0FileBrowseEdit = new FileBrowseEdit();
-        this.BackgroundImage1FileBrowseEdit = new FileBrowseEdit();
-        this.BackgroundImage2FileBrowseEdit = new FileBrowseEdit();
+        this.BackgroundImage0FileBrowseEdit = new GarroVik.FileBrowseEdit();
+        this.BackgroundImage1FileBrowseEdit = new GarroVik.FileBrowseEdit();
+        this.BackgroundImage2FileBrowseEdit = new GarroVik.FileBrowseEdit();
         this.BackgroundRootLayoutControlGroup = new DevExpress.XtraLayout.LayoutControlGroup();
         this.BackgroundLayoutControlGroup = new DevExpress.XtraLayout.LayoutControlGroup();
         this.BackgroundImage0LayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
@@ -1656,9 +1656,9 @@ partial class ElementEditor
         // BackgroundImage0FileBrowseEdit
         // 
         this.BackgroundImage0FileBrowseEdit.EditValue = "";
-        this.BackgroundImage0FileBrowseEdit.FilePath = "";
-        this.BackgroundImage0FileBrowseEdit.FilterText = null;
-        this.BackgroundImage0FileBrowseEdit.FilterMode = EditMode.Open;
+        this.BackgroundImage0FileBrowseEdit.FileName = "";
+        this.BackgroundImage0FileBrowseEdit.Filter = null;
+        this.BackgroundImage0FileBrowseEdit.FilterType = GarroVik.FilterType.Image;
         this.BackgroundImage0FileBrowseEdit.Location = new System.Drawing.Point(135, 86);
         this.BackgroundImage0FileBrowseEdit.Margin = new System.Windows.Forms.Padding(4);
         this.BackgroundImage0FileBrowseEdit.Name = ResourceStrings.Get(320415391);
@@ -1672,9 +1672,9 @@ partial class ElementEditor
         // BackgroundImage1FileBrowseEdit
         // 
         this.BackgroundImage1FileBrowseEdit.EditValue = "";
-        this.BackgroundImage1FileBrowseEdit.FilePath = "";
-        this.BackgroundImage1FileBrowseEdit.FilterText = null;
-        this.BackgroundImage1FileBrowseEdit.FilterMode = EditMode.Open;
+        this.BackgroundImage1FileBrowseEdit.FileName = "";
+        this.BackgroundImage1FileBrowseEdit.Filter = null;
+        this.BackgroundImage1FileBrowseEdit.FilterType = GarroVik.FilterType.Image;
         this.BackgroundImage1FileBrowseEdit.Location = new System.Drawing.Point(135, 120);
         this.BackgroundImage1FileBrowseEdit.Margin = new System.Windows.Forms.Padding(4);
         this.BackgroundImage1FileBrowseEdit.Name = ResourceStrings.Get(320415447);
@@ -1688,9 +1688,9 @@ partial class ElementEditor
         // BackgroundImage2FileBrowseEdit
         // 
         this.BackgroundImage2FileBrowseEdit.EditValue = "";
-        this.BackgroundImage2FileBrowseEdit.FilePath = "";
-        this.BackgroundImage2FileBrowseEdit.FilterText = null;
-        this.BackgroundImage2FileBrowseEdit.FilterMode = EditMode.Open;
+        this.BackgroundImage2FileBrowseEdit.FileName = "";
+        this.BackgroundImage2FileBrowseEdit.Filter = null;
+        this.BackgroundImage2FileBrowseEdit.FilterType = GarroVik.FilterType.Image;
         this.BackgroundImage2FileBrowseEdit.Location = new System.Drawing.Point(135, 154);
         this.BackgroundImage2FileBrowseEdit.Margin = new System.Windows.Forms.Padding(4);
         this.BackgroundImage2FileBrowseEdit.Name = ResourceStrings.Get(320415482);
@@ -1993,9 +1993,9 @@ partial class ElementEditor
     private DevExpress.XtraLayout.LayoutControlItem ValueEnlargementLayoutControlItem;
     private DevExpress.XtraLayout.LayoutControl BackgroundLayoutControl;
     private DevExpress.XtraLayout.LayoutControlGroup BackgroundRootLayoutControlGroup;
-    private FileBrowseEdit BackgroundImage0FileBrowseEdit;
-    private FileBrowseEdit BackgroundImage1FileBrowseEdit;
-    private FileBrowseEdit BackgroundImage2FileBrowseEdit;
+    private GarroVik.FileBrowseEdit BackgroundImage0FileBrowseEdit;
+    private GarroVik.FileBrowseEdit BackgroundImage1FileBrowseEdit;
+    private GarroVik.FileBrowseEdit BackgroundImage2FileBrowseEdit;
     private DevExpress.XtraLayout.LayoutControlGroup BackgroundLayoutControlGroup;
     private DevExpress.XtraLayout.LayoutControlItem BackgroundImage0LayoutControlItem;
     private DevExpress.XtraLayout.LayoutControlItem BackgroundImage1LayoutControlItem;

@@ -181,9 +181,9 @@ public sealed partial class ElementEditor : XtraUserControl
         this.DeviceClassIdNumericUpDown.Minimum = 1;
         this.DeviceClassIdNumericUpDown.Maximum = AlarmRepository.GetMaximumDeviceClassId(this.element) + 1;
         this.DeviceClassIdNumericUpDown.Value = AlarmRepository.GetDeviceClassAssignment(this.element) + 1;
-        this.BackgroundImage0FileBrowseEdit.FilePath = swappableAppearance.GetBackgroundImage(0);
-        this.BackgroundImage1FileBrowseEdit.FilePath = swappableAppearance.GetBackgroundImage(1);
-        this.BackgroundImage2FileBrowseEdit.FilePath = swappableAppearance.GetBackgroundImage(2);
+        this.BackgroundImage0FileBrowseEdit.FileName = swappableAppearance.GetBackgroundImage(0);
+        this.BackgroundImage1FileBrowseEdit.FileName = swappableAppearance.GetBackgroundImage(1);
+        this.BackgroundImage2FileBrowseEdit.FileName = swappableAppearance.GetBackgroundImage(2);
         ComboBoxExtensions.SelectByValue(this.BackgroundImageIndexComboBoxEdit, swappableAppearance.BackgroundImageIndex);
         ComboBoxExtensions.SelectByValue(this.VisibilityComboBoxEdit, swappableAppearance.Visibility);
         ComboBoxExtensions.SelectByValue(this.BorderVisibilityComboBoxEdit, swappableAppearance.BorderVisibility);
@@ -365,9 +365,9 @@ public sealed partial class ElementEditor : XtraUserControl
         AlarmRepository.SetDeviceClassAssignment(this.element, System.Convert.ToInt32(this.DeviceClassIdNumericUpDown.Value) - 1);
         GarroVik.ElementAppearance swappableAppearance = this.element.Appearance;
 
-        swappableAppearance.SetBackgroundImage(0, this.BackgroundImage0FileBrowseEdit.FilePath);
-        swappableAppearance.SetBackgroundImage(1, this.BackgroundImage1FileBrowseEdit.FilePath);
-        swappableAppearance.SetBackgroundImage(2, this.BackgroundImage2FileBrowseEdit.FilePath);
+        swappableAppearance.SetBackgroundImage(0, this.BackgroundImage0FileBrowseEdit.FileName);
+        swappableAppearance.SetBackgroundImage(1, this.BackgroundImage1FileBrowseEdit.FileName);
+        swappableAppearance.SetBackgroundImage(2, this.BackgroundImage2FileBrowseEdit.FileName);
         swappableAppearance.BackgroundImageIndex = ComboBoxExtensions.GetSelectedValue<int>(this.BackgroundImageIndexComboBoxEdit);
         swappableAppearance.Visibility = ComboBoxExtensions.GetSelectedValue<GarroVik.Visibility>(this.VisibilityComboBoxEdit);
         swappableAppearance.BorderVisibility = ComboBoxExtensions.GetSelectedValue<GarroVik.Visibility>(this.BorderVisibilityComboBoxEdit);
@@ -425,7 +425,7 @@ public sealed partial class ElementEditor : XtraUserControl
     private void TabControl_Initialize()
     {
         GarroVik.ElementDisplayKind displayKind = ComboBoxExtensions.GetSelectedValue<GarroVik.ElementDisplayKind>(this.DisplayKindComboBoxEdit);
-        this.LayoutControlGroup5.Visibility = displayKind == GarroVik.ElementDisplayKind.TextIndicator ? LayoutVisibility.Always : LayoutVisibility.Never;
+        this.LayoutControlGroup5.Visibility = displayKind == GarroVik.ElementDisplayKind.Text ? LayoutVisibility.Always : LayoutVisibility.Never;
         this.LayoutControlGroup6.Visibility = displayKind == GarroVik.ElementDisplayKind.CircularGauge ? LayoutVisibility.Always : LayoutVisibility.Never;
         this.LayoutControlGroup7.Visibility = displayKind == GarroVik.ElementDisplayKind.DigitalGauge ? LayoutVisibility.Always : LayoutVisibility.Never;
         this.LayoutControlGroup3.Visibility = displayKind == GarroVik.ElementDisplayKind.LinearGauge ? LayoutVisibility.Always : LayoutVisibility.Never;

@@ -36,7 +36,7 @@ public sealed partial class DeadbandPortEditor : ElementPortControl
         teCalcTime.Precision = 0;
     }
 
-    public override void RefreshInterface()
+    public override void OnBound()
     {
         this.cboPrimaryDisplay.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
         this.cboPrimaryDisplay.Properties.Items.Add("Temperature");
@@ -81,7 +81,7 @@ public sealed partial class DeadbandPortEditor : ElementPortControl
         if (!hasPwm) tsPwm.IsOn = false;
     }
 
-    public override void CommitInterface(DXErrorProvider provider)
+    public override void CommitEditsToPort(DXErrorProvider provider)
     {
         ValidateName(provider, this.teModuleName);
         if (provider.HasErrors) return;

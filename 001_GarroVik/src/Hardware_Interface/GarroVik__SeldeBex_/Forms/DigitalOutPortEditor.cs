@@ -16,7 +16,7 @@ public sealed partial class DigitalOutPortEditor : ElementPortControl {
         textboxDualThrowRefresh.Maximum = 25000;
     }
 
-    public override void mainControl_UserConfigLoaded() {
+    public override void OnBound() {
         GarroVik.Hardware.DigitalOutPort port = GetDevicePort() as GarroVik.Hardware.DigitalOutPort;
 
         textboxName.Text = GetElement().Name;
@@ -43,7 +43,7 @@ public sealed partial class DigitalOutPortEditor : ElementPortControl {
         textboxDualThrowRefresh.Value = port.DualThrowDelay;
     }
 
-    public override void mainControl_UserApplyChanges(DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider validator) {
+    public override void CommitEditsToPort(DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider validator) {
         ValidateName(validator, textboxName);
         if (validator.HasErrors)
             return;

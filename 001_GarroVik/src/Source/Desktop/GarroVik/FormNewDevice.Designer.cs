@@ -1,7 +1,7 @@
 using System.ComponentModel;
 
 namespace GarroVik {
-    partial class FormNewDevice {
+    partial class ImportExportDialog {
         IContainer components = null;
 
         protected override void Dispose(bool disposing) {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using GarroVik.Hardware;
 
 namespace GarroVik {
-    public partial class FormNewDevice:DevExpress.XtraEditors.XtraForm {
+    public partial class ImportExportDialog:DevExpress.XtraEditors.XtraForm {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public PortType Type {
             get { return ComboBoxEditSelector.GetSelectedValue<PortType>(comboBoxEditPortType); }
@@ -24,7 +24,11 @@ namespace GarroVik {
             }
         }
 
-        public FormNewDevice() {
+        public string DeviceName => Device?.Name;
+        public string PortName => Port.ToString();
+        public int PortBaudRate => Device?.BaudRate ?? 0;
+
+        public ImportExportDialog() {
             InitializeComponent();
         }
 

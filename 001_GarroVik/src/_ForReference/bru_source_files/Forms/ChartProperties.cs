@@ -147,7 +147,7 @@ public sealed class ChartElementEditForm : XtraForm {
         foreach(ChannelID value in HistoryCache.GetAvailableChannels()) {
             ret.Add(new ChannelItem(value, HistoryCache.GetElementName(value), HistoryCache.GetChannelName(value)));
         }
-        return ret.OrderBy((x) => x.Device).ThenBy((x) => x.DisplayName).ToList();
+        return ret.OrderBy((x) => x.ElementName).ThenBy((x) => x.ChannelName).ToList();
     }
     void InitColorPickEdit(ColorPickEdit edit) {
         edit.Properties.Buttons.Insert(0, new EditorButton());
@@ -233,9 +233,9 @@ public sealed class ChartElementEditForm : XtraForm {
     }
     private void InitDeviceList(LookUpEdit edit, object channels) {
         edit.Properties.Columns.Clear();
-        edit.Properties.Columns.Add(new LookUpColumnInfo("DisplayName", "Channel"));
+        edit.Properties.Columns.Add(new LookUpColumnInfo("ChannelName", "Channel"));
         edit.Properties.Columns.Add(new LookUpColumnInfo("Units", "Units"));
-        edit.Properties.DisplayMember = "Comment";
+        edit.Properties.DisplayMember = "ChannelName";
         edit.Properties.ValueMember = "ChannelID";
         edit.Properties.DataSource = channels;
     }
@@ -330,7 +330,7 @@ public sealed class ChartElementEditForm : XtraForm {
     }
 
     private void m_deleteButton_Click(object sender, EventArgs e) {
-        ActionService.Instance.RemoveElement(m_chart);
+        FormMain.Instance.PromptMoveElement(m_chart);
     }
 
     protected override void Dispose(bool disposing) {

@@ -8,7 +8,7 @@ public sealed partial class AnalogInPortEditor : ElementPortControl
         InitializeComponent();
     }
 
-    public override void LoadFromPort()
+    public override void OnBound()
     {
         //Setting screen up - fill with initial values
         GarroVik.Hardware.AnalogInPort cConfig = this.GetDevicePort() as GarroVik.Hardware.AnalogInPort;
@@ -18,7 +18,7 @@ public sealed partial class AnalogInPortEditor : ElementPortControl
         pollRateSpinner.EditValue = cConfig.PollRate;
         avgWeightSpinner.EditValue = cConfig.AvgWeight;
     }
-    public override void SaveToPort(DXErrorProvider dxErrorProvider)
+    public override void CommitEditsToPort(DXErrorProvider dxErrorProvider)
     {
         ValidateName(dxErrorProvider, this.nameTextBox);
         if (dxErrorProvider.HasErrors)

@@ -50,13 +50,13 @@ namespace GarroVik
             _GridControl.AllowDrop = !Controller.Locked;
         }
 
-        public void Initialize()
+        public void RefreshView()
         {
             UpdateButtons();
             _GridControl.AllowDrop = !Controller.Locked;
         }
 
-        public void DisplayProcesses()
+        public void LoadProcesses()
         {
             _ScriptViews.Clear();
             if (Controller.Configuration.Processes.Count > 0)
@@ -74,6 +74,7 @@ namespace GarroVik
                 _Timer.Interval = 125;
                 _Timer.Start();
             }
+            AutoStart();
         }
 
         public void AutoStart()
@@ -91,7 +92,7 @@ namespace GarroVik
             _GridView.Columns[0].BestFit();
         }
 
-        public void Save()
+        public void Unload()
         {
             foreach (ScriptView view in _ScriptViews)
             {

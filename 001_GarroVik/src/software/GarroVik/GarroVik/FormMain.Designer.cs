@@ -23,8 +23,8 @@ namespace GarroVik
             this.barDockControl2 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl3 = new DevExpress.XtraBars.BarDockControl();
             this.barDockControl4 = new DevExpress.XtraBars.BarDockControl();
-            this.dockManager = new ProcessDockManager(this.components);
-            this.dockPanelProcesses = new ProcessDockPanel();
+            this.dockManager = new CustomDockManager(this.components);
+            this.dockPanelProcesses = new CustomDockPanel();
             this.controlContainerProcesses = new DevExpress.XtraBars.Docking.ControlContainer();
             this.processViewer = new ProcessViewer();
             this.toolTipController = new DevExpress.Utils.ToolTipController(this.components);
@@ -908,7 +908,7 @@ namespace GarroVik
         private DevExpress.XtraBars.BarDockingMenuItem barDockingMenuItem1;
         private DevExpress.XtraBars.BarWorkspaceMenuItem barWorkspaceMenuItem1;
         private DevExpress.Utils.WorkspaceManager workspaceManager1;
-        private ProcessDockManager dockManager;
+        private CustomDockManager dockManager;
         private DevExpress.XtraBars.Docking.ControlContainer controlContainerProcesses;
         private DevExpress.XtraBars.BarButtonItem btnMenu;
         private DevExpress.XtraLayout.LayoutControl layoutControlMenu;
@@ -942,7 +942,7 @@ namespace GarroVik
         private DevExpress.XtraEditors.SimpleButton btnAddScript;
         private DevExpress.XtraLayout.LayoutControlItem layoutItemAddScript;
         private DevExpress.XtraBars.BarCheckItem btnShowProcesses;
-        private ProcessDockPanel dockPanelProcesses;
+        private CustomDockPanel dockPanelProcesses;
         private DevExpress.XtraBars.BarCheckItem btnLayoutMode;
         private DevExpress.XtraLayout.SimpleSeparator simpleSeparator1;
         private DevExpress.XtraEditors.SimpleButton btnAddButton;

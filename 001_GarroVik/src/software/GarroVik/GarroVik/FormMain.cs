@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using GarroVik.Hardware;
+using GarroVik.Services;
 
 namespace GarroVik
 {
@@ -22,6 +23,7 @@ namespace GarroVik
         private Workspace _NewPageWorkspace = null;
         private bool _ProjectSaved = false;
         private bool _Loading = true;
+        private NotifyIcon trayIcon = null;
 
         #endregion // Instance Variables
 
@@ -30,10 +32,17 @@ namespace GarroVik
         /// <summary>
         /// Initializes a new instance of the <see cref="FormMain"/> class.
         /// </summary>
-        public FormMain()
+        public FormMain(IApplicationService applicationService)
         {
             InitializeComponent();
+            Instance = this;
+            applicationService.Initialize();
         }
+
+        /// <summary>
+        /// The main window of the program.
+        /// </summary>
+        public static FormMain Instance { get; private set; }
 
         #endregion // Constructors
 
@@ -43,7 +52,7 @@ namespace GarroVik
         /// Gets the current workspace viewer or null if none are present
         /// </summary>
         /// <returns></returns>
-        public WorkspaceViewer GetCurrentWorkspaceViewer()
+        public WorkspaceView GetCurrentWorkspaceViewer()
         {
             if (tabFormControl.SelectedContainer == null)
                 return null;
@@ -51,7 +60,65 @@ namespace GarroVik
             if (tabFormControl.SelectedContainer.Controls.Count == 0)
                 return null;
 
-            return tabFormControl.SelectedContainer.Controls[0] as WorkspaceViewer;
+            return tabFormControl.SelectedContainer.Controls[0] as WorkspaceView;
+        }
+
+        /// <summary>
+        /// Gets the viewer showing the workspace or null if it has no tab.
+        /// </summary>
+        public WorkspaceView FindWorkspaceView(Workspace workspace)
+        {
+            foreach (DevExpress.XtraBars.TabFormPage p in tabFormControl.Pages)
+            {
+                WorkspaceView v = p.ContentContainer.Controls.Count > 0 ? p.ContentContainer.Controls[0] as WorkspaceView : null;
+                if (v != null && v.Workspace == workspace)
+                    return v;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Sizes the process panel to the script window height setting.
+        /// </summary>
+        public void ApplyScriptWindowHeight()
+        {
+            dockPanelProcesses.Height = Controller.Settings.Appearance.ScriptWindowHeight;
+        }
+
+        /// <summary>
+        /// Shows the tray icon while the minimize to tray setting is on.
+        /// </summary>
+        public void RefreshTrayIcon()
+        {
+            if (trayIcon == null)
+            {
+                trayIcon = new NotifyIcon(components) { Icon = Icon, Text = Text };
+                trayIcon.DoubleClick += (s, e) => { Show(); WindowState = FormWindowState.Maximized; };
+            }
+            trayIcon.Visible = Controller.Settings.Startup.MinimizeToTray;
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            if (WindowState == FormWindowState.Minimized && trayIcon != null && trayIcon.Visible)
+                Hide();
+        }
+
+        /// <summary>
+        /// Asks for another workspace and moves the element there.
+        /// </summary>
+        public void PromptMoveElement(Element element)
+        {
+            using (FormChangeWorkspace f = new FormChangeWorkspace())
+            {
+                f.Element = element;
+                if (f.ShowDialog(this) != DialogResult.OK || f.SelectedWorkspace == null || f.SelectedWorkspace == element.Workspace)
+                    return;
+
+                FindWorkspaceView(element.Workspace).MoveElement(element, FindWorkspaceView(f.SelectedWorkspace));
+                Controller.Save();
+            }
         }
 
         #endregion // Methods
@@ -68,7 +135,7 @@ namespace GarroVik
             // Set some control developer express style options
             this.DoubleBuffered = true;
             this.ResizeRedraw = false;
-            DevExpress.Utils.AppearanceObject.DefaultFont = AppEnv.GetFont();
+            DevExpress.Utils.AppearanceObject.DefaultFont = Theme.DefaultFont;
             DevExpress.XtraEditors.WindowsFormsSettings.FocusRectStyle = DevExpress.Utils.Paint.DXDashStyle.Default;
             DevExpress.XtraEditors.WindowsFormsSettings.ShowTouchScrollBarOnMouseMove = true;
             DevExpress.XtraEditors.WindowsFormsSettings.TouchScaleFactor = 2;
@@ -78,7 +145,7 @@ namespace GarroVik
             tabFormControl.Appearance.Page.Disabled.FontSizeDelta = tabFormControl.Appearance.Page.Normal.FontSizeDelta = 
                 tabFormControl.Appearance.Page.Hovered.FontSizeDelta = tabFormControl.Appearance.Page.Pressed.FontSizeDelta = 5;
             tabFormControl.Appearance.Page.Normal.Font = tabFormControl.Appearance.Page.Disabled.Font =
-                tabFormControl.Appearance.Page.Hovered.Font = tabFormControl.Appearance.Page.Pressed.Font = AppEnv.GetTextFont();
+                tabFormControl.Appearance.Page.Hovered.Font = tabFormControl.Appearance.Page.Pressed.Font = Theme.LightFont;
 
             tabFormControl.ShowAddPageButton = false;
             tabFormControl.Pages.Clear();
@@ -135,7 +202,7 @@ namespace GarroVik
         {
             if (Controller.Locked && Controller.IsInputOutput())
             {
-                using (ConfirmRunningDialog form = new ConfirmRunningDialog())
+                using (ConfirmDialog form = new ConfirmDialog())
                 {
                     if (form.ShowDialog(this) != DialogResult.OK)
                     {
@@ -174,6 +241,7 @@ namespace GarroVik
             timer.Stop();
             timer.Dispose();
             processViewer.Unload();
+            Controller.Save();
             Controller.Shutdown(_SaveLayout);
         }
 
@@ -273,8 +341,8 @@ namespace GarroVik
             // Update all viewers
             foreach (Control c in GetCurrentWorkspaceViewer().Controls)
             {
-                if (c is BaseViewer)
-                    (c as BaseViewer).UpdateViewer();
+                if (c is ElementView)
+                    (c as ElementView).RefreshDisplayValue();
             }
         }
 
@@ -287,9 +355,9 @@ namespace GarroVik
             {
                 if (p.ContentContainer.Controls.Count > 0)
                 {
-                    WorkspaceViewer v = p.ContentContainer.Controls[0] as WorkspaceViewer;
+                    WorkspaceView v = p.ContentContainer.Controls[0] as WorkspaceView;
                     if (v != null)
-                        v.UpdateViewer();
+                        v.RefreshElementVisibility();
                 }
             }
         }
@@ -302,7 +370,7 @@ namespace GarroVik
             if (!License.IsValid())
             {
                 UpdateStatusView(false, LangResx.General_Not, LangResx.General_Hours_Open,
-                    LangResx.Action_GetLicense, StatusAction.Licensing);
+                    LangResx.Action_GetLicense, SettingsPage.Licensing);
             }
             else
             {
@@ -311,12 +379,12 @@ namespace GarroVik
                 if (found == 0)
                 {
                     UpdateStatusView(false, LangResx.General_Not_Found, LangResx.Action_Add_Connect,
-                        LangResx.Action_Details, StatusAction.Devices);
+                        LangResx.Action_Details, SettingsPage.Devices);
                 }
                 else if (connected < found)
                 {
                     UpdateStatusView(false, LangResx.General_Not_Connected,
-                        string.Format(LangResx.Format_Action_Not_Connected, found - connected), LangResx.Action_Details, StatusAction.Devices);
+                        string.Format(LangResx.Format_Action_Not_Connected, found - connected), LangResx.Action_Details, SettingsPage.Devices);
                 }
                 else
                 {
@@ -363,7 +431,7 @@ namespace GarroVik
             if (c.Controls.Count == 0)
                 return -1;
 
-            WorkspaceViewer v = c.Controls[0] as WorkspaceViewer;
+            WorkspaceView v = c.Controls[0] as WorkspaceView;
             if (v == null)
                 return -1;
 
@@ -377,7 +445,7 @@ namespace GarroVik
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void lblAction_Click(object sender, EventArgs e)
         {
-            ShowActionDialog((StatusAction)lblAction.Tag);
+            ShowActionDialog((SettingsPage)lblAction.Tag);
         }
 
         /// <summary>
@@ -418,17 +486,17 @@ namespace GarroVik
         private void FormMain_PageCreated(object sender, DevExpress.XtraBars.PageCreatedEventArgs e)
         {
             // Create a content container
-            WorkspaceViewer v = new WorkspaceViewer();
+            WorkspaceView v = new WorkspaceView();
             if (_Loading)
             {
-                v.LoadWorkspace(_NewPageWorkspace);
+                v.Workspace = _NewPageWorkspace;
             }
             else
             {
                 string name = Controller.Creator.GetWorkspaceName();
-                v.LoadWorkspace(Controller.AddWorkspace(name));
+                v.Workspace = Controller.AddWorkspace(name);
             }
-            v.UpdateWorkspace(v.GetWorkspace().Elements.ToArray());
+            v.Initialize(v.GetWorkspace().Elements.ToArray());
             v.Dock = DockStyle.Fill;
             e.Page.ContentContainer.Controls.Add(v);
             e.Page.Text = v.GetWorkspace().Name;
@@ -450,11 +518,11 @@ namespace GarroVik
         /// Shows the settings dialog for the given status action.
         /// </summary>
         /// <param name="action">The action.</param>
-        private void ShowActionDialog(StatusAction action)
+        private void ShowActionDialog(SettingsPage action)
         {
             using (SettingsDialog f = new SettingsDialog())
             {
-                f.Action = action;
+                f.SetPage(action);
                 f.ShowDialog(this);
             }
         }
@@ -497,7 +565,7 @@ namespace GarroVik
             if (e.Page.ContentContainer.Controls.Count == 0)
                 return;
 
-            WorkspaceViewer v = e.Page.ContentContainer.Controls[0] as WorkspaceViewer;
+            WorkspaceView v = e.Page.ContentContainer.Controls[0] as WorkspaceView;
             if (v == null)
                 return;
 
@@ -545,7 +613,7 @@ namespace GarroVik
 
             flyoutPanelMenu.HidePopup();
 
-            using (TextEntryDialog f = new TextEntryDialog())
+            using (FormName f = new FormName())
             {
                 f.Text = LangResx.Tab_Workspace_Name;
                 f.Value = GetCurrentWorkspaceViewer().GetWorkspace().Name;
@@ -570,7 +638,7 @@ namespace GarroVik
 
             flyoutPanelMenu.HidePopup();
 
-            if (Msg.Question(this, LangResx.Question_Delete1,
+            if (MessageBoxHelper.ShowWithDefaultButton(this, LangResx.Question_Delete1,
                 LangResx.Question_Delete2, MessageBoxButtons.YesNo, MessageBoxIcon.Warning,
                 MessageBoxDefaultButton.Button2) == DialogResult.No)
             {
@@ -594,10 +662,10 @@ namespace GarroVik
         {
             if (Controller.Configuration.Devices.Count == 0)
             {
-                if (Msg.Question(this, LangResx.Question_Import, LangResx.Question_Import_Shortcut,
+                if (MessageBoxHelper.ShowWithDefaultButton(this, LangResx.Question_Import, LangResx.Question_Import_Shortcut,
                     MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
                 {
-                    ShowActionDialog(StatusAction.Devices);
+                    ShowActionDialog(SettingsPage.Devices);
                 }
                 return;
             }
@@ -622,7 +690,7 @@ namespace GarroVik
                     }
                     catch (Exception ex)
                     {
-                        Msg.Question(this, ex.Message, LangResx.General_Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBoxHelper.Show(this, ex.Message, LangResx.General_Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
 
                     Controller.Save();
@@ -639,7 +707,7 @@ namespace GarroVik
         {
             if (!(sender as DevExpress.XtraBars.BarButtonItem).Down && Controller.IsInputOutput())
             {
-                using (ConfirmRunningDialog form = new ConfirmRunningDialog())
+                using (ConfirmDialog form = new ConfirmDialog())
                 {
                     if (form.ShowDialog(this) != DialogResult.OK)
                         (sender as DevExpress.XtraBars.BarButtonItem).Down = true;
@@ -777,7 +845,7 @@ namespace GarroVik
             {
                 if (p.ContentContainer.Controls.Count > 0)
                 {
-                    WorkspaceViewer v = p.ContentContainer.Controls[0] as WorkspaceViewer;
+                    WorkspaceView v = p.ContentContainer.Controls[0] as WorkspaceView;
                     if (v == null)
                         return;
 
@@ -799,7 +867,7 @@ namespace GarroVik
 
             flyoutPanelMenu.HidePopup();
 
-            if (Msg.Question(this, LangResx.Question_Clear1,
+            if (MessageBoxHelper.ShowWithDefaultButton(this, LangResx.Question_Clear1,
                 LangResx.Question_Clear2, MessageBoxButtons.YesNo, MessageBoxIcon.Warning,
                 MessageBoxDefaultButton.Button2) == DialogResult.No)
             {
@@ -823,9 +891,9 @@ namespace GarroVik
             {
                 if (p.ContentContainer.Controls.Count > 0)
                 {
-                    WorkspaceViewer v = p.ContentContainer.Controls[0] as WorkspaceViewer;
+                    WorkspaceView v = p.ContentContainer.Controls[0] as WorkspaceView;
                     if (v != null)
-                        v.UpdateWorkspace(v.GetWorkspace().Elements.ToArray());
+                        v.Initialize(v.GetWorkspace().Elements.ToArray());
                 }
             }
         }
@@ -852,18 +920,18 @@ namespace GarroVik
 
             flyoutPanelMenu.HidePopup();
 
-            using (WorkspacePropertiesForm f = new WorkspacePropertiesForm())
+            using (SettingsForm2 f = new SettingsForm2())
             {
-                f.BackgroundImage = GetCurrentWorkspaceViewer().GetWorkspace().BackgroundImagePath;
-                f.BackgroundImageWidth = GetCurrentWorkspaceViewer().GetWorkspace().BackgroundImageWidth;
-                f.BackgroundImageHeight = GetCurrentWorkspaceViewer().GetWorkspace().BackgroundImageHeight;
+                f.SetCaption(GetCurrentWorkspaceViewer().GetWorkspace().BackgroundImagePath);
+                f.SetStartValue(GetCurrentWorkspaceViewer().GetWorkspace().BackgroundImageWidth);
+                f.SetEndValue(GetCurrentWorkspaceViewer().GetWorkspace().BackgroundImageHeight);
                 if (f.ShowDialog(this) == DialogResult.OK)
                 {
-                    GetCurrentWorkspaceViewer().GetWorkspace().BackgroundImagePath = f.BackgroundImage;
-                    GetCurrentWorkspaceViewer().GetWorkspace().BackgroundImageWidth = f.BackgroundImageWidthValue;
-                    GetCurrentWorkspaceViewer().GetWorkspace().BackgroundImageHeight = f.BackgroundImageHeight;
+                    GetCurrentWorkspaceViewer().GetWorkspace().BackgroundImagePath = f.GetCaption();
+                    GetCurrentWorkspaceViewer().GetWorkspace().BackgroundImageWidth = f.GetStartValue();
+                    GetCurrentWorkspaceViewer().GetWorkspace().BackgroundImageHeight = f.GetEndValue();
                     Controller.Save();
-                    GetCurrentWorkspaceViewer().LoadBackground();
+                    GetCurrentWorkspaceViewer().RefreshBackgroundImage();
                 }
             }
         }

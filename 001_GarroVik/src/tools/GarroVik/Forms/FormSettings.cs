@@ -21,7 +21,7 @@ namespace GarroVik
     {
         #region Public Events
 
-        public event EventHandler DeviceRemoved;
+        public event EventHandler WorkspacesChanged;
 
         #endregion
 
@@ -29,7 +29,7 @@ namespace GarroVik
 
         private static int? _tabIndex;
         private BackgroundWorker _serviceSettingsWorker;
-        private UrlReservationEditor _urlReservationEditor;
+        private ProcessRunner _urlReservationEditor;
         private ServiceStatus _status;
         private readonly GarroVik.Time.IClock _clock = ServiceProvider.Get<GarroVik.Time.IClock>();
         private int _counter;
@@ -39,212 +39,215 @@ namespace GarroVik
         #region Designer Variables
 
         private IContainer components;
-        private BackstageViewControl TabControlSettings;
-        private BackstageViewClientControl backstageViewClientControl1;
-        private BackstageViewClientControl backstageViewClientControl2;
-        private BackstageViewTabItem backstageViewTabItem1;
-        private BackstageViewTabItem backstageViewTabItem2;
-        private BackstageViewClientControl backstageViewClientControl3;
-        private BackstageViewClientControl backstageViewClientControl4;
-        private BackstageViewTabItem backstageViewTabItem3;
-        private BackstageViewTabItem backstageViewTabItem4;
-        private LayoutControl layoutControl1;
-        private LayoutControlGroup layoutControlGroup1;
-        private SimpleButton simpleButton1;
-        private LayoutControlItem layoutControlItem1;
-        private LayoutControl layoutControl2;
-        private SimpleButton simpleButton2;
-        private LayoutControlGroup layoutControlGroup2;
-        private LayoutControlItem layoutControlItem2;
-        private EmptySpaceItem emptySpaceItem1;
-        private EmptySpaceItem emptySpaceItem2;
-        private LabelControl labelControl1;
-        private EmptySpaceItem emptySpaceItem3;
-        private BackstageViewClientControl backstageViewClientControl5;
-        private BackstageViewTabItem backstageViewTabItem5;
-        private BackstageViewItemSeparator backstageViewItemSeparator1;
-        private BackstageViewItemSeparator backstageViewItemSeparator2;
-        private LayoutControl layoutControl3;
-        private LabelControl lblLicense;
-        private LayoutControlGroup layoutControlGroup3;
-        private LayoutControlItem layoutControlItem3;
-        private EmptySpaceItem emptySpaceItem4;
-        private LayoutControl layoutControl4;
-        private ToggleSwitch swEmailEnable;
-        private LayoutControlGroup layoutControlGroup4;
-        private ComboBoxEdit cmbConfigURLs;
-        private LayoutControlItem layoutControlItem4;
-        private EmptySpaceItem emptySpaceItem5;
-        private ButtonEdit buttonEdit1;
-        private ListBoxControl listBoxControlEmails;
-        private LayoutControl layoutControl5;
-        private LayoutControlGroup layoutControlGroup5;
-        private GridControl gridDevices;
-        private GridView gridDeviceView;
-        private GridColumn gridColumn1;
-        private GridColumn gridColumn2;
-        private LayoutControlItem layoutControlItem5;
-        private SimpleButton btnRemove;
-        private SimpleButton btnDefault;
-        private SimpleButton simpleButton3;
-        private LayoutControlItem layoutControlItem6;
-        private LayoutControlItem layoutControlItem7;
-        private LayoutControlItem layoutControlItem8;
-        private LabelControl labelControl2;
-        private LayoutControlItem layoutControlItem9;
-        private GridColumn gridColumn3;
-        private EmptySpaceItem emptySpaceItem6;
-        private System.Windows.Forms.Timer timerService;
-        private LabelControl labelControl3;
-        private LayoutControlItem layoutControlItem10;
-        private SimpleButton simpleButton4;
-        private LayoutControlItem layoutControlItem11;
-        private LayoutControlItem layoutControlItem12;
-        private LayoutControlItem layoutControlItem13;
-        private LayoutControlItem layoutControlItem14;
-        private LabelControl labelControl4;
-        private LabelControl labelControl5;
-        private LayoutControlGroup layoutControlGroup6;
-        private LayoutControlItem layoutControlItem15;
-        private LayoutControlItem layoutControlItem16;
-        private LabelControl labelControl6;
-        private LayoutControlGroup layoutControlGroup7;
-        private LayoutControlGroup layoutControlGroup8;
-        private LayoutControlItem layoutControlItem17;
-        private LayoutControlGroup layoutControlGroup9;
-        private EmptySpaceItem emptySpaceItem7;
-        private LayoutControlGroup layoutControlGroup10;
-        private SimpleButton btnRemovePin;
-        private EmptySpaceItem emptySpaceItem8;
-        private LayoutControlGroup layoutControlGroup11;
-        private LayoutControlItem layoutControlItem18;
-        private LayoutControlItem layoutControlItem19;
-        private EmptySpaceItem emptySpaceItem9;
-        private LayoutControl layoutControl6;
-        private SimpleButton simpleButton5;
-        private LayoutControlGroup layoutControlGroup12;
-        private LayoutControlItem layoutControlItem20;
-        private LayoutControlItem layoutControlItem21;
-        private LayoutControlGroup layoutControlGroup13;
-        private EmptySpaceItem emptySpaceItem10;
-        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider1;
-        private BackstageViewClientControl backstageViewClientControl6;
-        private LayoutControl layoutControl7;
-        private LayoutControlGroup layoutControlGroup14;
-        private BackstageViewTabItem backstageViewTabItem6;
-        private BackstageViewClientControl backstageViewClientControl7;
-        private BackstageViewTabItem backstageViewTabItem7;
-        private LayoutControl layoutControl8;
-        private LabelControl labelControl7;
-        private SeparatorControl separatorControl1;
-        private LabelControl lblBuild;
-        private LabelControl lblAbout;
-        private LayoutControlGroup layoutControlGroup15;
-        private LayoutControlItem layoutControlItem22;
-        private LayoutControlItem layoutControlItem23;
-        private LayoutControlItem layoutControlItem24;
-        private LayoutControlItem layoutControlItem25;
-        private ImageComboBoxEdit cmbLookAndFeel;
-        private LayoutControlItem layoutControlItem26;
-        private ImageCollection imagesSkins;
-        private LayoutControlGroup layoutControlGroup16;
-        private ImageCollection Images;
-        private RepositoryItemImageComboBox repositoryItemImageComboBox1;
-        private SimpleButton btnUpdate;
-        private LayoutControlItem layoutControlItem27;
-        private SimpleButton btnConfigRemove;
-        private LayoutControlItem layoutControlItem28;
-        private TextEdit txtLicenseEmail;
-        private LayoutControlGroup layoutLicense;
-        private LayoutControlItem layoutControlItem29;
-        private EmptySpaceItem emptySpaceItem11;
-        private TextEdit txtLicensePassword;
-        private LayoutControlItem layoutControlItem30;
-        private SimpleButton btnLicenseUnlockCloud;
-        private LayoutControlItem layoutControlItem31;
-        private EmptySpaceItem emptySpaceItem12;
-        private LabelControl lblLicenseStatus;
-        private LayoutControlItem layoutControlItem32;
-        private EmptySpaceItem emptySpaceItem13;
-        private LabelControl labelControl8;
-        private LayoutControlItem layoutControlItem33;
-        private LayoutControlGroup layoutControlGroup17;
-        private SimpleButton simpleButton6;
-        private LayoutControlItem layoutControlItem34;
-        private LabelControl labelControl9;
-        private LayoutControlItem layoutControlItem35;
-        private BackstageViewItemSeparator backstageViewItemSeparator3;
-        private EmptySpaceItem emptySpaceItem14;
-        private HyperlinkLabelControl hyperlinkLabelControl1;
-        private LayoutControlItem layoutControlItem36;
-        private ComboBoxEdit cmbGridSize;
-        private LayoutControlItem layoutControlItem37;
-        private EmptySpaceItem emptySpaceItem15;
-        private GridColumn gridColumn4;
-        private RepositoryItemCheckEdit repositoryItemCheckEdit1;
-        private RepositoryItemMemoEdit repositoryItemMemoEdit1;
-        private ToggleSwitch swStartTray;
-        private LayoutControlGroup layoutControlGroup18;
-        private LayoutControlItem layoutControlItem38;
-        private LayoutControl layoutControl9;
-        private SimpleButton simpleButton7;
-        private LabelControl labelControl10;
-        private ComboBoxEdit comboBoxEdit1;
-        private SimpleButton simpleButton8;
-        private LayoutControlGroup layoutControlGroup19;
-        private EmptySpaceItem emptySpaceItem16;
-        private EmptySpaceItem emptySpaceItem17;
-        private LayoutControlGroup layoutControlGroup20;
-        private LayoutControlItem layoutControlItem39;
-        private LayoutControlItem layoutControlItem40;
-        private LayoutControlItem layoutControlItem41;
-        private LayoutControlItem layoutControlItem42;
-        private EmptySpaceItem emptySpaceItem18;
-        private EmptySpaceItem emptySpaceItem19;
-        private LayoutControlGroup layoutControlGroup21;
-        private SimpleButton btnLicenseImport;
-        private LayoutControlItem layoutLicenseImport;
-        private ComboBoxEdit cmbHMIFont;
-        private LayoutControlItem layoutControlItem43;
-        private KeypadEdit keypadEdit1;
-        private KeypadEdit keypadEdit2;
-        private LayoutControlItem layoutControlItem44;
-        private LayoutControlItem layoutControlItem45;
-        private BackstageViewClientControl backstageViewClientControl8;
-        private BackstageViewTabItem backstageViewTabItem8;
-        private LayoutControl layoutControl10;
-        private ToggleSwitch swServiceEnable;
-        private LayoutControlGroup layoutControlGroup22;
-        private EmptySpaceItem emptySpaceItem20;
-        private LayoutControlGroup layoutControlGroup23;
-        private LayoutControlItem layoutControlItem46;
-        private KeypadEdit nudServicePort;
-        private LayoutControlItem layoutControlItem47;
-        private LabelControl labelControl11;
-        private LayoutControlItem layoutControlItem48;
-        private LabelControl lblServiceListeningPort;
-        private LayoutControlItem layoutControlItem49;
-        private SimpleButton btnUninstall;
-        private SimpleButton btnInstallService;
-        private LayoutControlGroup layoutControlGroup24;
-        private LayoutControlItem layoutControlItem50;
-        private LayoutControlItem layoutControlItem51;
-        private EmptySpaceItem emptySpaceItem21;
-        private LabelControl labelControl12;
-        private LayoutControlItem layoutControlItem52;
-        private LabelControl labelControl13;
-        private LayoutControlItem layoutControlItem53;
-        private ComboBoxEdit cbIdleLockSettings;
-        private LayoutControlItem layoutControlItem54;
-        private KeypadEdit nudScriptWindowHeight;
-        private LayoutControlItem layoutControlItem55;
-        private EmptySpaceItem emptySpaceItem22;
-        private EmptySpaceItem emptySpaceItem23;
-        private EmptySpaceItem emptySpaceItem24;
-        private SimpleButton btnLoginCancel;
-        private LayoutControlItem licensePasswordCopy;
-        private KeypadEdit nudMoveThreshold;
-        private LayoutControlItem layoutControlItem56;
+        private DevExpress.XtraBars.Ribbon.BackstageViewControl backstageViewControl;
+        private DevExpress.XtraBars.Ribbon.BackstageViewClientControl interfacesClientControl;
+        private DevExpress.XtraLayout.LayoutControl interfacesLayoutControl;
+        private DevExpress.XtraEditors.SimpleButton searchInterfacesButton;
+        private DevExpress.XtraEditors.LabelControl interfacesInfoLabel;
+        private DevExpress.XtraEditors.SimpleButton removeInterfaceButton;
+        private DevExpress.XtraEditors.SimpleButton editInterfaceButton;
+        private DevExpress.XtraEditors.SimpleButton addInterfaceButton;
+        private DevExpress.XtraGrid.GridControl interfacesGridControl;
+        private DevExpress.XtraGrid.Views.Grid.GridView interfacesGridView;
+        private DevExpress.XtraGrid.Columns.GridColumn nameColumn;
+        private DevExpress.XtraGrid.Columns.GridColumn statusColumn;
+        private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox statusImageComboBox;
+        private DevExpress.Utils.ImageCollection statusImageCollection;
+        private DevExpress.XtraGrid.Columns.GridColumn descriptionColumn;
+        private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit descriptionMemoEdit;
+        private DevExpress.XtraGrid.Columns.GridColumn enabledColumn;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit enabledCheckEdit;
+        private DevExpress.XtraLayout.LayoutControlGroup interfacesRootGroup;
+        private DevExpress.XtraLayout.LayoutControlGroup interfacesGroup;
+        private DevExpress.XtraLayout.LayoutControlItem interfacesInfoItem;
+        private DevExpress.XtraLayout.LayoutControlItem interfacesGridItem;
+        private DevExpress.XtraLayout.LayoutControlItem addInterfaceItem;
+        private DevExpress.XtraLayout.LayoutControlItem editInterfaceItem;
+        private DevExpress.XtraLayout.LayoutControlItem removeInterfaceItem;
+        private DevExpress.XtraLayout.LayoutControlItem searchInterfacesItem;
+        private DevExpress.XtraLayout.EmptySpaceItem interfacesButtonsSpace;
+        private DevExpress.XtraBars.Ribbon.BackstageViewClientControl sourceClientControl;
+        private DevExpress.XtraLayout.LayoutControl sourceLayoutControl;
+        private DevExpress.XtraEditors.SimpleButton sourceRefreshButton;
+        private DevExpress.XtraEditors.LabelControl sourceInfoLabel;
+        private DevExpress.XtraEditors.ComboBoxEdit sourceComboBox;
+        private DevExpress.XtraEditors.SimpleButton sourceApplyButton;
+        private DevExpress.XtraLayout.LayoutControlGroup sourceRootGroup;
+        private DevExpress.XtraLayout.EmptySpaceItem sourceBottomSpace;
+        private DevExpress.XtraLayout.EmptySpaceItem sourceMiddleSpace;
+        private DevExpress.XtraLayout.LayoutControlGroup sourceGroup;
+        private DevExpress.XtraLayout.LayoutControlItem sourceInfoItem;
+        private DevExpress.XtraLayout.LayoutControlItem sourceComboItem;
+        private DevExpress.XtraLayout.LayoutControlItem sourceApplyItem;
+        private DevExpress.XtraLayout.LayoutControlItem sourceRefreshItem;
+        private DevExpress.XtraLayout.EmptySpaceItem sourceComboSpace;
+        private DevExpress.XtraLayout.EmptySpaceItem sourceButtonsSpace;
+        private DevExpress.XtraBars.Ribbon.BackstageViewClientControl securityClientControl;
+        private DevExpress.XtraLayout.LayoutControl securityLayoutControl;
+        private KeypadEdit confirmPinEdit;
+        private KeypadEdit pinEdit;
+        private DevExpress.XtraEditors.SimpleButton removePinButton;
+        private DevExpress.XtraEditors.LabelControl securityInfoLabel;
+        private DevExpress.XtraEditors.SimpleButton savePinButton;
+        private DevExpress.XtraLayout.LayoutControlGroup securityRootGroup;
+        private DevExpress.XtraLayout.EmptySpaceItem securityBottomSpace;
+        private DevExpress.XtraLayout.LayoutControlGroup securityGroup;
+        private DevExpress.XtraLayout.LayoutControlItem securityInfoItem;
+        private DevExpress.XtraLayout.EmptySpaceItem securityPinSpace;
+        private DevExpress.XtraLayout.LayoutControlItem savePinItem;
+        private DevExpress.XtraLayout.LayoutControlItem removePinItem;
+        private DevExpress.XtraLayout.EmptySpaceItem securityButtonsSpace;
+        private DevExpress.XtraLayout.LayoutControlItem pinItem;
+        private DevExpress.XtraLayout.LayoutControlItem confirmPinItem;
+        private DevExpress.XtraBars.Ribbon.BackstageViewClientControl accountClientControl;
+        private DevExpress.XtraLayout.LayoutControl accountLayoutControl;
+        private DevExpress.XtraEditors.SimpleButton accountManageButton;
+        private DevExpress.XtraEditors.SimpleButton accountSignOutButton;
+        private DevExpress.XtraEditors.LabelControl accountSignInInfoLabel;
+        private DevExpress.XtraEditors.LabelControl accountDetailsLabel;
+        private DevExpress.XtraEditors.SimpleButton accountSignInButton;
+        private DevExpress.XtraEditors.TextEdit accountPasswordEdit;
+        private DevExpress.XtraEditors.TextEdit accountUserEdit;
+        private DevExpress.XtraEditors.LabelControl accountStatusLabel;
+        private DevExpress.XtraLayout.LayoutControlGroup accountRootGroup;
+        private DevExpress.XtraLayout.EmptySpaceItem accountBottomSpace;
+        private DevExpress.XtraLayout.LayoutControlGroup accountStatusGroup;
+        private DevExpress.XtraLayout.LayoutControlItem accountStatusItem;
+        private DevExpress.XtraLayout.LayoutControlItem accountDetailsItem;
+        private DevExpress.XtraLayout.LayoutControlGroup accountSignInGroup;
+        private DevExpress.XtraLayout.LayoutControlItem accountUserItem;
+        private DevExpress.XtraLayout.EmptySpaceItem accountEditsSpace;
+        private DevExpress.XtraLayout.LayoutControlItem accountPasswordItem;
+        private DevExpress.XtraLayout.LayoutControlItem accountSignInItem;
+        private DevExpress.XtraLayout.EmptySpaceItem accountButtonsSpace;
+        private DevExpress.XtraLayout.LayoutControlItem accountSignInInfoItem;
+        private DevExpress.XtraLayout.LayoutControlItem accountSignOutItem;
+        private DevExpress.XtraLayout.LayoutControlItem accountManageItem;
+        private DevExpress.XtraBars.Ribbon.BackstageViewClientControl displayClientControl;
+        private DevExpress.XtraLayout.LayoutControl displayLayoutControl;
+        private KeypadEdit formatValueEdit;
+        private KeypadEdit themeSizeEdit;
+        private DevExpress.XtraEditors.ComboBoxEdit optionComboBox;
+        private DevExpress.XtraEditors.ComboBoxEdit paletteComboBox;
+        private DevExpress.XtraEditors.ComboBoxEdit formatComboBox;
+        private DevExpress.XtraEditors.LabelControl formatNoteLabel;
+        private DevExpress.XtraEditors.SimpleButton formatApplyButton;
+        private DevExpress.XtraEditors.ImageComboBoxEdit themeComboBox;
+        private DevExpress.Utils.ImageCollection themeImageCollection;
+        private DevExpress.XtraEditors.ToggleSwitch optionToggleSwitch;
+        private DevExpress.XtraLayout.LayoutControlGroup displayRootGroup;
+        private DevExpress.XtraLayout.LayoutControlGroup themeGroup;
+        private DevExpress.XtraLayout.LayoutControlItem themeItem;
+        private DevExpress.XtraLayout.LayoutControlItem paletteItem;
+        private DevExpress.XtraLayout.LayoutControlItem themeSizeItem;
+        private DevExpress.XtraLayout.EmptySpaceItem themeSizeSpace;
+        private DevExpress.XtraLayout.LayoutControlGroup formatGroup;
+        private DevExpress.XtraLayout.LayoutControlItem formatApplyItem;
+        private DevExpress.XtraLayout.LayoutControlItem formatComboItem;
+        private DevExpress.XtraLayout.EmptySpaceItem formatSpace;
+        private DevExpress.XtraLayout.LayoutControlItem formatNoteItem;
+        private DevExpress.XtraLayout.LayoutControlItem formatValueItem;
+        private DevExpress.XtraLayout.LayoutControlGroup optionsGroup;
+        private DevExpress.XtraLayout.LayoutControlItem optionToggleItem;
+        private DevExpress.XtraLayout.LayoutControlItem optionComboItem;
+        private DevExpress.XtraLayout.EmptySpaceItem optionComboSpace;
+        private DevExpress.XtraLayout.EmptySpaceItem displayBottomSpace;
+        private DevExpress.XtraBars.Ribbon.BackstageViewClientControl scheduleClientControl;
+        private DevExpress.XtraLayout.LayoutControl scheduleLayoutControl;
+        private DevExpress.XtraEditors.LabelControl scheduleInfoLabel;
+        private DevExpress.XtraEditors.LabelControl scheduleStatusLabel;
+        private DevExpress.XtraEditors.SimpleButton scheduleStopButton;
+        private DevExpress.XtraEditors.SimpleButton scheduleStartButton;
+        private DevExpress.XtraEditors.LabelControl scheduleStateLabel;
+        private KeypadEdit scheduleIntervalEdit;
+        private DevExpress.XtraEditors.ToggleSwitch scheduleToggleSwitch;
+        private DevExpress.XtraEditors.LabelControl scheduleIntervalNoteLabel;
+        private DevExpress.XtraLayout.LayoutControlGroup scheduleRootGroup;
+        private DevExpress.XtraLayout.LayoutControlGroup scheduleStatusGroup;
+        private DevExpress.XtraLayout.LayoutControlItem scheduleStateItem;
+        private DevExpress.XtraLayout.LayoutControlItem scheduleStatusItem;
+        private DevExpress.XtraLayout.LayoutControlGroup scheduleSettingsGroup;
+        private DevExpress.XtraLayout.LayoutControlItem scheduleIntervalItem;
+        private DevExpress.XtraLayout.LayoutControlItem scheduleIntervalNoteItem;
+        private DevExpress.XtraLayout.EmptySpaceItem scheduleBottomSpace;
+        private DevExpress.XtraLayout.LayoutControlItem scheduleToggleItem;
+        private DevExpress.XtraLayout.LayoutControlItem scheduleStartItem;
+        private DevExpress.XtraLayout.LayoutControlItem scheduleStopItem;
+        private DevExpress.XtraLayout.EmptySpaceItem scheduleButtonsSpace;
+        private DevExpress.XtraLayout.LayoutControlItem scheduleInfoItem;
+        private DevExpress.XtraBars.Ribbon.BackstageViewClientControl folderClientControl;
+        private DevExpress.XtraLayout.LayoutControl folderLayoutControl;
+        private DevExpress.XtraEditors.LabelControl folderToggleNoteLabel;
+        private DevExpress.XtraEditors.LabelControl folderListInfoLabel;
+        private DevExpress.XtraEditors.LabelControl folderMissingLabel;
+        private DevExpress.XtraEditors.SimpleButton openFolderButton;
+        private DevExpress.XtraEditors.ButtonEdit folderPathEdit;
+        private DevExpress.XtraEditors.ListBoxControl folderListBox;
+        private DevExpress.XtraEditors.ToggleSwitch folderToggleSwitch;
+        private DevExpress.XtraLayout.LayoutControlGroup folderRootGroup;
+        private DevExpress.XtraLayout.LayoutControlGroup folderListGroup;
+        private DevExpress.XtraLayout.LayoutControlItem folderListItem;
+        private DevExpress.XtraLayout.LayoutControlItem folderListInfoItem;
+        private DevExpress.XtraLayout.LayoutControlItem folderPathItem;
+        private DevExpress.XtraLayout.EmptySpaceItem folderPathSpace;
+        private DevExpress.XtraLayout.LayoutControlGroup openFolderGroup;
+        private DevExpress.XtraLayout.LayoutControlItem openFolderItem;
+        private DevExpress.XtraLayout.LayoutControlItem folderMissingItem;
+        private DevExpress.XtraLayout.LayoutControlGroup folderToggleGroup;
+        private DevExpress.XtraLayout.LayoutControlItem folderToggleItem;
+        private DevExpress.XtraLayout.LayoutControlItem folderToggleNoteItem;
+        private DevExpress.XtraBars.Ribbon.BackstageViewClientControl aboutClientControl;
+        private DevExpress.XtraLayout.LayoutControl aboutLayoutControl;
+        private DevExpress.XtraEditors.HyperlinkLabelControl aboutLinkLabel;
+        private DevExpress.XtraEditors.LabelControl aboutTitleLabel;
+        private DevExpress.XtraEditors.SeparatorControl aboutSeparator;
+        private DevExpress.XtraEditors.LabelControl aboutDetailLabel;
+        private DevExpress.XtraEditors.LabelControl aboutVersionLabel;
+        private DevExpress.XtraLayout.LayoutControlGroup aboutRootGroup;
+        private DevExpress.XtraLayout.LayoutControlItem aboutTitleItem;
+        private DevExpress.XtraLayout.LayoutControlItem aboutDetailItem;
+        private DevExpress.XtraLayout.LayoutControlItem aboutVersionItem;
+        private DevExpress.XtraLayout.LayoutControlItem aboutSeparatorItem;
+        private DevExpress.XtraLayout.EmptySpaceItem aboutBottomSpace;
+        private DevExpress.XtraLayout.LayoutControlItem aboutLinkItem;
+        private DevExpress.XtraBars.Ribbon.BackstageViewTabItem interfacesTab;
+        private DevExpress.XtraBars.Ribbon.BackstageViewTabItem sourceTab;
+        private DevExpress.XtraBars.Ribbon.BackstageViewItemSeparator tabSeparator1;
+        private DevExpress.XtraBars.Ribbon.BackstageViewTabItem securityTab;
+        private DevExpress.XtraBars.Ribbon.BackstageViewTabItem accountTab;
+        private DevExpress.XtraBars.Ribbon.BackstageViewTabItem displayTab;
+        private DevExpress.XtraBars.Ribbon.BackstageViewItemSeparator tabSeparator2;
+        private DevExpress.XtraBars.Ribbon.BackstageViewTabItem scheduleTab;
+        private DevExpress.XtraBars.Ribbon.BackstageViewTabItem folderTab;
+        private DevExpress.XtraBars.Ribbon.BackstageViewTabItem aboutTab;
+        private DevExpress.XtraBars.Ribbon.BackstageViewItemSeparator tabSeparator3;
+        private System.Windows.Forms.Timer refreshTimer;
+        private DevExpress.XtraLayout.LayoutControl mainLayoutControl;
+        private DevExpress.XtraEditors.SimpleButton closeButton;
+        private DevExpress.XtraLayout.LayoutControlGroup mainRootGroup;
+        private DevExpress.XtraLayout.LayoutControlItem closeButtonItem;
+        private DevExpress.XtraLayout.LayoutControlItem backstageViewItem;
+        private DevExpress.XtraLayout.EmptySpaceItem closeButtonSpace;
+        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider errorProvider;
+        private DevExpress.XtraLayout.LayoutControl spareSourceLayoutControl;
+        private DevExpress.XtraEditors.SimpleButton spareSourceRefreshButton;
+        private DevExpress.XtraEditors.LabelControl spareSourceInfoLabel;
+        private DevExpress.XtraEditors.ComboBoxEdit spareSourceComboBox;
+        private DevExpress.XtraEditors.SimpleButton spareSourceApplyButton;
+        private DevExpress.XtraLayout.LayoutControlGroup spareSourceRootGroup;
+        private DevExpress.XtraLayout.EmptySpaceItem spareSourceBottomSpace;
+        private DevExpress.XtraLayout.EmptySpaceItem spareSourceMiddleSpace;
+        private DevExpress.XtraLayout.LayoutControlGroup spareSourceGroup;
+        private DevExpress.XtraLayout.LayoutControlItem spareSourceInfoItem;
+        private DevExpress.XtraLayout.LayoutControlItem spareSourceComboItem;
+        private DevExpress.XtraLayout.LayoutControlItem spareSourceApplyItem;
+        private DevExpress.XtraLayout.LayoutControlItem spareSourceRefreshItem;
+        private DevExpress.XtraLayout.EmptySpaceItem spareSourceComboSpace;
+        private DevExpress.XtraLayout.EmptySpaceItem spareSourceButtonsSpace;
+        private DevExpress.XtraLayout.LayoutControlGroup spareSourceEmptyGroup;
+        private System.Drawing.SizeF AutoScaleDimensions;
+        private System.Drawing.Size ClientSize;
+        private System.Windows.Forms.Padding Margin;
 
         #endregion
 
@@ -254,8 +257,8 @@ namespace GarroVik
         {
             InitializeComponent();
 
-            cmbConfigURLs.SelectedIndex = 0;
-            TabControlSettings.SelectedTabIndex = 0;
+            sourceComboBox.SelectedIndex = 0;
+            backstageViewControl.SelectedTabIndex = 0;
         }
 
         #endregion
@@ -266,137 +269,137 @@ namespace GarroVik
         {
             // About
             var version = System.Reflection.Assembly.GetEntryAssembly().GetName().Version;
-            lblAbout.Text = String.Format(ox.IL(), version.Major, version.Minor, version.Build);
-            lblBuild.Text = String.Format(ox.Il(), version.Revision);
+            aboutVersionLabel.Text = String.Format(ox.IL(), version.Major, version.Minor, version.Build);
+            aboutDetailLabel.Text = String.Format(ox.Il(), version.Revision);
 
             // Appearance
             int i = 0;
             foreach (DevExpress.Skins.SkinContainer skinContainer in DevExpress.Skins.SkinManager.Default.Skins)
             {
-                imagesSkins.AddImage(DevExpress.Skins.SkinCollectionHelper.GetSkinIcon(skinContainer.SkinName, DevExpress.Skins.SkinIconsSize.Default), skinContainer.SkinName);
-                cmbLookAndFeel.Properties.Items.Add(skinContainer.SkinName, skinContainer.SkinName, i++);
+                themeImageCollection.AddImage(DevExpress.Skins.SkinCollectionHelper.GetSkinIcon(skinContainer.SkinName, DevExpress.Skins.SkinIconsSize.Default), skinContainer.SkinName);
+                themeComboBox.Properties.Items.Add(skinContainer.SkinName, skinContainer.SkinName, i++);
             }
-            cmbLookAndFeel.EditValue = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName;
+            themeComboBox.EditValue = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName;
 
-            cmbHMIFont.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            LoadHMIFonts();
+            paletteComboBox.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            LoadPalettes();
 
-            nudScriptWindowHeight.MinimumValue = 100;
-            nudScriptWindowHeight.MaximumValue = 9999;
-            nudScriptWindowHeight.Value = Controller.Settings.Appearance.ScriptWindowHeight;
-            nudScriptWindowHeight.ValueChanged += NudScriptWindowHeight_ValueChanged;
+            themeSizeEdit.MinimumValue = 100;
+            themeSizeEdit.MaximumValue = 9999;
+            themeSizeEdit.Value = Controller.Settings.Appearance.ScriptWindowHeight;
+            themeSizeEdit.ValueChanged += NudScriptWindowHeight_ValueChanged;
 
-            swEmailEnable.IsOn = Controller.Settings.Email.Enabled;
+            folderToggleSwitch.IsOn = Controller.Settings.Email.Enabled;
 
             foreach (string address in Controller.Settings.Email.Recipients)
             {
-                listBoxControlEmails.Items.Add(address);
+                folderListBox.Items.Add(address);
             }
 
             // Configuration
             PopulateConfigLookAndFeel();
 
-            ComboBoxEditSelector.Select(cmbConfigURLs, Path.GetFileNameWithoutExtension(Controller.Settings.General.ConfigurationName));
+            ComboBoxEditSelector.Select<string>(sourceComboBox, Path.GetFileNameWithoutExtension(Controller.Settings.General.ConfigurationName));
 
             // Tray
-            swStartTray.IsOn = Controller.Settings.Startup.MinimizeToTray;
+            optionToggleSwitch.IsOn = Controller.Settings.Startup.MinimizeToTray;
 
-            cmbGridSize.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            cmbGridSize.Properties.Items.Add(new ListItem<int>(1, ox.IM()));
-            cmbGridSize.Properties.Items.Add(new ListItem<int>(2, ox.Im()));
-            cmbGridSize.Properties.Items.Add(new ListItem<int>(5, ox.IN()));
-            cmbGridSize.Properties.Items.Add(new ListItem<int>(10, ox.In()));
-            cmbGridSize.Properties.Items.Add(new ListItem<int>(20, ox.IO()));
-            cmbGridSize.Properties.Items.Add(new ListItem<int>(30, ox.Io()));
-            ComboBoxEditSelector.Select(cmbGridSize, Controller.Settings.Appearance.GridSize);
+            formatComboBox.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            formatComboBox.Properties.Items.Add(new ListItem<int>(1, ox.IM()));
+            formatComboBox.Properties.Items.Add(new ListItem<int>(2, ox.Im()));
+            formatComboBox.Properties.Items.Add(new ListItem<int>(5, ox.IN()));
+            formatComboBox.Properties.Items.Add(new ListItem<int>(10, ox.In()));
+            formatComboBox.Properties.Items.Add(new ListItem<int>(20, ox.IO()));
+            formatComboBox.Properties.Items.Add(new ListItem<int>(30, ox.Io()));
+            ComboBoxEditSelector.Select(formatComboBox, Controller.Settings.Appearance.GridSize);
 
             // LicenseLayout
-            txtLicenseEmail.Text = Controller.Settings.License.LicenseEmail;
-            txtLicensePassword.Text = Controller.Settings.License.PlainLicensePassword;
+            accountUserEdit.Text = Controller.Settings.License.LicenseEmail;
+            accountPasswordEdit.Text = Controller.Settings.License.PlainLicensePassword;
             PopulateDevices();
             UpdateDeviceButtons();
 
             // Service
-            btnRemovePin.Enabled = Controller.IsPinEnabled();
-            timerService.Enabled = true;
+            removePinButton.Enabled = Controller.IsPinEnabled();
+            refreshTimer.Enabled = true;
             UpdateLicenseDisplay();
             // Set tab after the content has been loaded
             if (_tabIndex != null)
-                TabControlSettings.SelectedTabIndex = _tabIndex.Value;
+                backstageViewControl.SelectedTabIndex = _tabIndex.Value;
 
             // hide unused items
-            layoutLicenseImport.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            accountSignOutItem.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
             // Create and assign the URL update object.
-            _urlReservationEditor = new UrlReservationEditor();
-            _urlReservationEditor.Completed += BackgroundWork_Completed;
-            swServiceEnable.IsOn = Controller.Settings.Service.Enabled;
-            swServiceEnable.Toggled += checkServiceEnableStateChanged;
+            _urlReservationEditor = new ProcessRunner();
+            _urlReservationEditor.AddCompleted(BackgroundWork_Completed);
+            scheduleToggleSwitch.IsOn = Controller.Settings.Service.Enabled;
+            scheduleToggleSwitch.Toggled += OnServiceToggled;
 
-            nudServicePort.MaximumValue = UInt16.MaxValue;
-            nudServicePort.MinimumValue = 0;
-            nudServicePort.Precision = 0;
-            nudServicePort.Value = Convert.ToDecimal(Controller.Settings.Service.Port);
-            nudServicePort.ValueChanged += ServicePort_ValueChanged;
+            scheduleIntervalEdit.MaximumValue = UInt16.MaxValue;
+            scheduleIntervalEdit.MinimumValue = 0;
+            scheduleIntervalEdit.Precision = 0;
+            scheduleIntervalEdit.Value = Convert.ToDecimal(Controller.Settings.Service.Port);
+            scheduleIntervalEdit.ValueChanged += ServicePort_ValueChanged;
 
-            btnInstallService.Enabled = false;
-            btnUninstall.Enabled = false;
+            scheduleStartButton.Enabled = false;
+            scheduleStopButton.Enabled = false;
 
             // Loading AutoLock State
-            cbIdleLockSettings.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            optionComboBox.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
 
-            cbIdleLockSettings.Properties.Items.Add(new ListItem<int>(0, ox.IP()));
-            cbIdleLockSettings.Properties.Items.Add(new ListItem<int>(60, ox.Ip()));
-            cbIdleLockSettings.Properties.Items.Add(new ListItem<int>(300, ox.IQ()));
-            cbIdleLockSettings.Properties.Items.Add(new ListItem<int>(600, ox.Iq()));
-            cbIdleLockSettings.Properties.Items.Add(new ListItem<int>(900, ox.IR()));
-            cbIdleLockSettings.Properties.Items.Add(new ListItem<int>(1800, ox.Ir()));
-            cbIdleLockSettings.Properties.Items.Add(new ListItem<int>(3600, ox.IS()));
+            optionComboBox.Properties.Items.Add(new ListItem<int>(0, ox.IP()));
+            optionComboBox.Properties.Items.Add(new ListItem<int>(60, ox.Ip()));
+            optionComboBox.Properties.Items.Add(new ListItem<int>(300, ox.IQ()));
+            optionComboBox.Properties.Items.Add(new ListItem<int>(600, ox.Iq()));
+            optionComboBox.Properties.Items.Add(new ListItem<int>(900, ox.IR()));
+            optionComboBox.Properties.Items.Add(new ListItem<int>(1800, ox.Ir()));
+            optionComboBox.Properties.Items.Add(new ListItem<int>(3600, ox.IS()));
 
-            ComboBoxEditSelector.Select(cbIdleLockSettings, Controller.Settings.Security.AutoLockIdleTime);
+            ComboBoxEditSelector.Select(optionComboBox, Controller.Settings.Security.AutoLockIdleTime);
 
             // set the index to the first entry if it didn't properly set.
-            if (cbIdleLockSettings.SelectedIndex < 0)
-                cbIdleLockSettings.SelectedIndex = 0;
+            if (optionComboBox.SelectedIndex < 0)
+                optionComboBox.SelectedIndex = 0;
 
             // Mouse Sensitivity Settings
-            nudMoveThreshold.MinimumValue = 0;
-            nudMoveThreshold.MaximumValue = 100;
-            nudMoveThreshold.Precision = 0;
-            nudMoveThreshold.Value = Controller.Settings.Appearance.MoveThreshold;
+            formatValueEdit.MinimumValue = 0;
+            formatValueEdit.MaximumValue = 100;
+            formatValueEdit.Precision = 0;
+            formatValueEdit.Value = Controller.Settings.Appearance.MoveThreshold;
 
-            nudMoveThreshold.ValueChanged += NudMoveThreshold_ValueChanged;
+            formatValueEdit.ValueChanged += NudMoveThreshold_ValueChanged;
 
             LoadServiceTooltip();
-            RefreshServiceState();
+            UpdateServiceStatus();
 
-            btnLoginCancel.Click += OnLoginCancelClick;
+            accountManageButton.Click += OnStartEvalClick;
 
-            _urlReservationEditor.BeginQueryReservation(GetReservationString());
+            _urlReservationEditor.RequestVerify(GetReservationString());
         }
 
         private void NudMoveThreshold_ValueChanged(object sender, EventArgs e)
         {
-            Controller.Settings.Appearance.MoveThreshold = Convert.ToInt32(nudMoveThreshold.Value);
+            Controller.Settings.Appearance.MoveThreshold = Convert.ToInt32(formatValueEdit.Value);
             Controller.Settings.Save();
         }
 
         private void NudScriptWindowHeight_ValueChanged(object sender, EventArgs e)
         {
-            Controller.Settings.Appearance.ScriptWindowHeight = Convert.ToInt32(nudScriptWindowHeight.Value);
+            Controller.Settings.Appearance.ScriptWindowHeight = Convert.ToInt32(themeSizeEdit.Value);
             Controller.Settings.Save();
             FormMain.Instance.ApplyScriptWindowHeight();
         }
 
         private void OnFormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
-            _tabIndex = TabControlSettings.SelectedTabIndex;
+            _tabIndex = backstageViewControl.SelectedTabIndex;
         }
 
         private void BackgroundWork_Completed(object sender, EventArgs e)
         {
             // Update the display state for URL reservations
-            RefreshServiceState();
+            UpdateServiceStatus();
         }
 
         private void UpdateEnabledState()
@@ -404,23 +407,23 @@ namespace GarroVik
             // Check the general state of the service.
             var enabled = _status != null && _status.State == ServiceState.Running;
 
-            nudServicePort.Enabled = !enabled;
+            scheduleIntervalEdit.Enabled = !enabled;
 
             // The service is not running, so installing depends on whether the URL is already reserved.
-            var reserved = _urlReservationEditor.Reserved;
-            btnInstallService.Enabled = !enabled && !reserved;
-            btnUninstall.Enabled = !enabled & reserved;
-            swServiceEnable.Enabled = swServiceEnable.IsOn | reserved;
+            var reserved = _urlReservationEditor.GetIsBusy();
+            scheduleStartButton.Enabled = !enabled && !reserved;
+            scheduleStopButton.Enabled = !enabled & reserved;
+            scheduleToggleSwitch.Enabled = scheduleToggleSwitch.IsOn | reserved;
         }
 
         private void ServicePort_ValueChanged(object sender, EventArgs e)
         {
-            try { Controller.Settings.Service.Port = Convert.ToInt32(nudServicePort.Value); Controller.Settings.Save(); }
+            try { Controller.Settings.Service.Port = Convert.ToInt32(scheduleIntervalEdit.Value); Controller.Settings.Save(); }
             catch (Exception ex) { DXMessageBox.Show(this, ex.Message, ox.Fx(), MessageBoxButtons.OK, MessageBoxIcon.Error); }
 
             LoadServiceTooltip();
 
-            _urlReservationEditor.BeginQueryReservation(GetReservationString());
+            _urlReservationEditor.RequestVerify(GetReservationString());
         }
 
         private string GetReservationString()
@@ -431,12 +434,12 @@ namespace GarroVik
 
         private void LoadServiceTooltip()
         {
-            lblServiceListeningPort.Text = string.Format(ox.IT(), Controller.Settings.Service.Port);
+            scheduleIntervalNoteLabel.Text = string.Format(ox.IT(), Controller.Settings.Service.Port);
         }
 
         protected virtual void OnDeviceRemoved(EventArgs e)
         {
-            var eventHandler = DeviceRemoved;
+            var eventHandler = WorkspacesChanged;
             if (eventHandler != null)
                 eventHandler(this, e);
         }
@@ -451,30 +454,30 @@ namespace GarroVik
             // Make sure we run on the UI thread
             if (InvokeRequired)
             {
-                BeginInvoke((ThreadStart)RefreshLicense);
+                BeginInvoke((ThreadStart)UpdateLicenseDisplay);
                 return;
             }
 
             if (Licensing.Licensed)
             {
-                lblLicense.Text = String.Format(ox.It(), Licensing.Type.ToString().ToUpper());
-                lblLicense.ForeColor = Color.FromArgb(67, 160, 71);
-                lblLicense.Appearance.Image = Images.Images[0];
+                accountStatusLabel.Text = String.Format(ox.It(), Licensing.Type.ToString().ToUpper());
+                accountStatusLabel.ForeColor = Color.FromArgb(67, 160, 71);
+                accountStatusLabel.Appearance.Image = statusImageCollection.Images[0];
             }
             else
             {
-                lblLicense.Text = ox.IU();
-                lblLicense.ForeColor = Color.FromArgb(204, 0, 51);
-                lblLicense.Appearance.Image = Images.Images[1];
+                accountStatusLabel.Text = ox.IU();
+                accountStatusLabel.ForeColor = Color.FromArgb(204, 0, 51);
+                accountStatusLabel.Appearance.Image = statusImageCollection.Images[1];
             }
 
-            layoutLicense.Enabled = true;
-            btnLicenseUnlockCloud.Enabled = !Licensing.Licensed;
-            btnLicenseImport.Enabled = Licensing.Licensed;
-            txtLicenseEmail.Enabled = txtLicensePassword.Enabled = true;
-            licensePasswordCopy.Visibility = Licensing.Licensed ? DevExpress.XtraLayout.Utils.LayoutVisibility.Never : DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-            btnLicenseImport.Text = ox.Iu();
-            btnLicenseUnlockCloud.Text = ox.IV();
+            accountSignInGroup.Enabled = true;
+            accountSignInButton.Enabled = !Licensing.Licensed;
+            accountSignOutButton.Enabled = Licensing.Licensed;
+            accountUserEdit.Enabled = accountPasswordEdit.Enabled = true;
+            accountPasswordItem.Visibility = Licensing.Licensed ? DevExpress.XtraLayout.Utils.LayoutVisibility.Never : DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+            accountSignOutButton.Text = ox.Iu();
+            accountSignInButton.Text = ox.IV();
 
             if (Licensing.Licensed)
             {
@@ -492,26 +495,26 @@ namespace GarroVik
                     renewal = ox.IW();
                 }
 
-                lblLicenseStatus.Text = string.Format(ox.Iw(), Licensing.LastSyncDate.ToLocalTime(), renewal);
+                accountDetailsLabel.Text = string.Format(ox.Iw(), Licensing.LastSyncDate.ToLocalTime(), renewal);
             }
             else
             {
-                lblLicenseStatus.Text = ox.IX();
+                accountDetailsLabel.Text = ox.IX();
             }
         }
         private void PopulateConfigLookAndFeel()
         {
-            cmbConfigURLs.Properties.Items.Clear();
+            sourceComboBox.Properties.Items.Clear();
             foreach (var item in Controller.GetConfigurations())
             {
-                cmbConfigURLs.Properties.Items.Add(new ListItem<string>(item, Path.GetFileNameWithoutExtension(item)));
+                sourceComboBox.Properties.Items.Add(new ListItem<string>(item, Path.GetFileNameWithoutExtension(item)));
             }
             EnabledRemoveButton();
         }
 
         private void EnabledRemoveButton()
         {
-            btnConfigRemove.Enabled = cmbConfigURLs.Properties.Items.Count > 1;
+            sourceRefreshButton.Enabled = sourceComboBox.Properties.Items.Count > 1;
         }
 
         private void PopulateDevices()
@@ -524,9 +527,9 @@ namespace GarroVik
 
             items.ForEach(item => { item.Changed += ProcessDeviceEnableChanged; });
 
-            gridDevices.DataSource = items;
-            gridDevices.RefreshDataSource();
-            gridDeviceView.BestFitColumns();
+            interfacesGridControl.DataSource = items;
+            interfacesGridControl.RefreshDataSource();
+            interfacesGridView.BestFitColumns();
         }
 
         private void ProcessDeviceEnableChanged(object sender, EventArgs e)
@@ -538,14 +541,17 @@ namespace GarroVik
             Controller.UpdateDevice(item.Device);
         }
 
+        public SettingsPage Action { set { SetPage(value); } }
+
         public void SetPage(SettingsPage page)
         {
-            TabControlSettings.SelectedTabIndex = (int)page;
+            _tabIndex = (int)page;
+            backstageViewControl.SelectedTabIndex = (int)page;
         }
 
         private void UpdateDeviceButtons()
         {
-            btnDefault.Enabled = btnRemove.Enabled = btnUpdate.Enabled = gridDeviceView.FocusedRowHandle >= 0;
+            searchInterfacesButton.Enabled = removeInterfaceButton.Enabled = editInterfaceButton.Enabled = interfacesGridView.FocusedRowHandle >= 0;
         }
 
         private void OnBackstageItemClick(object sender, BackstageViewItemEventArgs e)
@@ -574,7 +580,7 @@ namespace GarroVik
 
                         PopulateConfigLookAndFeel();
 
-                        ComboBoxEditSelector.Select(cmbConfigURLs, Path.GetFileNameWithoutExtension(Controller.Settings.General.ConfigurationName));
+                        ComboBoxEditSelector.Select<string>(sourceComboBox, Path.GetFileNameWithoutExtension(Controller.Settings.General.ConfigurationName));
 
                         PopulateDevices();
                         UpdateDeviceButtons();
@@ -585,10 +591,10 @@ namespace GarroVik
 
         private void OnConfigRemove(object sender, EventArgs e)
         {
-            if (cmbConfigURLs.Properties.Items.Count < 2)
+            if (sourceComboBox.Properties.Items.Count < 2)
                 return;
 
-            var configName = (cmbConfigURLs.EditValue as ListItem<string>).Value;
+            var configName = (sourceComboBox.EditValue as ListItem<string>).Value;
 
             if (DXMessageBox.Show(this, ox.Iy(), ox.cb(), MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.No)
                 return;
@@ -596,7 +602,7 @@ namespace GarroVik
             Controller.DeleteConfiguration(configName);
 
             PopulateConfigLookAndFeel();
-            ComboBoxEditSelector.Select(cmbConfigURLs, Path.GetFileNameWithoutExtension(Controller.Settings.General.ConfigurationName));
+            ComboBoxEditSelector.Select<string>(sourceComboBox, Path.GetFileNameWithoutExtension(Controller.Settings.General.ConfigurationName));
 
             PopulateDevices();
             UpdateDeviceButtons();
@@ -614,7 +620,7 @@ namespace GarroVik
                         if (!string.IsNullOrEmpty(address))
                         {
                             Controller.Settings.Email.Recipients.Add(address);
-                            listBoxControlEmails.Items.Add(address);
+                            folderListBox.Items.Add(address);
                             Controller.Settings.Save();
                         }
 
@@ -623,16 +629,16 @@ namespace GarroVik
 
                 case 1: // remove the selected e-mail address from the recipients.
                     {
-                        if (listBoxControlEmails.SelectedIndex < 0)
+                        if (folderListBox.SelectedIndex < 0)
                             break;
 
-                        address = listBoxControlEmails.Items[listBoxControlEmails.SelectedIndex] as string;
+                        address = folderListBox.Items[folderListBox.SelectedIndex] as string;
 
                         if (DXMessageBox.Show(this, ox.Iz() + address + ox.iA(), ox.ia(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
                             break;
 
                         Controller.Settings.Email.Recipients.Remove(address);
-                        listBoxControlEmails.Items.RemoveAt(listBoxControlEmails.SelectedIndex);
+                        folderListBox.Items.RemoveAt(folderListBox.SelectedIndex);
 
                         Controller.Settings.Save();
 
@@ -643,17 +649,17 @@ namespace GarroVik
 
         private void OnListDoubleClick(object sender, EventArgs e)
         {
-            if (listBoxControlEmails.SelectedIndex < 0)
+            if (folderListBox.SelectedIndex < 0)
                 return;
 
-            var oldEmailAddress = listBoxControlEmails.Items[listBoxControlEmails.SelectedIndex] as string;
+            var oldEmailAddress = folderListBox.Items[folderListBox.SelectedIndex] as string;
 
             var newEmailAddress = GetEmailAddress(ox.iB(), oldEmailAddress);
 
             if (!string.IsNullOrEmpty(newEmailAddress))
             {
-                Controller.Settings.Email.Recipients[listBoxControlEmails.SelectedIndex] = newEmailAddress;
-                listBoxControlEmails.Items[listBoxControlEmails.SelectedIndex] = newEmailAddress;
+                Controller.Settings.Email.Recipients[folderListBox.SelectedIndex] = newEmailAddress;
+                folderListBox.Items[folderListBox.SelectedIndex] = newEmailAddress;
 
                 Controller.Settings.Save();
             }

@@ -280,7 +280,7 @@ namespace GarroVik
 
 		public static void ShowOnScreenKeyboard()
 		{
-			Process.Start(new ProcessStartInfo("tabtip.exe"));
+			System.Diagnostics.Process.Start(new ProcessStartInfo("tabtip.exe"));
 		}
 
 		public static void HideOnScreenKeyboard()
@@ -475,7 +475,7 @@ namespace GarroVik
 			simpleButton3.Size = new Size(117, 32);
 			simpleButton3.StyleController = layoutControl1;
 			simpleButton3.TabIndex = 31;
-			simpleButton3.Text = "";
+			simpleButton3.Text = "Move...";
 			simpleButton3.Click += simpleButton3_Click;
 			// labelDigitalOutputHint
 			labelDigitalOutputHint.Appearance.FontSizeDelta = -2;
@@ -487,7 +487,7 @@ namespace GarroVik
 			labelDigitalOutputHint.Size = new Size(317, 28);
 			labelDigitalOutputHint.StyleController = layoutControl1;
 			labelDigitalOutputHint.TabIndex = 30;
-			labelDigitalOutputHint.Text = "";
+			labelDigitalOutputHint.Text = "The digital output switched on while the alarm is active.";
 			// comboBoxEdit1
 			comboBoxEdit1.Location = new Point(198, 493);
 			comboBoxEdit1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
@@ -506,7 +506,7 @@ namespace GarroVik
 			simpleButton1.Size = new Size(110, 32);
 			simpleButton1.StyleController = layoutControl1;
 			simpleButton1.TabIndex = 28;
-			simpleButton1.Text = "";
+			simpleButton1.Text = "Apply";
 			simpleButton1.Click += simpleButton1_Click;
 			// labelEmailHint
 			labelEmailHint.Appearance.FontSizeDelta = -2;
@@ -518,7 +518,7 @@ namespace GarroVik
 			labelEmailHint.Size = new Size(431, 29);
 			labelEmailHint.StyleController = layoutControl1;
 			labelEmailHint.TabIndex = 27;
-			labelEmailHint.Text = "";
+			labelEmailHint.Text = "Sends an e-mail to the recipients in the settings when the alarm is raised.";
 			// simpleButton2
 			simpleButton2.Location = new Point(18, 602);
 			simpleButton2.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
@@ -526,7 +526,7 @@ namespace GarroVik
 			simpleButton2.Size = new Size(122, 32);
 			simpleButton2.StyleController = layoutControl1;
 			simpleButton2.TabIndex = 25;
-			simpleButton2.Text = "";
+			simpleButton2.Text = "Delete";
 			simpleButton2.Click += simpleButton2_Click;
 			// radioGroup1
 			radioGroup1.AutoSizeInLayoutControl = true;
@@ -536,8 +536,8 @@ namespace GarroVik
 			radioGroup1.Properties.Items.AddRange(new RadioGroupItem[]
 			{
 				new RadioGroupItem(null, Language.Strings.None),
-				new RadioGroupItem(null, ""),
-				new RadioGroupItem(null, "")
+				new RadioGroupItem(null, "Default"),
+				new RadioGroupItem(null, "Custom")
 			});
 			radioGroup1.Properties.ItemsLayout = (RadioGroupItemsLayout)1;
 			radioGroup1.Size = new Size(295, 49);
@@ -549,8 +549,8 @@ namespace GarroVik
 			switchLoop.Location = new Point(198, 460);
 			switchLoop.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
 			switchLoop.Name = "";
-			switchLoop.Properties.OffText = "";
-			switchLoop.Properties.OnText = "";
+			switchLoop.Properties.OffText = "Off";
+			switchLoop.Properties.OnText = "On";
 			switchLoop.Size = new Size(102, 27);
 			switchLoop.StyleController = layoutControl1;
 			switchLoop.TabIndex = 23;
@@ -559,8 +559,8 @@ namespace GarroVik
 			switchEmail.Location = new Point(198, 262);
 			switchEmail.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
 			switchEmail.Name = "";
-			switchEmail.Properties.OffText = "";
-			switchEmail.Properties.OnText = "";
+			switchEmail.Properties.OffText = "Off";
+			switchEmail.Properties.OnText = "On";
 			switchEmail.Size = new Size(102, 27);
 			switchEmail.StyleController = layoutControl1;
 			switchEmail.TabIndex = 21;
@@ -574,7 +574,7 @@ namespace GarroVik
 			labelNameHint.Size = new Size(195, 26);
 			labelNameHint.StyleController = layoutControl1;
 			labelNameHint.TabIndex = 12;
-			labelNameHint.Text = "";
+			labelNameHint.Text = "The name shown on the element and used by scripts.";
 			// btnCancel
 			btnCancel.DialogResult = DialogResult.Cancel;
 			btnCancel.Location = new Point(692, 602);
@@ -583,14 +583,14 @@ namespace GarroVik
 			btnCancel.Size = new Size(109, 32);
 			btnCancel.StyleController = layoutControl1;
 			btnCancel.TabIndex = 11;
-			btnCancel.Text = "";
+			btnCancel.Text = "Cancel";
 			// switchUserControl
 			switchUserControl.AutoSizeInLayoutControl = true;
 			switchUserControl.Location = new Point(198, 149);
 			switchUserControl.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
 			switchUserControl.Name = "";
-			switchUserControl.Properties.OffText = "";
-			switchUserControl.Properties.OnText = "";
+			switchUserControl.Properties.OffText = "Off";
+			switchUserControl.Properties.OnText = "On";
 			switchUserControl.Size = new Size(102, 27);
 			switchUserControl.StyleController = layoutControl1;
 			switchUserControl.TabIndex = 10;
@@ -601,7 +601,7 @@ namespace GarroVik
 			btnSave.Size = new Size(110, 32);
 			btnSave.StyleController = layoutControl1;
 			btnSave.TabIndex = 6;
-			btnSave.Text = "";
+			btnSave.Text = "OK";
 			btnSave.Click += btnSave_Click;
 			// textName
 			textName.Location = new Point(198, 117);
@@ -620,7 +620,7 @@ namespace GarroVik
 			labelUserControlHint.Size = new Size(431, 29);
 			labelUserControlHint.StyleController = layoutControl1;
 			labelUserControlHint.TabIndex = 27;
-			labelUserControlHint.Text = "";
+			labelUserControlHint.Text = "Lets the user raise and clear the alarm from the workspace.";
 			// Root
 			Root.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
 			Root.GroupBordersVisible = false;
@@ -682,7 +682,7 @@ namespace GarroVik
 			layoutGroupGeneral.Location = new Point(0, 0);
 			layoutGroupGeneral.Name = "";
 			layoutGroupGeneral.Size = new Size(755, 491);
-			layoutGroupGeneral.Text = "";
+			layoutGroupGeneral.Text = "General";
 			// layoutGroupElement
 			layoutGroupElement.Items.AddRange(new BaseLayoutItem[]
 			{
@@ -694,7 +694,7 @@ namespace GarroVik
 			layoutGroupElement.Location = new Point(0, 0);
 			layoutGroupElement.Name = "";
 			layoutGroupElement.Size = new Size(755, 133);
-			layoutGroupElement.Text = "";
+			layoutGroupElement.Text = "Element";
 			// layoutItemNameHint
 			layoutItemNameHint.AllowHtmlStringInCaption = true;
 			layoutItemNameHint.Control = labelNameHint;
@@ -714,7 +714,7 @@ namespace GarroVik
 			layoutItemName.Location = new Point(0, 0);
 			layoutItemName.Name = "";
 			layoutItemName.Size = new Size(490, 32);
-			layoutItemName.Text = "";
+			layoutItemName.Text = "Name";
 			layoutItemName.TextLocation = DevExpress.Utils.Locations.Left;
 			layoutItemName.TextSize = new Size(124, 19);
 			// layoutItemUserControl
@@ -723,7 +723,7 @@ namespace GarroVik
 			layoutItemUserControl.Name = "";
 			layoutItemUserControl.OptionsTableLayoutItem.RowIndex = 1;
 			layoutItemUserControl.Size = new Size(254, 35);
-			layoutItemUserControl.Text = "";
+			layoutItemUserControl.Text = "User control";
 			layoutItemUserControl.TextSize = new Size(124, 19);
 			// layoutItemUserControlHint
 			layoutItemUserControlHint.Control = labelUserControlHint;
@@ -757,14 +757,14 @@ namespace GarroVik
 			layoutGroupAlarm.Name = "";
 			layoutGroupAlarm.Size = new Size(755, 358);
 			layoutGroupAlarm.Spacing = new DevExpress.XtraLayout.Utils.Padding(3, 3, 15, 3);
-			layoutGroupAlarm.Text = "";
+			layoutGroupAlarm.Text = "Alarm";
 			// layoutItemEmail
 			layoutItemEmail.Control = switchEmail;
 			layoutItemEmail.Location = new Point(0, 0);
 			layoutItemEmail.Name = "";
 			layoutItemEmail.OptionsTableLayoutItem.RowIndex = 2;
 			layoutItemEmail.Size = new Size(254, 35);
-			layoutItemEmail.Text = "";
+			layoutItemEmail.Text = "E-mail";
 			layoutItemEmail.TextSize = new Size(124, 19);
 			// layoutItemSound
 			layoutItemSound.Control = radioGroup1;
@@ -772,7 +772,7 @@ namespace GarroVik
 			layoutItemSound.Name = "";
 			layoutItemSound.OptionsTableLayoutItem.RowIndex = 3;
 			layoutItemSound.Size = new Size(447, 55);
-			layoutItemSound.Text = "";
+			layoutItemSound.Text = "Sound";
 			layoutItemSound.TextSize = new Size(124, 19);
 			// layoutItemLoop
 			layoutItemLoop.Control = switchLoop;
@@ -781,7 +781,7 @@ namespace GarroVik
 			layoutItemLoop.OptionsTableLayoutItem.ColumnIndex = 1;
 			layoutItemLoop.OptionsTableLayoutItem.RowIndex = 4;
 			layoutItemLoop.Size = new Size(721, 33);
-			layoutItemLoop.Text = "";
+			layoutItemLoop.Text = "Loop";
 			layoutItemLoop.TextSize = new Size(124, 19);
 			// emptySpaceItem2
 			emptySpaceItem2.AllowHotTrack = false;
@@ -818,7 +818,7 @@ namespace GarroVik
 			layoutItemDigitalOutput.Location = new Point(0, 231);
 			layoutItemDigitalOutput.Name = "";
 			layoutItemDigitalOutput.Size = new Size(368, 34);
-			layoutItemDigitalOutput.Text = "";
+			layoutItemDigitalOutput.Text = "Digital output";
 			layoutItemDigitalOutput.TextSize = new Size(124, 19);
 			// layoutGroupAppearance
 			layoutGroupAppearance.Items.AddRange(new BaseLayoutItem[]
@@ -828,7 +828,7 @@ namespace GarroVik
 			layoutGroupAppearance.Location = new Point(0, 0);
 			layoutGroupAppearance.Name = "";
 			layoutGroupAppearance.Size = new Size(755, 491);
-			layoutGroupAppearance.Text = "";
+			layoutGroupAppearance.Text = "Appearance";
 			// layoutItemDelete
 			layoutItemDelete.Control = simpleButton2;
 			layoutItemDelete.Location = new Point(0, 584);
@@ -881,7 +881,7 @@ namespace GarroVik
 			layoutItemSoundFile1.Name = "";
 			layoutItemSoundFile1.OptionsTableLayoutItem.RowIndex = 4;
 			layoutItemSoundFile1.Size = new Size(721, 36);
-			layoutItemSoundFile1.Text = "";
+			layoutItemSoundFile1.Text = "Sound file 1";
 			layoutItemSoundFile1.TextSize = new Size(124, 19);
 			// layoutItemAppearance
 			layoutItemAppearance.Control = appearanceEditor;
@@ -913,7 +913,7 @@ namespace GarroVik
 			layoutItemSoundFile2.Name = "";
 			layoutItemSoundFile2.OptionsTableLayoutItem.RowIndex = 4;
 			layoutItemSoundFile2.Size = new Size(721, 36);
-			layoutItemSoundFile2.Text = "";
+			layoutItemSoundFile2.Text = "Sound file 2";
 			layoutItemSoundFile2.TextSize = new Size(124, 19);
 			// fileBrowseEdit3
 			fileBrowseEdit3.EditValue = "";
@@ -938,7 +938,7 @@ namespace GarroVik
 			layoutItemSoundFile3.Name = "";
 			layoutItemSoundFile3.OptionsTableLayoutItem.RowIndex = 4;
 			layoutItemSoundFile3.Size = new Size(721, 36);
-			layoutItemSoundFile3.Text = "";
+			layoutItemSoundFile3.Text = "Sound file 3";
 			layoutItemSoundFile3.TextSize = new Size(124, 19);
 			// cmbZeroFile
 			cmbZeroFile.Location = new Point(499, 308);
@@ -974,7 +974,7 @@ namespace GarroVik
 			MinimizeBox = false;
 			Name = "";
 			StartPosition = FormStartPosition.CenterParent;
-			Text = "";
+			Text = "Alarm Properties";
 			FormClosed += FormProperties_FormClosed;
 			Load += FormProperties_Load;
 			((ISupportInitialize)layoutControl1).EndInit();

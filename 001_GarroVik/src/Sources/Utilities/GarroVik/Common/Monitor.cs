@@ -12,7 +12,8 @@ using System.Threading;
 internal static class HistoryCache
 {
     private static Timer s_statisticsRefreshTimer;
-    private static SqlUsageStore s_statistics;
+    private static Timer s_sizeCheckTimer;
+    private static IDatabase s_statistics;
     private static Log s_logger;
     private static readonly object s_staticLock = new object();
     private static readonly Dictionary<Guid, Batch> s_batches = new Dictionary<Guid, Batch>();
@@ -22,9 +23,12 @@ internal static class HistoryCache
     public static void Initialize(Log logger)
     {
         s_logger = logger;
-        s_statistics = new SqlUsageStore(s_logger);
+        s_statistics = ServiceProvider.Get<IDatabase>();
+        s_statistics.Init(s_logger);
         s_statistics.Open();
-        s_statisticsRefreshTimer = new Timer(UpdateStatistics, null, 0, Convert.ToInt32(TimeSpan.FromHours(12).TotalMilliseconds));
+        DataStorageSettings storage = AlarmRepository.Settings.DataStorage;
+        s_statisticsRefreshTimer = new Timer(UpdateStatistics, null, 0, Convert.ToInt32(TimeSpan.FromHours(storage.DataPurgeIntervalHours).TotalMilliseconds));
+        s_sizeCheckTimer = new Timer(CheckSize, null, 0, Convert.ToInt32(TimeSpan.FromMinutes(storage.DatabaseSizeMonitorIntervalMinutes).TotalMilliseconds));
     }
 
     public static void Shutdown()
@@ -51,7 +55,15 @@ internal static class HistoryCache
     {
         lock (s_staticLock)
         {
-            s_statistics.PruneOldEntries();
+            s_statistics.RemoveOldRecords();
+        }
+    }
+
+    private static void CheckSize(object useless)
+    {
+        lock (s_staticLock)
+        {
+            s_statistics.CheckAndPurgeIfNeeded();
         }
     }
 
@@ -95,7 +107,7 @@ internal static class HistoryCache
 
     public static string GetElementName(ChannelID channel)
     {
-        Element element = AlarmRepository.GetElement(channel.ElementID);
+        Element element = AlarmRepository.GetElement(channel.ElementID) ?? AlarmRepository.GetDeviceElement(channel.ElementID);
         if (element == null)
         {
             return string.Empty;
@@ -105,7 +117,7 @@ internal static class HistoryCache
 
     public static string GetChannelName(ChannelID channel)
     {
-        return ResolveChannelName(channel, AlarmRepository.GetElement(channel.ElementID));
+        return ResolveChannelName(channel, AlarmRepository.GetElement(channel.ElementID) ?? AlarmRepository.GetDeviceElement(channel.ElementID));
     }//close
 
     public static string ResolveChannelName(ChannelID channel, Element element)
@@ -132,33 +144,33 @@ internal static class HistoryCache
         }
     }//close
 
-    public static TimedReading[] GetHistory(ChannelID channel, DateTime startTime)
+    public static DataSample[] GetHistory(ChannelID channel, DateTime startTime)
     {
-        return s_statistics.LoadUsage(channel.ElementID, channel.Index, startTime);
+        return s_statistics.GetSamples(channel.ElementID, channel.Index, startTime);
     }//close
 
-    public static TimedReading[] GetRecentHistory(ChannelID channel, DateTime startTime)
+    public static DataSample[] GetRecentHistory(ChannelID channel, DateTime startTime)
     {
-        ChartBuffer trendList = new ChartBuffer();
+        DownSampler trendList = new DownSampler();
         TimeSpan tSpan = DateTime.Now - startTime;
 
-        trendList.SavingSpan = TimeSpan.FromSeconds(tSpan.TotalSeconds / 1000.0);
-        trendList.AddBaseTime(startTime + trendList.SavingSpan);
+        trendList.SampleSpan = TimeSpan.FromSeconds(tSpan.TotalSeconds / 1000.0);
+        trendList.NextSampleTime = startTime + trendList.SampleSpan;
 
-        var values = s_statistics.LoadUsage(channel.ElementID, channel.Index, startTime);
+        var values = s_statistics.GetSamples(channel.ElementID, channel.Index, startTime);
         foreach (var item in values)
         {
-            trendList.AddTrendValue(new TimedReading[] { item });
+            trendList.Process(new DataSample[] { item });
         }
 
-        return trendList.GetTrendValueArray().ToArray();
+        return trendList.Samples.ToArray();
     }//close
 
     public static void Record(ChannelID channel, double? doubleValue)
     {
         lock (s_staticLock)
         {
-            TimedReading value = new TimedReading(doubleValue);
+            DataSample value = new DataSample(doubleValue);
             foreach (ChannelEventHub item in s_trackerList)
             {
                 item.Dispatch(channel, value);
@@ -168,7 +180,7 @@ internal static class HistoryCache
             // Message dropped or not we will log it
             try
             {
-                s_statistics.SaveUsage(channel.ElementID, channel.Index, value.Timestamp, doubleValue);
+                s_statistics.InsertRecord(channel.ElementID, channel.Index, value.Timestamp, doubleValue);
             }
             catch (Exception)
             {

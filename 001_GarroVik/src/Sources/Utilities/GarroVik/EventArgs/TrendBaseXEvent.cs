@@ -1,4 +1,5 @@
 using System;
+using GarroVik.Hardware;
 
 /// <summary>
 /// Carries a sampled reading together with its index.
@@ -7,9 +8,9 @@ public sealed class SampleEventArgs : EventArgs
 {
     private int m_RequestId;
 
-    private TimedReading m_Value;
+    private DataSample m_Value;
 
-    public SampleEventArgs(TimedReading value, int requestID = 0)
+    public SampleEventArgs(DataSample value, int requestID = 0)
     {
         this.Index = requestID;
         this.DataPoint = value;
@@ -18,13 +19,13 @@ public sealed class SampleEventArgs : EventArgs
     public SampleEventArgs(double value, int requestID = 0)
     {
         this.Index = requestID;
-        this.DataPoint = new TimedReading(new double?(value));
+        this.DataPoint = new DataSample(new double?(value));
     }
 
     public SampleEventArgs(DateTime baseTime, double offSetSecond, int requestID = 0)
     {
         this.Index = requestID;
-        this.DataPoint = new TimedReading(baseTime, new double?(offSetSecond));
+        this.DataPoint = new DataSample(baseTime, new double?(offSetSecond));
     }
 
     public int Index
@@ -36,7 +37,7 @@ public sealed class SampleEventArgs : EventArgs
     /// <summary>
     /// Sampled reading
     /// </summary>
-    public TimedReading DataPoint
+    public DataSample DataPoint
     {
         get { return m_Value; }
         private set { m_Value = value; }

@@ -147,7 +147,7 @@ internal sealed class ChartZoomSelector
         int width = Math.Max(SelectionStart.Value.X, SelectionEnd.Value.X) - left;
         int height = Math.Max(SelectionStart.Value.Y, SelectionEnd.Value.Y) - top;
         Rectangle dragSelectionRectangle = new Rectangle(left, top, width, height);
-        using (Pen pen = new Pen(ThemeFonts.ThemeColors.Foreground))
+        using (Pen pen = new Pen(GarroVik.Theme.Colors.ControlText))
         {
             pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
             e.Cache.DrawRectangle(pen, dragSelectionRectangle);

@@ -63,7 +63,7 @@ public class TransparentControl : Control
     {
         if (BackgroundImage == null) return;
 
-        using (SolidBrush sb = new SolidBrush(ThemeFonts.ThemeColors.Foreground))
+        using (SolidBrush sb = new SolidBrush(GarroVik.Theme.Colors.ControlText))
         {
             int x = 0;
             int y = 0;

@@ -23,7 +23,7 @@ public sealed partial class PidPortSettingsPage : ElementPortControl
         speCalculationTimer.MinValue = speOutputTimer.MinValue = 1;
     }
 
-    public override void FormInit()
+    public override void OnBound()
     {
         ((RepositoryItemButtonEdit)cbeDisplay.Properties).TextEditStyle = TextEditStyles.DisableTextEditor;
 
@@ -73,7 +73,7 @@ public sealed partial class PidPortSettingsPage : ElementPortControl
         if (!isPwm) cbePwm.IsOn = false;
     }
 
-    public override void FormSave(DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider)
+    public override void CommitEditsToPort(DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider)
     {
         ValidateName(dxErrorProvider, txtName);
 

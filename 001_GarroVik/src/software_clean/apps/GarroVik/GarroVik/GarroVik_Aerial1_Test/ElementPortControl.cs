@@ -68,6 +68,11 @@ public class ElementPortControl : XtraUserControl
         }
     }
 
+    public virtual void CommitEditsToPort (DXErrorProvider errorProvider)
+    {
+        
+    }
+
     public virtual void ValidateInput (DXErrorProvider errorProvider)
     {
         

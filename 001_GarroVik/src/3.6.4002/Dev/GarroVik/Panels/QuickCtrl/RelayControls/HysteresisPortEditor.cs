@@ -13,7 +13,7 @@ public sealed partial class HysteresisPortEditor : ElementPortControl
 
   #region ElementPortControl overrides
   //-----------------------------------------------------------------------------
-  public override void LoadFrom()
+  public override void OnBound()
   {
     var vPort = GetDevicePort() as HysteresisPort;
 
@@ -43,7 +43,7 @@ public sealed partial class HysteresisPortEditor : ElementPortControl
   }
 
   //-----------------------------------------------------------------------------
-  public override void InitSave( DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider errorProvider )
+  public override void CommitEditsToPort( DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider errorProvider )
   {
     ValidateName( errorProvider, teDeviceName ); // Check for name
 

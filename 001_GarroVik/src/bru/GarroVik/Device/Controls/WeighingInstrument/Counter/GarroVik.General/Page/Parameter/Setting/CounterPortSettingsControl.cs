@@ -43,7 +43,7 @@ public sealed class CounterPortSettingsControl : ElementPortControl
     }
 
     #region Override methods
-    public override void HardwareToPageEx()
+    public override void OnBound()
     {
         // 显示通道选择
         cmbPrimaryDisplay.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
@@ -58,7 +58,7 @@ public sealed class CounterPortSettingsControl : ElementPortControl
         cmbPrimaryDisplay.SelectedIndex = p.PrimaryDisplayChannel;
     }
 
-    public override void PageToHardwareEx(DXErrorProvider errdp)
+    public override void CommitEditsToPort(DXErrorProvider errdp)
     {
         // Validation
         this.ValidateName(errdp, txtName);

@@ -1,0 +1,83 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using GarroVik.Scripting;
+using Xunit;
+
+namespace GarroVik.Tests
+{
+    // Element views, their property dialogs and the keypad, driven in-process as the program joins them (under Xvfb).
+    [Collection("Engine")]
+    public class ElementTests
+    {
+        static FormMain main;
+
+        public ElementTests()
+        {
+            Controller.SaveConfiguration("elements" + Guid.NewGuid().ToString("N"));
+            if (main == null)
+                main = new FormMain();
+        }
+
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        static ElementView View(Element element)
+        {
+            Controller.AddElement(Controller.Configuration.Workspaces[0], element);
+            var view = new ElementView();
+            view.SetElement(element);
+            return view;
+        }
+
+        [Fact]
+        public void KeypadKeepsTheValueInsideItsRange()
+        {
+            using (var keypad = new DecimalInputForm2 { Precision = 0, MinimumValue = 0, MaximumValue = 100 })
+            {
+                keypad.ValueText = "150";
+                Assert.Equal(100m, keypad.Value);
+                keypad.Value = 42;
+                Assert.Equal("42", keypad.ValueText);
+            }
+        }
+
+        [Fact]
+        public void ButtonElementClickSetsItsState()
+        {
+            var element = new ButtonElement { Name = "B1" };
+            ElementView view = View(element);
+            Field<SimpleButton>(view, "button").PerformClick();
+            Assert.True(element.State);
+        }
+
+        [Fact]
+        public void GlobalVariableViewShowsTheValue()
+        {
+            var element = new GlobalVariableElement { Name = "G1", VariableType = ScriptVariableType.Value, Precision = 1 };
+            ((ValueVariable)element.Variable).Value = 12.5;
+            ElementView view = View(element);
+            view.RefreshDisplayValue();
+            Assert.Equal(element.Variable.ValueText, Field<LabelControl>(view, "labelDisplay").Text);
+        }
+
+        [Fact]
+        public void SwitchPropertiesDialogSavesTheName()
+        {
+            var element = new ToggleSwitchElement { Name = "S1" };
+            Controller.AddElement(Controller.Configuration.Workspaces[0], element);
+            bool saved = false;
+            using (var form = new ElementEditForm2())
+            {
+                form.AddSaved((s, e) => saved = true);
+                form.SetElement(element);
+                form.Show();
+                Field<TextEdit>(form, "textEditName").Text = "Pump switch";
+                Field<SimpleButton>(form, "buttonOk").PerformClick();
+            }
+            Assert.True(saved);
+            Assert.Equal("Pump switch", Controller.GetElementByName("Pump switch")?.Name);
+        }
+    }
+}
