@@ -184,8 +184,8 @@ namespace GarroVik.Scripting {
         // One run of a script: Stop cancels it; as Jint's constraint it holds the script at its next statement while paused.
         private sealed class Run : Constraint {
             public readonly CancellationTokenSource Cancel = new CancellationTokenSource();
-            public readonly ManualResetEvent Resume = new ManualResetEvent(true);
-            public override void Check() { Resume.WaitOne(); }
+            public readonly ManualResetEventSlim Resume = new ManualResetEventSlim(true);
+            public override void Check() { Resume.Wait(); }
             public override void Reset() { }
         }
     }

@@ -164,6 +164,7 @@ namespace DevExpress.XtraEditors
 
         public LookUpEdit()
         {
+            BindingContext = new BindingContext();
             properties.PropertiesChanged += (s, e) => Sync();
             Sync();
         }

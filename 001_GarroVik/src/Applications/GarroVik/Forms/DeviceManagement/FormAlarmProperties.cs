@@ -69,7 +69,7 @@ namespace GarroVik
 
 		private LayoutControlGroup layoutGroupElement;
 
-		private AppearanceEditor appearanceEditor;
+		private ElementEditor appearanceEditor;
 
 		private LayoutControlItem layoutItemAppearance;
 
@@ -170,7 +170,7 @@ namespace GarroVik
 				ComboBoxEditSelector.Select(cmbZeroFile, Element.ZeroFileIndex);
 				switchLoop.IsOn = Element.Loop;
 				switchEmail.IsOn = Element.EmailNotification;
-				appearanceEditor.Element = element;
+				appearanceEditor.SetElement(element);
 				comboBoxEdit1.Properties.TextEditStyle = TextEditStyles.HideTextEditor;
 				comboBoxEdit1.Properties.Items.Clear();
 				comboBoxEdit1.Properties.Items.Add(new ListItem<Guid>(Guid.Empty, Language.Strings.None));
@@ -250,7 +250,7 @@ namespace GarroVik
 			Element.Loop = switchLoop.IsOn;
 			Element.EmailNotification = switchEmail.IsOn;
 			Element.DigitalOutputID = ComboBoxEditSelector.GetSelectedValue<Guid>(comboBoxEdit1);
-			appearanceEditor.Save(dxErrorProvider1);
+			appearanceEditor.CommitEditsToElement(dxErrorProvider1);
 			Controller.Save();
 			OnApplyClick(EventArgs.Empty);
 		}
@@ -384,7 +384,7 @@ namespace GarroVik
 			layoutItemApply = new LayoutControlItem();
 			layoutItemMove = new LayoutControlItem();
 			dxErrorProvider1 = new DXErrorProvider(components);
-			appearanceEditor = new AppearanceEditor();
+			appearanceEditor = new ElementEditor();
 			fileBrowseEdit1 = new FileBrowseEdit();
 			layoutItemSoundFile1 = new LayoutControlItem();
 			layoutItemAppearance = new LayoutControlItem();
@@ -853,7 +853,7 @@ namespace GarroVik
 			// dxErrorProvider1
 			dxErrorProvider1.ContainerControl = this;
 			// appearanceEditor
-			appearanceEditor.Element = null;
+			appearanceEditor.SetElement(null);
 			appearanceEditor.Location = new Point(35, 68);
 			appearanceEditor.Margin = new System.Windows.Forms.Padding(6);
 			appearanceEditor.Name = "";
