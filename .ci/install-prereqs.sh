@@ -7,7 +7,7 @@ PKGS=(
   libmono-system-windows-forms4.0-cil libgdiplus
   libmono-system-servicemodel-web4.0-cil libmono-system-runtime-serialization4.0-cil
   libmono-system-management4.0-cil libmono-system-data4.0-cil
-  xvfb xauth imagemagick fonts-dejavu-core
+  xvfb xauth imagemagick fonts-dejavu-core fonts-croscore
   postgresql python3-aiosmtpd
 )
 missing=()

@@ -18,7 +18,7 @@ namespace GarroVik.Tests
         {
             Controller.SaveConfiguration("elements" + Guid.NewGuid().ToString("N"));
             if (main == null)
-                main = new FormMain();
+                main = new FormMain(new GarroVik.Services.ApplicationService());
         }
 
         static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);

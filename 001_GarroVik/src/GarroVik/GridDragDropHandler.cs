@@ -2,14 +2,15 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base.ViewInfo;
+using GarroVik;
 
-public sealed class GridDragDropHandler
+public sealed class GridViewRowDrag
 {
     private readonly DevExpress.XtraGrid.GridControl _gridControl;
     private readonly DevExpress.XtraGrid.Views.Grid.GridView _gridView;
-    private event EventHandler<RowMoveEventArgs> _moveRowEvent;
+    public event EventHandler<MoveRowEventArgs> MoveRow;
     private DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo _hitInfo;
-    public GridDragDropHandler(DevExpress.XtraGrid.GridControl gridControl)
+    public GridViewRowDrag(DevExpress.XtraGrid.GridControl gridControl)
     {
         _gridControl = gridControl;
         _gridView = _gridControl.Views[0] as DevExpress.XtraGrid.Views.Grid.GridView;
@@ -18,13 +19,13 @@ public sealed class GridDragDropHandler
         _gridControl.DragOver += this.GridControl_DragOver;
         _gridControl.DragDrop += this.GridControl_DragDrop;
     }
-    public void AddRowMovedHandler(EventHandler<RowMoveEventArgs> Handler)
+    public void AddRowMovedHandler(EventHandler<MoveRowEventArgs> Handler)
     {
-        _moveRowEvent += Handler;
+        MoveRow += Handler;
     }
-    public void RemoveRowMovedHandler(EventHandler<RowMoveEventArgs> Handler)
+    public void RemoveRowMovedHandler(EventHandler<MoveRowEventArgs> Handler)
     {
-        _moveRowEvent -= Handler;
+        MoveRow -= Handler;
     }
     private void GridViewMouseDown(object sender, MouseEventArgs e)
     {
@@ -78,11 +79,11 @@ public sealed class GridDragDropHandler
         int targetRowHandle = hit.RowHandle;
         if (sourceRowHandle == targetRowHandle)
             return;
-        OnMoveRow(new RowMoveEventArgs(sourceRowHandle, targetRowHandle));
+        OnMoveRow(new MoveRowEventArgs(sourceRowHandle, targetRowHandle));
     }
-    private void OnMoveRow(RowMoveEventArgs e)
+    private void OnMoveRow(MoveRowEventArgs e)
     {
-        EventHandler<RowMoveEventArgs> handler = _moveRowEvent;
+        EventHandler<MoveRowEventArgs> handler = MoveRow;
         if (handler != null)
         {
             handler(this, e);

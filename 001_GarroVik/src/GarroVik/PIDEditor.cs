@@ -6,6 +6,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using DevExpress.XtraLayout;
 
 
@@ -46,9 +47,9 @@ namespace GarroVik
             cboInput.Properties.Items.Clear();
 
             List<DevicePort> list = new List<DevicePort>();
-            list.AddRange(Controller.GetPorts(portPID.Device, PortType.Thermistor));
-            list.AddRange(Controller.GetPorts(portPID.Device, PortType.TemperatureSensor));
-            list.AddRange(Controller.GetPorts(portPID.Device, PortType.MaxThermocouple));
+            list.AddRange(Controller.GetPorts(portPID.Device, PortType.AnalogInput));
+            list.AddRange(Controller.GetPorts(portPID.Device, PortType.OWTemp));
+            list.AddRange(Controller.GetPorts(portPID.Device, PortType.SPISensor));
 
             foreach (DevicePort port in list)
             {
@@ -79,7 +80,7 @@ namespace GarroVik
             if (Port.Device != null)
             {
                 var portTypes = Controller.GetPortTypes(Port.Device.ID, Port.Number);
-                pwmAvailable = portTypes.Contains(PortType.PWM);
+                pwmAvailable = portTypes.Contains(PortType.PWMOutput);
             }
             tsPWM.Enabled = pwmAvailable;
             if (pwmAvailable == false)

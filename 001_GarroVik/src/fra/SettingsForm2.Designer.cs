@@ -12,12 +12,12 @@ public sealed partial class SettingsForm2 : DevExpress.XtraEditors.XtraForm
 
     public string GetCaption()
     {
-        return _channelField.FilePath;
+        return _channelField.FileName;
     }
 
     public void SetCaption( string value )
     {
-        _channelField.FilePath = value;
+        _channelField.FileName = value;
     }
 
     public int GetStartValue()

@@ -17,7 +17,7 @@ partial class SettingsForm2 : DevExpress.XtraEditors.XtraForm
     private LayoutControlItem _okButtonItem;
     private LayoutControlItem _cancelButtonItem;
     private EmptySpaceItem _buttonDistanceItem;
-    private FileBrowseEdit _channelField;
+    private GarroVik.FileBrowseEdit _channelField;
     private LayoutControlItem _channelItem;
     private EmptySpaceItem _emptySpaceItem1;
     private EmptySpaceItem _emptySpaceItem2;
@@ -51,7 +51,7 @@ partial class SettingsForm2 : DevExpress.XtraEditors.XtraForm
         this._focusLoopLayout = new DevExpress.XtraLayout.LayoutControl();
         this._minValueField = new NumericSpinEdit();
         this._maxValueField = new NumericSpinEdit();
-        this._channelField = new FileBrowseEdit();
+        this._channelField = new GarroVik.FileBrowseEdit();
         this._cancelButton = new DevExpress.XtraEditors.SimpleButton();
         this._okButton = new DevExpress.XtraEditors.SimpleButton();
         this._root = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -161,9 +161,9 @@ partial class SettingsForm2 : DevExpress.XtraEditors.XtraForm
         // _channelField
         // 
         this._channelField.EditValue = "";
-        this._channelField.FilePath = "";
-        this._channelField.FilterText = null;
-        this._channelField.FilterMode = EditMode.Save;
+        this._channelField.FileName = "";
+        this._channelField.Filter = null;
+        this._channelField.FilterType = GarroVik.FilterType.Image;
         this._channelField.Location = new System.Drawing.Point(48, 12);
         this._channelField.Name = "_channelField";
         this._channelField.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {

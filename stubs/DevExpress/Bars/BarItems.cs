@@ -78,7 +78,9 @@ namespace DevExpress.XtraBars
             link.ToolTipText = Caption;
             link.Enabled = Enabled;
             link.Image = image;
-            link.DisplayStyle = image != null ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.Text;
+            // the project's images are blank placeholders: a captioned item shows its caption beside its image
+            link.DisplayStyle = image == null ? ToolStripItemDisplayStyle.Text
+                : string.IsNullOrEmpty(Caption) ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.ImageAndText;
             if (Size.Width > 0 && Size.Height > 0)
             {
                 link.AutoSize = false;

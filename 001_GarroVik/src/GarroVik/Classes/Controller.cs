@@ -308,7 +308,7 @@ namespace GarroVik
             }
             if (settings == null)
             {
-                settings = new Settings();
+                settings = Settings.Load();
                 settings.ConfigurationName = ay.acf(1543150568);
                 settings.Save(configurationSettingsFile);
                 mainLog.Add(ay.acf(1543150566));

@@ -26,6 +26,9 @@ namespace GarroVik
             set { mReverse = value; }
         }
 
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public bool Modified { get; set; }
+
         [Obfuscation(Exclude = true)]
         private class CalibrationItem
         {
@@ -94,7 +97,7 @@ namespace GarroVik
             private string GetValueText(decimal? value)
             {
                 if (value == null) return Strings.NotApplicable;
-                return Math.Round(value.Value, GarroVik.Hardware.CalibratedValue.Precision,
+                return Math.Round(value.Value, CalibratedValue.Precision,
                         MidpointRounding.AwayFromZero).ToString();
             }
             public string InputText { get { return GetValueText(Input); } }
@@ -230,9 +233,9 @@ namespace GarroVik
             var sshcal = calibration as SteinhartHartCalibration;
             if (sshcal != null)
             {
-                using (var dlg = new FormSteinhartCal())
+                using (var dlg = new CalibrationEditForm())
                 {
-                    dlg.Calibration = sshcal;
+                    dlg.SetCalibration(sshcal);
                     result = dlg.ShowDialog(this);
                 }
             }

@@ -60,7 +60,7 @@ public sealed class PortCalibrationForm: XtraForm {
     }
 
     private void OnRefreshTimerTick(object sender, EventArgs e) {
-        calibrationList.Recalculate();
+        calibrationList.RefreshValues();
     }
 
     private void LoadElement() {
@@ -88,7 +88,7 @@ public sealed class PortCalibrationForm: XtraForm {
 
     private void ShowCalibratedValue(Hardware.CalibratedValue calibratedValue) {
         if(!calibrationSettings.TryGetValue(calibratedValue, out var settings)) return;
-        calibrationList.LoadCalibrations(settings.GetCalibrations(), calibratedValue);
+        calibrationList.Initialize(settings.GetCalibrations(), calibratedValue);
         prefixTextEdit.Text = settings.GetPrefix();
         suffixTextEdit.Text = settings.GetSuffix();
         ComboBoxExtensions.SelectByValue(precisionComboBox, settings.GetPrecision());
@@ -224,8 +224,8 @@ public sealed class PortCalibrationForm: XtraForm {
     }
 
     private void OnPortTuneClick(object sender, EventArgs e) {
-        using(var form = new BackstageForm()) {
-            form.LoadDevices(SettingsPage.Devices);
+        using(var form = new SettingsDialog()) {
+            form.SetPage(GarroVik.SettingsPage.Devices);
             form.ShowDialog(this);
         }
     }
@@ -234,7 +234,7 @@ public sealed class PortCalibrationForm: XtraForm {
         if(selectedCalibratedValue == null) return;
         if(calibrationSettings.TryGetValue(selectedCalibratedValue, out var value)) {
             value.GetCalibrations().Clear();
-            value.GetCalibrations().AddRange(calibrationList.GetCalibrations());
+            value.GetCalibrations().AddRange(calibrationList.Calibrations);
             value.SetPrefix(prefixTextEdit.Text);
             value.SetSuffix(suffixTextEdit.Text);
             value.SetPrecision(ComboBoxExtensions.GetSelectedValue<int>(precisionComboBox));
@@ -248,7 +248,7 @@ public sealed class PortCalibrationForm: XtraForm {
     }
 
     private void OnResetClick(object sender, EventArgs e) {
-        ActionService.GetInstance().ResetElement(element);
+        GarroVik.FormMain.Instance.PromptMoveElement(element);
     }
 
     protected override void Dispose(bool disposing) {
@@ -267,7 +267,7 @@ public sealed class PortCalibrationForm: XtraForm {
 		this.precisionComboBox = new DevExpress.XtraEditors.ComboBoxEdit();
 		this.suffixTextEdit = new DevExpress.XtraEditors.TextEdit();
 		this.prefixTextEdit = new DevExpress.XtraEditors.TextEdit();
-		this.calibrationList = new CalibrationListControl();
+		this.calibrationList = new GarroVik.CalibrationEditor();
 		this.portTuneLink = new DevExpress.XtraEditors.HyperlinkLabelControl();
 		this.portLabel = new DevExpress.XtraEditors.LabelControl();
 		this.portHardwareLabel = new DevExpress.XtraEditors.LabelControl();
@@ -447,7 +447,7 @@ public sealed class PortCalibrationForm: XtraForm {
 		this.calibrationList.Location = new System.Drawing.Point(34, 108);
 		this.calibrationList.Margin = new System.Windows.Forms.Padding(4);
 		this.calibrationList.Name = ResourceStrings.Get(320431054);
-		this.calibrationList.SetModified(false);
+		this.calibrationList.Modified = false;
 		this.calibrationList.Size = new System.Drawing.Size(568, 260);
 		this.calibrationList.TabIndex = 23;
 		// 
@@ -937,7 +937,7 @@ public sealed class PortCalibrationForm: XtraForm {
     private DevExpress.XtraEditors.LabelControl portLabel;
     private DevExpress.XtraEditors.LabelControl portHardwareLabel;
     private DevExpress.XtraEditors.HyperlinkLabelControl portTuneLink;
-    private CalibrationListControl calibrationList;
+    private GarroVik.CalibrationEditor calibrationList;
     private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider errorProvider;
     private DevExpress.XtraLayout.LayoutControlGroup lineChartGroup;
     private DevExpress.XtraLayout.LayoutControlGroup portsGroup;

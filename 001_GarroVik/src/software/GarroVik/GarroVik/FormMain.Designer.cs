@@ -26,7 +26,7 @@ namespace GarroVik
             this.dockManager = new CustomDockManager(this.components);
             this.dockPanelProcesses = new CustomDockPanel();
             this.controlContainerProcesses = new DevExpress.XtraBars.Docking.ControlContainer();
-            this.processViewer = new ProcessViewer();
+            this.processViewer = new ProcessView();
             this.toolTipController = new DevExpress.Utils.ToolTipController(this.components);
             this.barLinkContainerItem1 = new DevExpress.XtraBars.BarLinkContainerItem();
             this.barLinkContainerItem2 = new DevExpress.XtraBars.BarLinkContainerItem();
@@ -935,7 +935,7 @@ namespace GarroVik
         private DevExpress.XtraLayout.LayoutControlItem layoutItemWsNew;
         private DevExpress.XtraEditors.SimpleButton btnWsProperties;
         private DevExpress.XtraLayout.LayoutControlItem layoutItemWsProperties;
-        private ProcessViewer processViewer;
+        private ProcessView processViewer;
         private DevExpress.Utils.ToolTipController toolTipController;
         private DevExpress.XtraEditors.SimpleButton btnAddChart;
         private DevExpress.XtraLayout.LayoutControlItem layoutItemAddChart;
