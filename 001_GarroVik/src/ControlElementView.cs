@@ -994,7 +994,7 @@ namespace GarroVik
                 gauge.Click += OnGaugeClick;
             }
 
-            labelDisplay.Visible = Element.Appearance.DisplayKind == ElementDisplayKind.Text;
+            labelDisplay.Visible = Element.Appearance.DisplayKind == ElementDisplayKind.Text && !(element is ToggleSwitchElement); // the switch hid it above: keep it off the switch
             labelName.Text = GetDisplayText();
             labelName.Padding = new System.Windows.Forms.Padding(6, 4, 6, 6);
             ApplyElementBounds();

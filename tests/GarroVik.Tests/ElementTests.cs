@@ -48,7 +48,8 @@ namespace GarroVik.Tests
         {
             var element = new ButtonElement { Name = "B1" };
             ElementView view = View(element);
-            Field<SimpleButton>(view, "button").PerformClick();
+            // a mouse click: the view's button takes no focus (AllowFocus = false), so PerformClick, which needs a selectable button, does nothing
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<SimpleButton>(view, "button"), new object[] { EventArgs.Empty });
             Assert.True(element.State);
         }
 

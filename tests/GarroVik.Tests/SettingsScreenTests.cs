@@ -70,6 +70,7 @@ namespace GarroVik.Tests
         public void AChangeOnEachPageIsSavedToSettingsYaml()
         {
             string configuration = "second" + Guid.NewGuid().ToString("N");
+            dialog.SetPage(SettingsPage.Configuration);
             Answering(configuration, () => Find<SimpleButton>("sourceApplyButton").PerformClick());
             Assert.Contains(configuration, Find<ComboBoxEdit>("sourceComboBox").Properties.Items.Cast<object>().Select(i => i.ToString()));
             Assert.Equal(configuration, ReadBack().General.ConfigurationName);
@@ -93,6 +94,7 @@ namespace GarroVik.Tests
         [Fact]
         public void APinIsSetVerifiedAndCleared()
         {
+            dialog.SetPage(SettingsPage.Security);
             Find<KeypadEdit>("pinEdit").Text = "1234";
             Find<KeypadEdit>("confirmPinEdit").Text = "4321";
             Answering(null, () => Find<SimpleButton>("savePinButton").PerformClick());

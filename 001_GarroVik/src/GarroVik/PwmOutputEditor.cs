@@ -42,6 +42,7 @@ public sealed class PwmOutputEditor : ElementPortControl
         var controller = GetDevicePort() as PWMOutPort;
         txtUserDescription.Text = GetElement().Name;
         sw_Enabled.IsOn = controller.Enabled;
+        txtPWMRefresh.Value = controller.RefreshMultiple;
         txtPWMValue.DoubleValue = Math.Round(controller.Value, controller.CalValue.Precision, MidpointRounding.AwayFromZero);
         swUserControlled.IsOn = GetElement().UserControl;
         txtPWMValue.DecimalPlaces = controller.CalValue.Precision;

@@ -79,6 +79,7 @@ namespace DevExpress.XtraBars
             }
             Size size = Size;
             Visible = true;
+            Location = Point.Empty; // the designer's place on the form would put the content outside the popup
             host.Size = size;
             dropDown.Show(owner, location);
         }

@@ -292,12 +292,13 @@ namespace DevExpress.XtraBars
             if (!showTabCloseButtons || ClickX(page) < page.Tab.Width - TabFormPage.TabButton.CloseWidth) SelectPage(page);
         }
 
+        // Mono raises MouseUp on the tab under the cursor (.NET on the pressed one): the pressed tab is the one dragged.
         void OnTabMouseUp(TabFormPage page)
         {
             TabFormPage from = dragged;
             dragged = null;
-            if (from != page || page.Owner != this) return;
-            if (showTabCloseButtons && ClickX(page) >= page.Tab.Width - TabFormPage.TabButton.CloseWidth)
+            if (from == null || from.Owner != this) return;
+            if (from == page && showTabCloseButtons && ClickX(page) >= page.Tab.Width - TabFormPage.TabButton.CloseWidth)
             {
                 ClosePage(page);
                 return;
@@ -305,8 +306,8 @@ namespace DevExpress.XtraBars
             TabFormPage target = null;
             foreach (TabFormPage p in Pages)
                 if (p.Tab == strip.GetItemAt(strip.PointToClient(Cursor.Position))) target = p;
-            if (AllowMoveTabs && target != null && target != page)
-                Pages.Move(Pages.IndexOf(page), Pages.IndexOf(target));
+            if (AllowMoveTabs && target != null && target != from)
+                Pages.Move(Pages.IndexOf(from), Pages.IndexOf(target));
         }
 
         int ClickX(TabFormPage page) => strip.PointToClient(Cursor.Position).X - page.Tab.Bounds.Left;

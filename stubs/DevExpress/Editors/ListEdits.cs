@@ -13,7 +13,7 @@ namespace DevExpress.XtraEditors
     {
         readonly RepositoryItemComboBox properties;
         object editValue;
-        bool syncing;
+        bool syncing, unreported;
 
         public ComboBoxEdit()
         {
@@ -76,8 +76,20 @@ namespace DevExpress.XtraEditors
         {
             if (syncing || Equals(value, editValue)) return;
             editValue = value;
+            unreported = !Focused;
             if (Focused) { IsModified = true; Modified?.Invoke(this, EventArgs.Empty); }
             RaiseEditValueChanged();
+        }
+
+        // A pick from the drop-down list is the user's change even while the combo has no focus
+        // (Mono commits it right after setting SelectedIndex).
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            base.OnSelectionChangeCommitted(e);
+            if (!unreported) return;
+            unreported = false;
+            IsModified = true;
+            Modified?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)

@@ -95,7 +95,9 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             var g = e.Graphics;
-            g.Clear(Parent != null && BackColor == Color.Transparent ? Parent.BackColor : BackColor);
+            Color back = BackColor; // a transparent colour shows the first opaque one of the parents
+            for (Control p = Parent; back.A == 0 && p != null; p = p.Parent) back = p.BackColor;
+            g.Clear(back.A == 0 ? SystemColors.Control : back);
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
             int h = Math.Max(8, Math.Min(ClientSize.Height - 4, Font.Height + 4)), w = h * 2;
             string text = Checked ? properties.OnText : properties.OffText;
@@ -196,7 +198,23 @@ namespace DevExpress.XtraEditors
         }
 
         // Only a horizontally auto-sized label outside a layout control sizes itself; in a layout the item sizes it.
-        void UpdateAutoSize() { AutoSize = autoSizeMode == LabelAutoSizeMode.Horizontal && !(Parent is XtraLayout.LayoutControl); }
+        void UpdateAutoSize() { AutoSize = autoSizeMode == LabelAutoSizeMode.Horizontal && !(Parent is XtraLayout.LayoutControl); FitHeight(); }
+
+        // A vertically auto-sized label outside a layout control takes the height of its text at its width.
+        void FitHeight()
+        {
+            if (autoSizeMode != LabelAutoSizeMode.Vertical || Parent is XtraLayout.LayoutControl || (Dock != DockStyle.None && Dock != DockStyle.Top && Dock != DockStyle.Bottom)) return;
+            string t = PlainText();
+            int h = TextRenderer.MeasureText(t.Length == 0 ? " " : t, Font, new Size(Math.Max(1, Width - Padding.Horizontal), int.MaxValue), TextFormatFlags.WordBreak).Height + Padding.Vertical;
+            if (Height != h) Height = h;
+        }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitHeight(); }
+        protected override void OnPaddingChanged(EventArgs e) { base.OnPaddingChanged(e); FitHeight(); }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
+
+        string PlainText() => !AllowHtmlString ? Text : Regex.Replace(Regex.Replace(Text, @"<br\s*/?>", "\n", RegexOptions.IgnoreCase), "<[^>]*>", "");
 
         void ApplyAppearance()
         {
@@ -220,7 +238,7 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             if (!AllowHtmlString || Text.IndexOf('<') < 0) { base.OnPaint(e); return; }
-            string plain = Regex.Replace(Regex.Replace(Text, @"<br\s*/?>", "\n", RegexOptions.IgnoreCase), "<[^>]*>", "");
+            string plain = PlainText();
             var flags = TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis;
             if (TextAlign.ToString().EndsWith("Center")) flags |= TextFormatFlags.HorizontalCenter;
             if (TextAlign.ToString().EndsWith("Right")) flags |= TextFormatFlags.Right;
@@ -251,6 +269,9 @@ namespace DevExpress.XtraEditors
                 LinkArea = new LinkArea(m.Index, m.Groups[2].Value.Length);
             }
         }
+
+        // Sizes itself to its text outside a layout control (a LinkLabel draws nothing in a box lower than its font).
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); AutoSize = !(Parent is XtraLayout.LayoutControl); }
 
         protected override void OnLinkClicked(LinkLabelLinkClickedEventArgs e)
         {

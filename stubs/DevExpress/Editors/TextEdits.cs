@@ -190,11 +190,12 @@ namespace DevExpress.XtraEditors
 
         protected override void OnTextChanged(EventArgs e)
         {
-            base.OnTextChanged(e);
-            if (updating) return;
-            object v = ParseText(base.Text);
-            if (Equals(v, editValue)) return;
+            // the value follows the text before TextChanged handlers run (they may restyle the edit, which redraws the text from the value)
+            object v = updating ? editValue : ParseText(base.Text);
+            bool changed = !Equals(v, editValue);
             editValue = v;
+            base.OnTextChanged(e);
+            if (!changed) return;
             if (Focused) { IsModified = true; Modified?.Invoke(this, EventArgs.Empty); }
             OnEditValueChanged();
         }

@@ -1726,29 +1726,6 @@ namespace GarroVik
             return GetElements().OfType<AlarmElement>().ToArray();
         }
 
-        public static GarroVik.Hardware.DevicePort AddDevicePort(string deviceName, string portName, int baudRate)
-        {
-            GarroVik.Hardware.Device d = GetDevice(deviceName);
-            if (d == null)
-            {
-                d = new GarroVik.Hardware.Device();
-                d.Name = deviceName;
-                d.InterfaceType = InterfaceType.Serial;
-                d.SerialPort = int.Parse(new string(portName.Where(char.IsDigit).ToArray()));
-                d.BaudRate = baudRate;
-                AddDevice(d);
-            }
-            foreach (int number in GetAddresses(d.ID).OrderBy(n => n.ToString() != portName))
-            {
-                GarroVik.Hardware.PortType[] types = GetPortTypes(d.ID, number);
-                if (types.Length > 0)
-                {
-                    return AddPort(d, number, types[0]);
-                }
-            }
-            throw new InvalidOperationException(string.Format("{0} has no free port.", d.Name));
-        }
-
         public static Endpoint[] GetSourceEndpoints()
         {
             return GetElements().Where(e => !(e is ProfileElement) && e.GetAvailableChannels().Length > 0).Select(e => new Endpoint(e, GetEndpointProperty(e))).ToArray();

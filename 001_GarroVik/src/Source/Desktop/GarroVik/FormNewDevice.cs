@@ -24,10 +24,6 @@ namespace GarroVik {
             }
         }
 
-        public string DeviceName => Device?.Name;
-        public string PortName => Port.ToString();
-        public int PortBaudRate => Device?.BaudRate ?? 0;
-
         public ImportExportDialog() {
             InitializeComponent();
         }

@@ -23,10 +23,10 @@ namespace GarroVik
             table.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
             table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             table.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            table.Controls.Add(new LabelControl { Text = "Name", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 0);
+            table.Controls.Add(new LabelControl { Text = "Name", AutoSizeMode = LabelAutoSizeMode.Horizontal, Anchor = AnchorStyles.Left }, 0, 0);
             table.Controls.Add(_Name, 1, 0);
             table.SetColumnSpan(_Name, 2);
-            table.Controls.Add(new LabelControl { Text = "Script File", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 1);
+            table.Controls.Add(new LabelControl { Text = "Script File", AutoSizeMode = LabelAutoSizeMode.Horizontal, Anchor = AnchorStyles.Left }, 0, 1);
             table.Controls.Add(_FileName, 1, 1);
             table.Controls.Add(browse, 2, 1);
             table.Controls.Add(_AutoStart, 1, 2);

@@ -222,7 +222,7 @@ namespace GarroVik
                     Controller.DeleteProcess(view.Process);
                     _GridControl.DataSource = Controller.Configuration.Processes;
                     _GridView.RefreshData();
-                    UpdateButtons();
+                    UpdateScriptFromGrid();
                     break;
             }
         }

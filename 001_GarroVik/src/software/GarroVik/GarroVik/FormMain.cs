@@ -270,6 +270,12 @@ namespace GarroVik
             // Update current workspace
             UpdateCurrentWorkspace();
 
+            // Record the values of the element views of all workspaces
+            foreach (DevExpress.XtraBars.TabFormPage p in tabFormControl.Pages)
+                foreach (Control v in p.ContentContainer.Controls)
+                    foreach (ElementView c in v.Controls.OfType<ElementView>())
+                        c.PostValues();
+
             // Update status
             UpdateStatus();
 
@@ -681,7 +687,7 @@ namespace GarroVik
 
                     try
                     {
-                        DevicePort p = Controller.AddDevicePort(f.DeviceName, f.PortName, f.PortBaudRate);
+                        DevicePort p = Controller.AddPort(f.Device, f.Port, f.Type);
                         DeviceElement de = new DeviceElement();
                         de.Name = Controller.Creator.GetPortName(p);
                         de.PortID = p.ID;

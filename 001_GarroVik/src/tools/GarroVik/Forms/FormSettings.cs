@@ -245,9 +245,6 @@ namespace GarroVik
         private DevExpress.XtraLayout.EmptySpaceItem spareSourceComboSpace;
         private DevExpress.XtraLayout.EmptySpaceItem spareSourceButtonsSpace;
         private DevExpress.XtraLayout.LayoutControlGroup spareSourceEmptyGroup;
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
-        private System.Windows.Forms.Padding Margin;
 
         #endregion
 
@@ -268,7 +265,7 @@ namespace GarroVik
         private void OnLoad(object sender, EventArgs e)
         {
             // About
-            var version = System.Reflection.Assembly.GetEntryAssembly().GetName().Version;
+            var version = (System.Reflection.Assembly.GetEntryAssembly() ?? System.Reflection.Assembly.GetExecutingAssembly()).GetName().Version;
             aboutVersionLabel.Text = String.Format(ox.IL(), version.Major, version.Minor, version.Build);
             aboutDetailLabel.Text = String.Format(ox.Il(), version.Revision);
 
