@@ -166,6 +166,41 @@ namespace GarroVik.Tests
             }
         }
 
+        [Fact]
+        public void AGlobalVariableIsRecordedAtItsLoggingFrequencyAndItsChartElementShowsThePoints()
+        {
+            if (FormMain.Instance == null)
+                new FormMain(new GarroVik.Services.ApplicationService());
+            Workspace workspace = Controller.Configuration.Workspaces.Single();
+            var global = new GlobalVariableElement { Name = "Level", LoggingFrequency = 1 };
+            Controller.AddElement(workspace, global);
+            var chart = new ChartElement { Name = "Chart" };
+            chart.Channels[0].ChannelID = new ChannelID(global.ChannelID, 0);
+            Controller.AddElement(workspace, chart);
+
+            // the main window's timer posts each element view's values; a value changed within the logging period waits for it
+            using (var view = new ElementView())
+            {
+                view.SetElement(global);
+                foreach (string value in new[] { "10", "25", "15" })
+                {
+                    global.Value = value;
+                    view.PostValues();
+                    view.PostValues();
+                    Thread.Sleep(1050);
+                }
+            }
+            var recorded = new double?[] { 10, 25, 15 };
+            Assert.Equal(recorded, HistoryCache.GetHistory(chart.Channels[0].ChannelID, DateTime.Now.AddMinutes(-1)).Select(s => s.Value));
+
+            using (var view = new ElementView())
+            {
+                view.SetElement(chart);
+                var control = (DevExpress.XtraCharts.ChartControl)typeof(ElementView).GetField("chartControl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view);
+                Assert.Equal(recorded, control.Series[0].Points.Where(p => p.Values.Length > 0).Select(p => (double?)p.Values[0]));
+            }
+        }
+
         private static IEnumerable<T> Find<T>(Control parent) where T : Control
         {
             foreach (Control c in parent.Controls)

@@ -185,6 +185,43 @@ namespace GarroVik.Tests
         }
     }
 
+    // The device dialog of the settings screen's device list (FormDevice): a new device from the shipped type, then edited.
+    [Collection("Engine")]
+    public class DeviceDialogTests
+    {
+        private static T Field<T>(FormDevice form, string name) => (T)typeof(FormDevice).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        private static Device Run(Device device, Action<FormDevice> edit)
+        {
+            using (var form = new FormDevice { Device = device })
+            {
+                form.Show();
+                edit(form);
+                Field<DevExpress.XtraEditors.SimpleButton>(form, "buttonOk").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                return form.Device;
+            }
+        }
+
+        [Fact]
+        public void ADeviceIsDefinedAndEditedInItsDialog()
+        {
+            Controller.SaveConfiguration("dialog" + Guid.NewGuid().ToString("N"));
+            Device device = Run(null, form =>
+            {
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "comboType").SelectedIndex = 0;
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "comboInterface").SelectedIndex = 0;
+                Field<DevExpress.XtraEditors.TextEdit>(form, "editPort").Text = "5077";
+            });
+            Controller.AddDevice(device);
+            Assert.Equal(("GarroVik Controller", InterfaceType.Tcp, "Standard", "127.0.0.1", 5077), (device.TypeName, device.InterfaceType, device.WiringMap, device.Address, device.Port));
+            Assert.Equal(new[] { 1, 2, 3 }, Controller.GetAddresses(device.ID).Take(3));
+
+            Run(device, form => Field<DevExpress.XtraEditors.TextEdit>(form, "textBoxName").Text = "Board A");
+            Assert.Same(device, Controller.GetDevice("Board A"));
+        }
+    }
+
     public class DeviceTypeTests
     {
         [Fact]

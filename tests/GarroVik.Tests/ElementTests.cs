@@ -53,6 +53,47 @@ namespace GarroVik.Tests
             Assert.True(element.State);
         }
 
+        // Leaving run mode (the Run button) asks for the PIN: a wrong one keeps the workspaces locked, the right one unlocks them.
+        [Fact]
+        public void LeavingRunModeAsksForThePin()
+        {
+            Controller.SetPin("4321");
+            var run = Field<DevExpress.XtraBars.BarButtonItem>(main, "btnRun");
+            try
+            {
+                run.Down = true;
+                Assert.True(Controller.Locked);
+                EnteringPin("1111", () => run.Down = false);
+                Assert.True(run.Down);
+                Assert.True(Controller.Locked);
+                EnteringPin("4321", () => run.Down = false);
+                Assert.False(Controller.Locked);
+            }
+            finally
+            {
+                Controller.Settings.Security.Pin = string.Empty;
+                run.Down = false;
+            }
+        }
+
+        // Runs the action while a timer types the PIN into the keypad and cancels the "wrong PIN" box.
+        static void EnteringPin(string pin, Action action)
+        {
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    {
+                        if (form is DecimalInputForm2 keypad) { keypad.ValueText = pin; form.DialogResult = DialogResult.OK; }
+                        else form.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+        }
+
         [Fact]
         public void GlobalVariableViewShowsTheValue()
         {

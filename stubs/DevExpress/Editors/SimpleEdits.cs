@@ -234,16 +234,27 @@ namespace DevExpress.XtraEditors
 
         protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); UpdateAutoSize(); ApplyAppearance(); }
 
-        // With AllowHtmlString the text's tags are not shown (<br> breaks the line).
+        // The text is drawn here: Mono's Label draws none in a box lower than its font; with AllowHtmlString
+        // the text's tags are not shown (<br> breaks the line).
         protected override void OnPaint(PaintEventArgs e)
         {
-            if (!AllowHtmlString || Text.IndexOf('<') < 0) { base.OnPaint(e); return; }
-            string plain = PlainText();
-            var flags = TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis;
-            if (TextAlign.ToString().EndsWith("Center")) flags |= TextFormatFlags.HorizontalCenter;
-            if (TextAlign.ToString().EndsWith("Right")) flags |= TextFormatFlags.Right;
-            if (TextAlign.ToString().StartsWith("Middle")) flags |= TextFormatFlags.VerticalCenter;
-            TextRenderer.DrawText(e.Graphics, plain, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, flags);
+            Rectangle r = ClientRectangle;
+            if (Image != null) e.Graphics.DrawImage(Image, new Rectangle(Place(Image.Size, r, ImageAlign), Image.Size));
+            r = new Rectangle(r.X + Padding.Left, r.Y + Padding.Top, r.Width - Padding.Horizontal, r.Height - Padding.Vertical);
+            string a = TextAlign.ToString();
+            var flags = TextFormatFlags.WordBreak;
+            if (a.EndsWith("Center")) flags |= TextFormatFlags.HorizontalCenter;
+            if (a.EndsWith("Right")) flags |= TextFormatFlags.Right;
+            if (a.StartsWith("Middle")) flags |= TextFormatFlags.VerticalCenter;
+            if (a.StartsWith("Bottom")) flags |= TextFormatFlags.Bottom;
+            TextRenderer.DrawText(e.Graphics, PlainText(), Font, r, Enabled ? ForeColor : SystemColors.GrayText, flags);
+        }
+
+        static Point Place(Size s, Rectangle r, ContentAlignment align)
+        {
+            string a = align.ToString();
+            return new Point(a.EndsWith("Left") ? r.Left : a.EndsWith("Right") ? r.Right - s.Width : r.Left + (r.Width - s.Width) / 2,
+                a.StartsWith("Top") ? r.Top : a.StartsWith("Bottom") ? r.Bottom - s.Height : r.Top + (r.Height - s.Height) / 2);
         }
 
         public void BeginInit() { }

@@ -71,11 +71,11 @@ namespace DevExpress.XtraEditors
             owner.SuspendLayout();
             foreach (var f in faces) { owner.Controls.Remove(f); f.Dispose(); }
             faces.Clear();
-            // A docked control added later sits nearer the middle, so right-docked buttons are added last-first.
+            // Buttons are added in their order; on Mono the later right-docked button sits further out.
             for (int pass = 0; pass < 2; pass++)
                 for (int i = 0; i < buttons.Count; i++)
                 {
-                    var b = pass == 0 ? buttons[buttons.Count - 1 - i] : buttons[i];
+                    var b = buttons[i];
                     if (!b.Visible || b.IsLeft != (pass == 1) || (skip != null && skip(b))) continue;
                     var face = new EditorButtonFace(b);
                     face.Click += (s, e) => pressed(((EditorButtonFace)s).Source);

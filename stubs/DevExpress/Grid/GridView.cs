@@ -265,6 +265,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (e.RowIndex < 0) return;
+            // a row's value is read by the column's field name, also for rows bound after the columns were made
+            string field = grid.Columns[e.ColumnIndex].DataPropertyName;
+            if (e.Value == null && grid.Rows[e.RowIndex].DataBoundItem is object item && !string.IsNullOrEmpty(field))
+                e.Value = item.GetType().GetProperty(field)?.GetValue(item)?.ToString();
             var edit = (grid.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit;
             if (edit != null && !(edit is RepositoryItemCheckEdit))
             {

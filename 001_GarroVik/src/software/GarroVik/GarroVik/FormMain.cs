@@ -155,6 +155,7 @@ namespace GarroVik
 
             // Setup controller events
             Controller.SettingsChanged += new EventHandler(Controller_SettingsChanged);
+            Controller.addConfigurationChanged(new EventHandler(Controller_SettingsChanged)); // the lock (Run) changed: buttons and hidden-when-locked elements follow
             Controller.addConfigurationValuesChanged(new EventHandler(Controller_ProjectChanged));
             Controller.ProjectSaved += new EventHandler(Controller_ProjectSaved);
 
@@ -711,6 +712,7 @@ namespace GarroVik
         /// <param name="e">The <see cref="DevExpress.XtraBars.ItemClickEventArgs"/> instance containing the event data.</param>
         private void btnRun_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (!(sender as DevExpress.XtraBars.BarButtonItem).Down && !PinCode.Verify(this)) { (sender as DevExpress.XtraBars.BarButtonItem).Down = true; return; }
             if (!(sender as DevExpress.XtraBars.BarButtonItem).Down && Controller.IsInputOutput())
             {
                 using (ConfirmDialog form = new ConfirmDialog())
