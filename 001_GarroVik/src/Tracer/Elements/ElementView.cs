@@ -50,7 +50,7 @@ public sealed partial class ElementView : XtraUserControl
     private SimpleButton _button;
     private ToggleSwitch _toggleSwitch;
     private bool _toggleSwitchChanged;
-    private readonly ChartBuffer[] _channelData = new ChartBuffer[2];
+    private readonly DownSampler[] _channelData = new DownSampler[2];
 
     private int _lastTimerValue;
     private readonly Stopwatch _timerWatch = new Stopwatch();
@@ -64,14 +64,14 @@ public sealed partial class ElementView : XtraUserControl
     private Element _element;
     private int _elementSlot;
 
-    private Dictionary<ChannelID, Queue<TimedReading>> _chartValues = new Dictionary<ChannelID, Queue<TimedReading>>();
+    private Dictionary<ChannelID, Queue<DataSample>> _chartValues = new Dictionary<ChannelID, Queue<DataSample>>();
     #endregion
 
     public ElementView()
     {
         InitializeComponent();
 
-        pnlStateButton.BackgroundImage = ImageTinter.Tint(ImageResources.GetBitmap5(), ThemeColors.IconColor());
+        pnlStateButton.BackgroundImage = MonoImage.GetColoredImage(ImageResources.GetBitmap5(), Theme.Colors.GrayText);
         pnlStateButton.BackgroundImageLayout = ImageLayout.Center;
         pnlStateButton.Visible = !AlarmRepository.Locked;
 
@@ -97,7 +97,7 @@ public sealed partial class ElementView : XtraUserControl
         lblName.Text = string.Empty;
 
         // set client colour
-        this.lblValue.BackColor = ThemeColors.WindowColor();
+        this.lblValue.BackColor = Theme.Colors.Control;
 
         // handle skinning
         UserLookAndFeel.Default.StyleChanged += UserLookAndFeel_StyleChanged;
@@ -116,7 +116,7 @@ public sealed partial class ElementView : XtraUserControl
 
         for (int i = 0; i < _channelData.Length; i++)
         {
-            _channelData[i] = new ChartBuffer();
+            _channelData[i] = new DownSampler();
         }
 
         pnlResize.BringToFront();
@@ -335,13 +335,13 @@ public sealed partial class ElementView : XtraUserControl
             align = AlarmRepository.Settings.Appearance.Element.NameAlignment;
         }
 
-        Font font = ThemeFonts.RegularFont();
+        Font font = Theme.DefaultFont;
         if (GetElement().NameFont != null)
         {
             font = GetElement().NameFont.ToFont();
         }
 
-        Color foreColor = GetColor(GetElement().NameForeColor, ThemeColors.ForeColor());
+        Color foreColor = GetColor(GetElement().NameForeColor, Theme.Colors.ControlText);
         Color backColor = GetColor(GetElement().NameBackColor, Color.Transparent);
 
         DrawLabel(e, DisplayName, font, foreColor, backColor, align);
@@ -360,7 +360,7 @@ public sealed partial class ElementView : XtraUserControl
             align = AlarmRepository.Settings.Appearance.Element.NameAlignment;
         }
 
-        Font font = ThemeFonts.RegularFont();
+        Font font = Theme.DefaultFont;
         if (GetElement().NameFont != null)
         {
             font = GetElement().NameFont.ToFont();
@@ -412,7 +412,7 @@ public sealed partial class ElementView : XtraUserControl
 
     protected void DrawBorder(Graphics graphics)
     {
-        using (Pen bgPen = new Pen(ThemeColors.BorderColor()))
+        using (Pen bgPen = new Pen(Theme.Colors.Border))
         {
             // reset clip to not include borders
             graphics.ResetClip();
@@ -510,7 +510,7 @@ public sealed partial class ElementView : XtraUserControl
 
     private void HandleLockChanged()
     {
-        pnlLockEdit.BackgroundImage = ImageTinter.Tint(_gripImage);
+        pnlLockEdit.BackgroundImage = MonoImage.GetColoredImage(_gripImage);
     }
 
     private Color GetColor(int? color, Color defaultColor)
@@ -526,7 +526,7 @@ public sealed partial class ElementView : XtraUserControl
     {
         if (fs == null)
         {
-            label.Font = ThemeFonts.RegularFont();
+            label.Font = Theme.DefaultFont;
         }
         else
         {
@@ -539,7 +539,7 @@ public sealed partial class ElementView : XtraUserControl
     {
         if (fs == null)
         {
-            label.Font = ThemeFonts.RegularFont();
+            label.Font = Theme.DefaultFont;
         }
         else
         {
@@ -630,13 +630,13 @@ public sealed partial class ElementView : XtraUserControl
             SetChartTitleFont(_chart.Titles[0], GetElement().NameFont, 0);
         }
 
-        lblName.ForeColor = GetColor(GetElement().NameForeColor, ThemeColors.ForeColor());
+        lblName.ForeColor = GetColor(GetElement().NameForeColor, Theme.Colors.ControlText);
         lblName.BackColor = GetColor(GetElement().NameBackColor, Color.Transparent);
         if (_chart != null)
         {
-            _chart.Titles[0].TextColor = GetColor(GetElement().NameForeColor, ThemeColors.ForeColor());
+            _chart.Titles[0].TextColor = GetColor(GetElement().NameForeColor, Theme.Colors.ControlText);
         }
-        lblValue.ForeColor = GetColor(GetElement().ValueForeColor, ThemeColors.ForeColor());
+        lblValue.ForeColor = GetColor(GetElement().ValueForeColor, Theme.Colors.ControlText);
         lblValue.BackColor = GetColor(GetElement().ValueBackColor, Color.Transparent);
 
         if (_gaugeControl != null)
@@ -664,10 +664,10 @@ public sealed partial class ElementView : XtraUserControl
                         if (style == GaugeStyle.Basic)
                         {
                             ArcScaleComponent scale1 = circularGauge.AddScale();
-                            scale1.AppearanceMajorTickmark.ContentBrush = new SolidBrushObject(ThemeColors.Blend(Color.FromArgb(200, ThemeColors.ForeColor()), ThemeColors.WindowColor()));
-                            scale1.AppearanceMinorTickmark.ContentBrush = new SolidBrushObject(ThemeColors.Blend(Color.FromArgb(50, ThemeColors.ForeColor()), ThemeColors.WindowColor()));
-                            scale1.AppearanceTickmarkText.TextBrush = new SolidBrushObject(ThemeColors.ForeColor());
-                            scale1.AppearanceScale.Brush = new SolidBrushObject(ThemeColors.Blend(Color.FromArgb(100, ThemeColors.ForeColor()), ThemeColors.WindowColor()));
+                            scale1.AppearanceMajorTickmark.ContentBrush = new SolidBrushObject(Theme.Colors.AlphaBlend(Color.FromArgb(200, Theme.Colors.ControlText), Theme.Colors.Control));
+                            scale1.AppearanceMinorTickmark.ContentBrush = new SolidBrushObject(Theme.Colors.AlphaBlend(Color.FromArgb(50, Theme.Colors.ControlText), Theme.Colors.Control));
+                            scale1.AppearanceTickmarkText.TextBrush = new SolidBrushObject(Theme.Colors.ControlText);
+                            scale1.AppearanceScale.Brush = new SolidBrushObject(Theme.Colors.AlphaBlend(Color.FromArgb(100, Theme.Colors.ControlText), Theme.Colors.Control));
 
                             ArcScaleSpindleCapComponent capElement = circularGauge.AddSpindleCap();
                             capElement.ShapeType = DevExpress.XtraGauges.Core.Model.SpindleCapShapeType.CircularFull_Style9;
@@ -726,8 +726,8 @@ public sealed partial class ElementView : XtraUserControl
                         }
                         if (style == GaugeStyle.Basic)
                         {
-                            digitalGauge.AppearanceOff.ContentBrush = new SolidBrushObject(ThemeColors.Blend(Color.FromArgb(12, ThemeColors.ForeColor()), ThemeColors.WindowColor()));
-                            digitalGauge.AppearanceOn.ContentBrush = new SolidBrushObject(ThemeColors.Blend(Color.FromArgb(200, ThemeColors.ForeColor()), ThemeColors.WindowColor()));
+                            digitalGauge.AppearanceOff.ContentBrush = new SolidBrushObject(Theme.Colors.AlphaBlend(Color.FromArgb(12, Theme.Colors.ControlText), Theme.Colors.Control));
+                            digitalGauge.AppearanceOn.ContentBrush = new SolidBrushObject(Theme.Colors.AlphaBlend(Color.FromArgb(200, Theme.Colors.ControlText), Theme.Colors.Control));
                         }
                         else
                         {
@@ -770,7 +770,7 @@ public sealed partial class ElementView : XtraUserControl
                         linearGauge.Scales.Clear();
                         linearGauge.Levels.Clear();
 
-                        linearGauge.Orientation = (GetElement().Appearance.LinearGaugeOptions.Orientation == LinearGaugeOrientation.Vertical) ? DevExpress.XtraGauges.Core.Model.ScaleOrientation.Vertical : DevExpress.XtraGauges.Core.Model.ScaleOrientation.Horizontal;
+                        linearGauge.Orientation = (GetElement().Appearance.LinearGaugeOptions.Orientation == GaugeOrientation.Vertical) ? DevExpress.XtraGauges.Core.Model.ScaleOrientation.Vertical : DevExpress.XtraGauges.Core.Model.ScaleOrientation.Horizontal;
 
                         GaugeStyle style = GetElement().Appearance.LinearGaugeOptions.Style;
                         if (style == GaugeStyle.Default)
@@ -780,10 +780,10 @@ public sealed partial class ElementView : XtraUserControl
                         if (style == GaugeStyle.Basic)
                         {
                             LinearScaleComponent scale1 = linearGauge.AddScale();
-                            scale1.AppearanceMajorTickmark.ContentBrush = new SolidBrushObject(ThemeColors.Blend(Color.FromArgb(200, ThemeColors.ForeColor()), ThemeColors.WindowColor()));
-                            scale1.AppearanceMinorTickmark.ContentBrush = new SolidBrushObject(ThemeColors.Blend(Color.FromArgb(50, ThemeColors.ForeColor()), ThemeColors.WindowColor()));
-                            scale1.AppearanceTickmarkText.TextBrush = new SolidBrushObject(ThemeColors.ForeColor());
-                            scale1.AppearanceScale.Brush = new SolidBrushObject(ThemeColors.Blend(Color.FromArgb(100, ThemeColors.ForeColor()), ThemeColors.WindowColor()));
+                            scale1.AppearanceMajorTickmark.ContentBrush = new SolidBrushObject(Theme.Colors.AlphaBlend(Color.FromArgb(200, Theme.Colors.ControlText), Theme.Colors.Control));
+                            scale1.AppearanceMinorTickmark.ContentBrush = new SolidBrushObject(Theme.Colors.AlphaBlend(Color.FromArgb(50, Theme.Colors.ControlText), Theme.Colors.Control));
+                            scale1.AppearanceTickmarkText.TextBrush = new SolidBrushObject(Theme.Colors.ControlText);
+                            scale1.AppearanceScale.Brush = new SolidBrushObject(Theme.Colors.AlphaBlend(Color.FromArgb(100, Theme.Colors.ControlText), Theme.Colors.Control));
 
                             LinearScaleLevelComponent levelElement = linearGauge.AddLevel();
                             levelElement.ShapeType = DevExpress.XtraGauges.Core.Model.LevelShapeSetType.Style3;
@@ -791,7 +791,7 @@ public sealed partial class ElementView : XtraUserControl
                         else
                         {
                             linearGauge.AddDefaultElements();
-                            if ((style == GaugeStyle.CircularHorizontalNumbers || style == GaugeStyle.CircularVerticalNumbers) && linearGauge.BackgroundLayers.Count > 0)
+                            if ((style == GaugeStyle.FlatLight || style == GaugeStyle.FlatDark) && linearGauge.BackgroundLayers.Count > 0)
                             {
                                 linearGauge.BackgroundLayers.Remove(linearGauge.BackgroundLayers[0]);
                             }
@@ -844,7 +844,7 @@ public sealed partial class ElementView : XtraUserControl
 
     private void AlignElement()
     {
-        WorkspacePanel cont = ActionService.Instance().GetWorkspacePanel(GetElement().Workspace);
+        WorkspaceView cont = FormMain.Instance.FindWorkspaceView(GetElement().Workspace);
         if (cont != null)
         {
             Location = new Point(cont.AutoScrollPosition.X + GetElement().X, cont.AutoScrollPosition.Y + GetElement().Y);
@@ -1154,9 +1154,9 @@ public sealed partial class ElementView : XtraUserControl
         bool? lastSelected = pnlStateButton.Tag as bool?;
         if (force || !lastSelected.HasValue || lastSelected.Value != selected)
         {
-            Color color = selected ? Color.FromArgb(136, 209, 132) : ThemeColors.IconColor();
+            Color color = selected ? Color.FromArgb(136, 209, 132) : Theme.Colors.GrayText;
             Image img = selected ? ImageResources.GetBitmap6() : ImageResources.GetBitmap5();
-            pnlStateButton.BackgroundImage = ImageTinter.Tint(img, color);
+            pnlStateButton.BackgroundImage = MonoImage.GetColoredImage(img, color);
             Invalidate();
         }
         pnlStateButton.Tag = selected;
@@ -1265,20 +1265,20 @@ public sealed partial class ElementView : XtraUserControl
         }
     }
 
-    private void ResetData(ChannelEventHub loader, Series series, ChannelID channelID, ChartBuffer floatData)
+    private void ResetData(ChannelEventHub loader, Series series, ChannelID channelID, DownSampler floatData)
     {
         if (channelID == null)
         {
             return;
         }
 
-        floatData.ClearNewPoints();
+        floatData.Clear();
 
         TimeSpan span = TimeSpan.FromSeconds(((ChartElement)GetElement()).SpanSeconds);
-        floatData.SetInterval(TimeSpan.FromSeconds((span.TotalSeconds / 1000)));
-        floatData.SetNextUpdate(DateTime.Now + floatData.GetInterval());
+        floatData.SampleSpan = TimeSpan.FromSeconds((span.TotalSeconds / 1000));
+        floatData.NextSampleTime = DateTime.Now + floatData.SampleSpan;
 
-        TimedReading[] values = HistoryCache.GetRecentHistory(channelID, DateTime.Now - span);
+        DataSample[] values = HistoryCache.GetRecentHistory(channelID, DateTime.Now - span);
         if (values.Length > 0)
         {
             series.Points.BeginUpdate();
@@ -1287,7 +1287,7 @@ public sealed partial class ElementView : XtraUserControl
             {
                 var dataPoint = floatValue;
 
-                if (dataPoint.Reading == null)
+                if (dataPoint.Value == null)
                 {
                     if (lastPoint != DateTime.MinValue)
                     {
@@ -1298,7 +1298,7 @@ public sealed partial class ElementView : XtraUserControl
                 }
                 else
                 {
-                    series.Points.Add(new SeriesPoint(dataPoint.Timestamp, dataPoint.Reading.Value));
+                    series.Points.Add(new SeriesPoint(dataPoint.Timestamp, dataPoint.Value.Value));
                 }
 
                 lastPoint = dataPoint.Timestamp;
@@ -1314,13 +1314,13 @@ public sealed partial class ElementView : XtraUserControl
         loader.AddHandler(channelID, new ChannelEventHandler(ChartPointReceived));
     }
 
-    private void ChartPointReceived(ChannelID channelID, TimedReading point)
+    private void ChartPointReceived(ChannelID channelID, DataSample point)
     {
         lock (_chartValues)
         {
-            if (!_chartValues.TryGetValue(channelID, out Queue<TimedReading> chartPoint))
+            if (!_chartValues.TryGetValue(channelID, out Queue<DataSample> chartPoint))
             {
-                chartPoint = new Queue<TimedReading>();
+                chartPoint = new Queue<DataSample>();
                 _chartValues.Add(channelID, chartPoint);
             }
             chartPoint.Enqueue(point);
@@ -1537,31 +1537,31 @@ public sealed partial class ElementView : XtraUserControl
         return p.GetVariable(name);
     }
 
-    private void LoadData(ChannelID channelID, Series series, ChartBuffer floatData)
+    private void LoadData(ChannelID channelID, Series series, DownSampler floatData)
     {
         if (channelID == null)
         {
             return;
         }
 
-        if (!_chartValues.TryGetValue(channelID, out Queue<TimedReading> pointQueue))
+        if (!_chartValues.TryGetValue(channelID, out Queue<DataSample> pointQueue))
         {
             return;
         }
 
-        TimedReading[] chartPoints = pointQueue.ToArray();
+        DataSample[] chartPoints = pointQueue.ToArray();
         pointQueue.Clear();
 
-        floatData.AddPoints(chartPoints);
-        if (floatData.GetNewPoints().Count > 0)
+        floatData.Process(chartPoints);
+        if (floatData.Samples.Count > 0)
         {
             List<SeriesPoint> newPoints = new List<SeriesPoint>();
-            foreach (TimedReading point in floatData.GetNewPoints())
+            foreach (DataSample point in floatData.Samples)
             {
-                newPoints.Add(new SeriesPoint(point.Timestamp, new object[] { point.Reading }));
+                newPoints.Add(new SeriesPoint(point.Timestamp, new object[] { point.Value }));
             }
             series.Points.AddRange(newPoints.ToArray());
-            floatData.ClearNewPoints();
+            floatData.Clear();
         }
     }
 
@@ -1895,7 +1895,7 @@ public sealed partial class ElementView : XtraUserControl
             Height = Parent.Height;
         }
 
-        WorkspacePanel parent = Parent as WorkspacePanel;
+        WorkspaceView parent = Parent as WorkspaceView;
         p.X -= parent.AutoScrollPosition.X;
         p.Y -= parent.AutoScrollPosition.Y;
 
@@ -2027,11 +2027,11 @@ public sealed partial class ElementView : XtraUserControl
     {
         if (GetElement() is TimerElement)
         {
-            using (TimerEditForm form = new TimerEditForm())
+            using (FormTimerProperties form = new FormTimerProperties())
             {
-                form.AddSaved(Editor_Saved);
-                form.AddDeleted(Editor_Deleted);
-                form.Timer = GetElement() as TimerElement;
+                form.ApplyClick += Editor_Saved;
+                form.DeleteClick += Editor_Deleted;
+                form.Element = GetElement() as TimerElement;
                 if (form.ShowDialog(this) == DialogResult.OK)
                 {
                     AssignElement(GetElement());
@@ -2042,8 +2042,8 @@ public sealed partial class ElementView : XtraUserControl
         {
             using (PortCalibrationForm form = new PortCalibrationForm())
             {
-                form.AddChanged(Editor_Saved);
-                form.AddAccepted(Port_Removed);
+                form.Changed += Editor_Saved;
+                form.Accepted += Port_Removed;
                 form.Element = GetElement() as DeviceElement;
                 if (form.ShowDialog(this) == DialogResult.OK)
                 {
@@ -2053,11 +2053,11 @@ public sealed partial class ElementView : XtraUserControl
         }
         else if (GetElement() is AlarmElement)
         {
-            using (AlarmEditForm form = new AlarmEditForm())
+            using (FormAlarmProperties form = new FormAlarmProperties())
             {
-                form.AddSaved(Editor_Saved);
-                form.AddDismissed(Editor_Deleted);
-                form.SetAlarm(GetElement() as AlarmElement);
+                form.ApplyClick += Editor_Saved;
+                form.DeleteClick += Editor_Deleted;
+                form.Element = GetElement() as AlarmElement;
                 if (form.ShowDialog(this) == DialogResult.OK)
                 {
                     AssignElement(GetElement());
@@ -2068,9 +2068,9 @@ public sealed partial class ElementView : XtraUserControl
         {
             using (ScriptElementEditForm form = new ScriptElementEditForm())
             {
-                form.AddSaved(Editor_Saved);
-                form.AddDeleted(Editor_Deleted);
-                form.SetElement(GetElement() as ScriptElement);
+                form.AddApplyHandler(Editor_Saved);
+                form.AddDeleteHandler(Editor_Deleted);
+                form.SetScriptElement(GetElement() as ScriptElement);
                 if (form.ShowDialog(this) == DialogResult.OK)
                 {
                     AssignElement(GetElement());
@@ -2102,11 +2102,11 @@ public sealed partial class ElementView : XtraUserControl
         }
         else if (GetElement() is ButtonElement)
         {
-            using (ElementEditForm form = new ElementEditForm())
+            using (FormButtonProperties form = new FormButtonProperties())
             {
-                form.AddSaved(Editor_Saved);
-                form.AddCancelled(Editor_Deleted);
-                form.SetElement(GetElement() as ButtonElement);
+                form.ApplyClick += Editor_Saved;
+                form.DeleteClick += Editor_Deleted;
+                form.Element = GetElement() as ButtonElement;
                 if (form.ShowDialog(this) == DialogResult.OK)
                 {
                     AssignElement(GetElement());
@@ -2141,10 +2141,10 @@ public sealed partial class ElementView : XtraUserControl
         }
 
         int index = AlarmRepository.GetElementIndex(GetElement());
-        WorkspacePanel panel = Parent as WorkspacePanel;
+        WorkspaceView panel = Parent as WorkspaceView;
         if (panel != null)
         {
-            panel.SetElementIndex(this, index);
+            panel.Controls.SetChildIndex(this, index);
         }
     }
 
@@ -2166,7 +2166,7 @@ public sealed partial class ElementView : XtraUserControl
     private void RemoveElement()
     {
         AlarmRepository.RemoveElement(GetElement());
-        WorkspacePanel panel = ActionService.Instance().GetWorkspacePanel(GetElement().Workspace);
+        WorkspaceView panel = FormMain.Instance.FindWorkspaceView(GetElement().Workspace);
         if (panel != null)
         {
             panel.Controls.Remove(this);
@@ -2295,7 +2295,7 @@ public sealed partial class ElementView : XtraUserControl
             SetTimerControlProperties();
             _ellipsisFlyoutPanel.Options.VertIndent = 0;
             _ellipsisFlyoutPanel.OwnerControl = this;
-            _ellipsisFlyoutPanel.ParentForm = ActionService.Instance();
+            _ellipsisFlyoutPanel.ParentForm = FormMain.Instance;
             _ellipsisFlyoutPanel.ShowPopup();
             return;
         }
@@ -2482,7 +2482,7 @@ public sealed partial class ElementView : XtraUserControl
                 break;
             case 3:
                 _ellipsisFlyoutPanel.HidePopup();
-                using (TimeSpanInputForm form = new TimeSpanInputForm())
+                using (FormSetTime form = new FormSetTime())
                 {
                     form.Value = (GetElement() as TimerElement).Value;
                     if (form.ShowDialog(this) == DialogResult.OK)

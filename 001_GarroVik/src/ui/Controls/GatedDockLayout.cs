@@ -21,8 +21,8 @@ public sealed class GatedDockLayout : DockLayout {
         }
     }
 
-    public AppDockManager GetDockManager() {
-        return base.DockManager as AppDockManager;
+    public GarroVik.CustomDockManager GetDockManager() {
+        return base.DockManager as GarroVik.CustomDockManager;
     }
 
     internal void RefreshLayout() {
