@@ -1,6 +1,3 @@
-using System;
-using System.IO;
-
 namespace GarroVik.Shared
 {
     public interface IDirectoryHelper
@@ -15,7 +12,7 @@ namespace GarroVik.Shared
     {
         public string GetUserDirectoryPath()
         {
-            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "GarroVik");
+            return Controller.Folder;
         }
     }
 }

@@ -265,7 +265,7 @@ internal static class LicenseManager
             hw.Length = 32;
 
         byte[] v1 = ASCIIEncoding.ASCII.GetBytes(hw.ToString());
-        v1 = System.Security.Cryptography.SHA256.Create().ComputeHash(v1);
+        v1 = CryptoHelper.ComputeSha256(v1);
 
         hw.Clear();
         for (int i = 0; i < 16; i++)

@@ -12,10 +12,14 @@ namespace GarroVik
 
         public static string ComputeSha256(string text)
         {
+            return BitConverter.ToString(ComputeSha256(Encoding.UTF8.GetBytes(text ?? string.Empty))).Replace("-", string.Empty);
+        }
+
+        public static byte[] ComputeSha256(byte[] data)
+        {
             using (SHA256 sha = SHA256.Create())
             {
-                byte[] hash = sha.ComputeHash(Encoding.UTF8.GetBytes(text ?? string.Empty));
-                return BitConverter.ToString(hash).Replace("-", string.Empty);
+                return sha.ComputeHash(data);
             }
         }
 
