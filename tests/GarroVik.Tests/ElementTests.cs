@@ -76,6 +76,46 @@ namespace GarroVik.Tests
             }
         }
 
+        sealed class ShiftedClock : GarroVik.Time.IClock
+        {
+            public TimeSpan Shift;
+            public DateTime Now => DateTime.Now + Shift;
+            public DateTime UtcNow => DateTime.UtcNow + Shift;
+        }
+
+        // The main window's update locks an unlocked program after the auto-lock idle time without input, as Run does; 0 never locks, input restarts the wait.
+        [Fact]
+        public void IdleProgramLocksAfterTheAutoLockTime()
+        {
+            var run = Field<DevExpress.XtraBars.BarButtonItem>(main, "btnRun");
+            var clock = new ShiftedClock();
+            typeof(FormMain).GetField("clock", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, clock);
+            Action tick = () => typeof(FormMain).GetMethod("UpdateTimerTick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, EventArgs.Empty });
+            var key = Message.Create(IntPtr.Zero, 0x100, IntPtr.Zero, IntPtr.Zero);
+            try
+            {
+                run.Down = false;
+                main.PreFilterMessage(ref key);
+                clock.Shift = TimeSpan.FromSeconds(61);
+                Controller.Settings.Security.AutoLockIdleTime = 0;
+                tick();
+                Assert.False(Controller.Locked);
+                Controller.Settings.Security.AutoLockIdleTime = 60;
+                main.PreFilterMessage(ref key);
+                tick();
+                Assert.False(Controller.Locked);
+                clock.Shift = TimeSpan.FromSeconds(122);
+                tick();
+                Assert.True(Controller.Locked);
+                Assert.True(run.Down);
+            }
+            finally
+            {
+                Controller.Settings.Security.AutoLockIdleTime = 0;
+                run.Down = false;
+            }
+        }
+
         // Runs the action while a timer types the PIN into the keypad and cancels the "wrong PIN" box.
         static void EnteringPin(string pin, Action action)
         {

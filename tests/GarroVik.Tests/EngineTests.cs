@@ -130,6 +130,52 @@ namespace GarroVik.Tests
             Assert.Equal(new[] { second, workspace }, Controller.Configuration.Workspaces);
         }
 
+        // The update that drives the alarm outputs evaluates enabled profiles: the row the source reached is written to the destination
+        // (falling takes the decreasing column when directional), and a button's press reaches a profile once.
+        [Fact]
+        public void ProfileWritesTheRowItsSourceReached()
+        {
+            Workspace workspace = Controller.Configuration.Workspaces.Single();
+            var level = new GlobalVariableElement { Name = "Level" };
+            var setpoint = new GlobalVariableElement { Name = "Setpoint" };
+            var profile = new ProfileElement { Name = "Profile", Enabled = true, SourceID = level.ID, DestinationID = setpoint.ID, Directional = true };
+            profile.Table.Add(new ProfileEntry { Threshold = "50", ValueIncreasing = "500", ValueDecreasing = "450" });
+            profile.Table.Add(new ProfileEntry { Threshold = "10", ValueIncreasing = "100", ValueDecreasing = "90" });
+            foreach (Element e in new Element[] { level, setpoint, profile })
+                Controller.AddElement(workspace, e);
+
+            level.Value = "5";
+            Controller.UpdateAlarmOutputs();
+            Assert.Equal("0.000", setpoint.Value);
+            Assert.Null(profile.OutputValue);
+            level.Value = "60";
+            Controller.UpdateAlarmOutputs();
+            Assert.Equal("500.000", setpoint.Value);
+            Assert.Equal("60", profile.InputValue);
+            Assert.Equal("500", profile.OutputValue);
+            level.Value = "30";
+            Controller.UpdateAlarmOutputs();
+            Assert.Equal("90.000", setpoint.Value);
+            profile.Directional = false;
+            level.Value = "20";
+            Controller.UpdateAlarmOutputs();
+            Assert.Equal("100.000", setpoint.Value);
+
+            var button = new ButtonElement { Name = "Press" };
+            var valve = new ToggleSwitchElement { Name = "Valve" };
+            var press = new ProfileElement { Name = "OnPress", Enabled = true, SourceID = button.ID, DestinationID = valve.ID };
+            press.Table.Add(new ProfileEntry { Threshold = "0", ValueIncreasing = "False" });
+            press.Table.Add(new ProfileEntry { Threshold = "1", ValueIncreasing = "True" });
+            foreach (Element e in new Element[] { button, valve, press })
+                Controller.AddElement(workspace, e);
+            button.State = true;
+            Controller.UpdateAlarmOutputs();
+            Assert.True(valve.State);
+            Assert.False(button.State);
+            Controller.UpdateAlarmOutputs();
+            Assert.False(valve.State);
+        }
+
         [Fact]
         public void RemovingADeviceRemovesItsElements()
         {

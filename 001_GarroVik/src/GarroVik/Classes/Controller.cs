@@ -393,6 +393,7 @@ namespace GarroVik
             {
                 return;
             }
+            UpdateProfiles();
             if (alarmStopwatch.Elapsed.TotalSeconds < 1)
             {
                 return;
@@ -605,7 +606,7 @@ namespace GarroVik
                 try
                 {
                     FileInfo i = new FileInfo(f);
-                    if ((DateTime.Now - i.LastWriteTime) > TimeSpan.FromDays(30))
+                    if ((DateTime.Now - i.LastWriteTime) > TimeSpan.FromDays(Settings.DataStorage.LogRetentionDays))
                     {
                         File.Delete(f);
                     }

@@ -73,7 +73,7 @@ namespace GarroVik
                     {
                         DXMessageBox.Show(this, ex.Message, nr.ox.Fx(), MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-                        smtpClient.Dispose();
+                        smtpClient?.Dispose();
                         smtpClient = null;
 
                         btnSendTest.Enabled = true;

@@ -50,6 +50,8 @@ namespace GarroVik
 		public bool Sync { get; set; }
 		public string InputValue { get; set; }
 		public string OutputValue { get; set; }
+		internal decimal? LastInput { get; set; }
+		internal bool Falling { get; set; }
 
 		public ProfileElement()
 		{

@@ -5,10 +5,11 @@ using System.Windows.Forms;
 
 using GarroVik.Hardware;
 using GarroVik.Services;
+using GarroVik.Time;
 
 namespace GarroVik
 {
-    public sealed partial class FormMain : DevExpress.XtraBars.TabForm
+    public sealed partial class FormMain : DevExpress.XtraBars.TabForm, IMessageFilter
     {
         #region Constants
 
@@ -24,6 +25,8 @@ namespace GarroVik
         private bool _ProjectSaved = false;
         private bool _Loading = true;
         private NotifyIcon trayIcon = null;
+        private IClock clock = ServiceProvider.Get<IClock>();
+        private DateTime lastInput;
 
         #endregion // Instance Variables
 
@@ -37,6 +40,18 @@ namespace GarroVik
             InitializeComponent();
             Instance = this;
             applicationService.Initialize();
+            lastInput = clock.Now;
+            Application.AddMessageFilter(this);
+        }
+
+        /// <summary>
+        /// Notes the time of each keyboard or mouse input for the auto-lock.
+        /// </summary>
+        public bool PreFilterMessage(ref Message m)
+        {
+            if ((m.Msg >= 0x100 && m.Msg <= 0x108) || (m.Msg >= 0x200 && m.Msg <= 0x20E))
+                lastInput = clock.Now;
+            return false;
         }
 
         /// <summary>
@@ -241,6 +256,7 @@ namespace GarroVik
             // Save workspaces
             timer.Stop();
             timer.Dispose();
+            Application.RemoveMessageFilter(this);
             processViewer.Unload();
             Controller.Save();
             Controller.Shutdown(_SaveLayout);
@@ -267,6 +283,10 @@ namespace GarroVik
         {
             // Update global status
             Controller.UpdateAlarmOutputs();
+
+            // Lock as the Run button does after the auto-lock idle time without input (0 never locks)
+            if (!Controller.Locked && Controller.Settings.Security.AutoLockIdleTime > 0 && clock.Now - lastInput >= TimeSpan.FromSeconds(Controller.Settings.Security.AutoLockIdleTime))
+                btnRun.Down = true;
 
             // Update current workspace
             UpdateCurrentWorkspace();
