@@ -220,6 +220,29 @@ namespace GarroVik.Tests
             Run(device, form => Field<DevExpress.XtraEditors.TextEdit>(form, "textBoxName").Text = "Board A");
             Assert.Same(device, Controller.GetDevice("Board A"));
         }
+
+        [Fact]
+        public void ATcpPortTypedIntoThePortFieldIsSaved()
+        {
+            Device device = Run(null, form =>
+            {
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "comboType").SelectedIndex = 0;
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "comboInterface").SelectedIndex = 0;
+                var edit = Field<DevExpress.XtraEditors.TextEdit>(form, "editPort");
+                // clicked into: the field shows the port it holds, then the user types over it
+                edit.Focus();
+                Assert.Equal("5000", edit.Text);
+                edit.SelectAll();
+                foreach (char c in "37987")
+                {
+                    var e = new KeyPressEventArgs(c);
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, new object[] { e });
+                    if (!e.Handled) edit.SelectedText = c.ToString();
+                }
+                Field<DevExpress.XtraEditors.TextEdit>(form, "textBoxName").Focus();
+            });
+            Assert.Equal((InterfaceType.Tcp, 37987), (device.InterfaceType, device.Port));
+        }
     }
 
     public class DeviceTypeTests
