@@ -104,7 +104,10 @@ namespace GarroVik.Tests
             var manifest = typeof(StringTable).Assembly.GetManifestResourceNames();
             var forms = new Regex(@"(\w+)\s*=\s*new\s+(?:System\.ComponentModel\.)?ComponentResourceManager\(\s*typeof\(\s*(\w+)\s*\)\s*\)");
             int checkedForms = 0;
-            foreach (var s in Sources)
+            // only forms in the build embed their resources (the csproj's Compile Remove list is out)
+            var removed = new HashSet<string>(Regex.Matches(File.ReadAllText(Path.Combine(Root, "GarroVik.csproj")), "Compile Remove=\"([^\"]+)\"")
+                .Cast<Match>().Select(m => Path.GetFullPath(Path.Combine(Root, m.Groups[1].Value))));
+            foreach (var s in Sources.Where(s => !removed.Contains(Path.GetFullPath(s.Key))))
                 foreach (Match f in forms.Matches(s.Value))
                 {
                     var keys = new Regex(Regex.Escape(f.Groups[1].Value) + @"\.GetObject\(\s*(""[^""]*""|ResourceStrings\.Get\(\s*\d+\s*\)|(?:nr\.)?ox\.\w+\(\)|Strings\.\w+\(\))\s*\)")
