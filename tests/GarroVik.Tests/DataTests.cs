@@ -157,9 +157,9 @@ namespace GarroVik.Tests
                 var items = ((List<ChannelItem>)picker.Properties.DataSource).Select(i => Tuple.Create(i.ChannelID?.ElementID, i.ChannelID?.Index, i.ElementName, i.ChannelName));
                 var channels = new[]
                 {
-                    Tuple.Create((Guid?)global.ID, (int?)0, "Level", "Value"),
-                    Tuple.Create((Guid?)counter.PortID, (int?)0, counter.Name, "Value"),
-                    Tuple.Create((Guid?)counter.PortID, (int?)1, counter.Name, "Rate"),
+                    Tuple.Create((Guid?)global.ID, (int?)0, "Level", "Level: Value"),
+                    Tuple.Create((Guid?)counter.PortID, (int?)0, counter.Name, counter.Name + ": Value"),
+                    Tuple.Create((Guid?)counter.PortID, (int?)1, counter.Name, counter.Name + ": Rate"),
                 }.OrderBy(c => c.Item3).ThenBy(c => c.Item4);
 
                 Assert.Equal(new[] { Tuple.Create((Guid?)null, (int?)null, "None", "None") }.Concat(channels), items);

@@ -134,7 +134,7 @@ namespace GarroVik
 			{
 				newList.Add( new ChannelItem( channel,
 					HistoryCache.GetElementName( channel ),
-					HistoryCache.GetChannelName( channel ) ) );
+					HistoryCache.GetElementName( channel ) + ": " + HistoryCache.GetChannelName( channel ) ) );
 			}
 			return newList.OrderBy( x => x.ElementName ).ThenBy( y => y.ChannelName ).ToList();
 		}

@@ -146,7 +146,7 @@ public sealed class ChannelChartForm : XtraForm
   {
     List<ChannelItem> c = new List<ChannelItem>();
     foreach (ChannelID x in HistoryCache.GetAvailableChannels())
-      c.Add(new ChannelItem(x, HistoryCache.GetElementName(x), HistoryCache.GetChannelName(x)));
+      c.Add(new ChannelItem(x, HistoryCache.GetElementName(x), HistoryCache.GetElementName(x) + ": " + HistoryCache.GetChannelName(x)));
     return c.OrderBy(p => p.ElementName).ThenBy(p => p.ChannelName).ToList();
   }
 

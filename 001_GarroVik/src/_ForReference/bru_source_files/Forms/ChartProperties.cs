@@ -145,7 +145,7 @@ public sealed class ChartElementEditForm : XtraForm {
     List<ChannelItem> GetChannels() {
         var ret = new List<ChannelItem>();
         foreach(ChannelID value in HistoryCache.GetAvailableChannels()) {
-            ret.Add(new ChannelItem(value, HistoryCache.GetElementName(value), HistoryCache.GetChannelName(value)));
+            ret.Add(new ChannelItem(value, HistoryCache.GetElementName(value), HistoryCache.GetElementName(value) + ": " + HistoryCache.GetChannelName(value)));
         }
         return ret.OrderBy((x) => x.ElementName).ThenBy((x) => x.ChannelName).ToList();
     }
