@@ -269,7 +269,7 @@ namespace GarroVik
             ButtonTest.Size = new System.Drawing.Size(100, 22);
             ButtonTest.StyleController = LayoutControlMain;
             ButtonTest.TabIndex = 22;
-            ButtonTest.Text = "Test";
+            ButtonTest.Text = "Delete";
             ButtonTest.Click += ButtonDelete_Click;
             // 
             // LabelMaximumDescription
@@ -282,7 +282,7 @@ namespace GarroVik
             LabelMaximumDescription.Size = new System.Drawing.Size(374, 24);
             LabelMaximumDescription.StyleController = LayoutControlMain;
             LabelMaximumDescription.TabIndex = 19;
-            LabelMaximumDescription.Text = "Integration time to filter out random errors of analogue input";
+            LabelMaximumDescription.Text = "Lets the user operate the element from the workspace.";
             // 
             // LabelMinimumDescription
             // 
@@ -294,7 +294,7 @@ namespace GarroVik
             LabelMinimumDescription.Size = new System.Drawing.Size(202, 20);
             LabelMinimumDescription.StyleController = LayoutControlMain;
             LabelMinimumDescription.TabIndex = 12;
-            LabelMinimumDescription.Text = "Default value";
+            LabelMinimumDescription.Text = "The name shown on the element and used by scripts.";
             // 
             // ButtonCancel
             // 
@@ -457,7 +457,7 @@ namespace GarroVik
             LayoutAppearance.Location = new System.Drawing.Point(0, 0);
             LayoutAppearance.Name = "LayoutAppearance";
             LayoutAppearance.Size = new System.Drawing.Size(594, 337);
-            LayoutAppearance.Text = "Behaviour";
+            LayoutAppearance.Text = "Appearance";
             // 
             // EmptySpaceItem1
             // 
