@@ -91,14 +91,21 @@ namespace DevExpress.Utils
             return new Font(f.FontFamily, Math.Max(1f, f.Size + fontSizeDelta), f.Style | fontStyleDelta, f.Unit);
         }
 
-        // Applies the set colours and font to a control; the base font is the parent's (ambient) font.
+        Control appliedTo;
+        Font appliedFont, appliedBase; // the font last given to appliedTo and the control's own font it was made from (null: the parent's)
+
+        // Applies the set colours and font to a control. A control's Font and its appearance's font are one value:
+        // the base font is the control's own font when it has one, else the parent's (ambient) font.
         public void ApplyTo(Control c)
         {
             if (c == null) return;
             if (!backColor.IsEmpty) c.BackColor = backColor;
             if (!foreColor.IsEmpty) c.ForeColor = foreColor;
-            Font nf = GetFont(c.Parent != null ? c.Parent.Font : DefaultFont);
+            Font ambient = c.Parent != null ? c.Parent.Font : Control.DefaultFont;
+            Font own = c == appliedTo && c.Font == appliedFont ? appliedBase : c.Font == ambient ? null : c.Font;
+            Font nf = GetFont(own ?? (c.Parent != null ? c.Parent.Font : DefaultFont));
             if (nf != null && !nf.Equals(c.Font)) c.Font = nf;
+            appliedTo = c; appliedFont = c.Font; appliedBase = own;
         }
 
         public void Assign(AppearanceObject a)
