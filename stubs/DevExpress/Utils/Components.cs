@@ -91,7 +91,11 @@ namespace DevExpress.Utils.Svg
         public Image Image { get; }
     }
 
-    public class SvgPalette { }
+    // A named set of colours a vector skin can be drawn in: each system colour and its colour in the palette.
+    public class SvgPalette
+    {
+        internal Dictionary<Color, Color> Colors { get; } = new Dictionary<Color, Color>();
+    }
 
     public class SvgPaletteKey
     {
