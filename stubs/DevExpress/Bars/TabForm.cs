@@ -141,9 +141,19 @@ namespace DevExpress.XtraBars
         public TabFormPageAppearances Page { get; } = new TabFormPageAppearances();
     }
 
+    // Draws the strip in its back colour when a skin gives it one (the system Control colour keeps the usual gradient).
+    class SkinStripRenderer : ToolStripProfessionalRenderer
+    {
+        protected override void OnRenderToolStripBackground(ToolStripRenderEventArgs e)
+        {
+            if (e.BackColor == SystemColors.Control) { base.OnRenderToolStripBackground(e); return; }
+            using (var b = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(b, e.AffectedBounds);
+        }
+    }
+
     public class TabFormControl : Control, ISupportInitialize
     {
-        readonly ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, AutoSize = false, ShowItemToolTips = true, ImageScalingSize = new Size(24, 24) };
+        readonly ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, AutoSize = false, ShowItemToolTips = true, ImageScalingSize = new Size(24, 24), Renderer = new SkinStripRenderer() };
         readonly ToolStripButton addButton = new ToolStripButton("+") { ToolTipText = "+" };
         readonly Dictionary<AppearanceObject, Font> fonts = new Dictionary<AppearanceObject, Font>();
         TabFormPage selected, hovered, dragged;

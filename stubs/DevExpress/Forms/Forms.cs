@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress form classes (DevExpress.XtraEditors XtraForm, XtraUserControl,
 // XtraScrollableControl, XtraMessageBox/XtraMessageBoxForm/XtraMessageBoxArgs, WindowsFormsSettings):
-// plain WinForms forms and controls; message boxes are shown with MessageBox.
+// plain WinForms forms and controls in the active skin's colours; message boxes are shown with MessageBox.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -32,12 +32,37 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
-        // A touch-mode look and feel enlarges the form and its controls by its scale factor.
+        // A touch-mode look and feel enlarges the form and its controls by its scale factor; the form takes the skin's colours.
         protected override void OnLoad(EventArgs e)
         {
             if (LookAndFeel.TouchUIMode == DefaultBoolean.True && LookAndFeel.TouchScaleFactor > 0 && LookAndFeel.TouchScaleFactor != 1f)
                 Scale(new SizeF(LookAndFeel.TouchScaleFactor, LookAndFeel.TouchScaleFactor));
             base.OnLoad(e);
+            DevExpress.Skins.SkinPainter.Follow(this);
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            DialogFocus.ReturnTo(Owner);
+        }
+    }
+
+    // Mono without a window manager leaves the keyboard with no window when a dialog closes, and clicks then no longer
+    // move it into the owner's controls: once the dialog is gone, the owner's focused control (else the owner) takes it.
+    internal static class DialogFocus
+    {
+        internal static void ReturnTo(Control owner)
+        {
+            Form form = owner?.FindForm();
+            if (form == null || form.IsDisposed || !form.IsHandleCreated) return;
+            form.BeginInvoke((Action)(() =>
+            {
+                if (form.IsDisposed) return;
+                Control c = form;
+                while (c is ContainerControl cc && cc.ActiveControl != null) c = cc.ActiveControl;
+                if (!c.Focus()) form.Focus();
+            }));
         }
     }
 
@@ -101,9 +126,10 @@ namespace DevExpress.XtraEditors
                 Same(args.Icon, SystemIcons.Information) ? MessageBoxIcon.Information :
                 Same(args.Icon, SystemIcons.Question) ? MessageBoxIcon.Question : MessageBoxIcon.None;
             var def = args.DefaultButtonIndex == 1 ? MessageBoxDefaultButton.Button2 : args.DefaultButtonIndex == 2 ? MessageBoxDefaultButton.Button3 : MessageBoxDefaultButton.Button1;
-            return args.Owner != null
-                ? MessageBox.Show(args.Owner, args.Text ?? "", args.Caption ?? "", buttons, icon, def)
-                : MessageBox.Show(args.Text ?? "", args.Caption ?? "", buttons, icon, def);
+            if (args.Owner == null) return MessageBox.Show(args.Text ?? "", args.Caption ?? "", buttons, icon, def);
+            DialogResult result = MessageBox.Show(args.Owner, args.Text ?? "", args.Caption ?? "", buttons, icon, def);
+            DialogFocus.ReturnTo(args.Owner as Control ?? Control.FromHandle(args.Owner.Handle));
+            return result;
         }
 
         static bool Has(DialogResult[] b, DialogResult r) { return Array.IndexOf(b, r) >= 0; }

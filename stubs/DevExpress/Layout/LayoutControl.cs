@@ -307,7 +307,7 @@ namespace DevExpress.XtraLayout
                     g.DrawRectangle(pen, r.X, r.Y, r.Width - 1, r.Height - 1);
                     if (f.Value == null) continue;
                     var cap = new Rectangle(r.X + 1, r.Y + 1, r.Width - 2, CaptionHeight);
-                    using (var b = new SolidBrush(ControlPaint.Light(SystemColors.Control))) g.FillRectangle(b, cap);
+                    using (var b = new SolidBrush(ControlPaint.Light(BackColor))) g.FillRectangle(b, cap);
                     g.DrawLine(pen, r.X, cap.Bottom, r.Right - 1, cap.Bottom);
                     TextRenderer.DrawText(g, f.Value, Font, new Rectangle(cap.X + 6, cap.Y, cap.Width - 8, cap.Height), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
                 }
