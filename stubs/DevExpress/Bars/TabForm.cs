@@ -141,13 +141,21 @@ namespace DevExpress.XtraBars
         public TabFormPageAppearances Page { get; } = new TabFormPageAppearances();
     }
 
-    // Draws the strip in its back colour when a skin gives it one (the system Control colour keeps the usual gradient).
+    // Mono's tool strip shows neither its parent's colours nor colours of its own: the strip is drawn in its parent's
+    // (the skin's) colours when they are not the system's, and so is the text of items without a colour of their own.
     class SkinStripRenderer : ToolStripProfessionalRenderer
     {
         protected override void OnRenderToolStripBackground(ToolStripRenderEventArgs e)
         {
-            if (e.BackColor == SystemColors.Control) { base.OnRenderToolStripBackground(e); return; }
-            using (var b = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(b, e.AffectedBounds);
+            Color back = e.ToolStrip.Parent?.BackColor ?? SystemColors.Control;
+            if (back == SystemColors.Control) { base.OnRenderToolStripBackground(e); return; }
+            using (var b = new SolidBrush(back)) e.Graphics.FillRectangle(b, e.AffectedBounds);
+        }
+
+        protected override void OnRenderItemText(ToolStripItemTextRenderEventArgs e)
+        {
+            if (e.Item.Enabled && e.TextColor == SystemColors.ControlText && e.ToolStrip?.Parent != null) e.TextColor = e.ToolStrip.Parent.ForeColor;
+            base.OnRenderItemText(e);
         }
     }
 

@@ -187,12 +187,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellBorderStyle = OptionsView.ShowVerticalLines == DefaultBoolean.False ? DataGridViewCellBorderStyle.SingleHorizontal : DataGridViewCellBorderStyle.Single;
             grid.AutoSizeRowsMode = OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
             grid.EditMode = editable ? DataGridViewEditMode.EditOnKeystrokeOrF2 : DataGridViewEditMode.EditProgrammatically;
+            ApplyFocusedRow();
+        }
+
+        // The focused row's colours over the cells' colours (again when a skin repaints the grid).
+        internal void ApplyFocusedRow()
+        {
+            if (grid == null) return;
             Color back = grid.DefaultCellStyle.BackColor.IsEmpty ? SystemColors.Window : grid.DefaultCellStyle.BackColor;
             var focused = Appearance.FocusedRow;
             if (focused.Options.UseBackColor && !focused.BackColor.IsEmpty)
             {
                 grid.DefaultCellStyle.SelectionBackColor = Blend(focused.BackColor, back);
-                grid.DefaultCellStyle.SelectionForeColor = SystemColors.ControlText;
+                grid.DefaultCellStyle.SelectionForeColor = grid.DefaultCellStyle.ForeColor.IsEmpty ? SystemColors.ControlText : grid.DefaultCellStyle.ForeColor;
             }
         }
 

@@ -114,8 +114,11 @@ namespace DevExpress.XtraRichEdit.Commands
                 for (int i = Math.Max(0, token.Start); i < Math.Min(length, token.Start + token.Length); i++) colors[i] = c;
             }
             // A text set anew is all in the ForeColor: a character known in another colour (inside its run), looked at, tells.
-            int probe = length < 3 ? -1 : Array.FindIndex(known, 1, length - 2, k => !k.IsEmpty && k.ToArgb() != box.ForeColor.ToArgb());
-            if (probe > 0 && known[probe - 1].ToArgb() == known[probe].ToArgb() && known[probe + 1].ToArgb() == known[probe].ToArgb())
+            int probe = -1;
+            for (int i = 1; i + 1 < length && probe < 0; i++)
+                if (!known[i].IsEmpty && known[i].ToArgb() != box.ForeColor.ToArgb() && known[i - 1].ToArgb() == known[i].ToArgb() && known[i + 1].ToArgb() == known[i].ToArgb())
+                    probe = i;
+            if (probe > 0)
             {
                 box.Select(probe, 1);
                 selected = true;
@@ -156,13 +159,8 @@ namespace DevExpress.XtraRichEdit
         {
             this.box = box;
             typingPause.Tick += (s, e) => Apply();
-            box.ForeColorChanged += (s, e) => // Mono gives the whole text the new ForeColor
-            {
-                text = box.Text;
-                colors = new Color[text.Length];
-                for (int i = 0; i < colors.Length; i++) colors[i] = box.ForeColor;
-                Apply();
-            };
+            box.ForeColorChanged += (s, e) => ColourAnew(); // Mono gives the whole text the ForeColor then,
+            box.HandleCreated += (s, e) => box.BeginInvoke((Action)ColourAnew); // and once the box has its window
             box.KeyDown += PasteAsText;
             box.Disposed += (s, e) => typingPause.Dispose();
         }
@@ -207,6 +205,14 @@ namespace DevExpress.XtraRichEdit
             typingPause.Stop();
             if (box.Focused) typingPause.Start();
             else Apply();
+        }
+
+        void ColourAnew()
+        {
+            text = box.Text;
+            colors = new Color[text.Length];
+            for (int i = 0; i < colors.Length; i++) colors[i] = box.ForeColor;
+            Apply();
         }
 
         // Colours the box by the last tokens if they are of its text (else newer ones follow).

@@ -270,6 +270,7 @@ namespace DevExpress.Skins
                 Slot(slots, "cellFore", skin, g.DefaultCellStyle.ForeColor, SystemColors.WindowText, v => g.DefaultCellStyle.ForeColor = v);
                 Slot(slots, "headBack", skin, g.ColumnHeadersDefaultCellStyle.BackColor, SystemColors.Control, v => g.ColumnHeadersDefaultCellStyle.BackColor = v);
                 Slot(slots, "headFore", skin, g.ColumnHeadersDefaultCellStyle.ForeColor, SystemColors.ControlText, v => g.ColumnHeadersDefaultCellStyle.ForeColor = v);
+                ((g as DevExpress.XtraGrid.GridControl)?.MainView as DevExpress.XtraGrid.Views.Grid.GridView)?.ApplyFocusedRow();
             }
             foreach (Control child in c.Controls) Paint(child);
         }
