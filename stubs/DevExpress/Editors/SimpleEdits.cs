@@ -284,6 +284,29 @@ namespace DevExpress.XtraEditors
         // Sizes itself to its text outside a layout control (a LinkLabel draws nothing in a box lower than its font).
         protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); AutoSize = !(Parent is XtraLayout.LayoutControl); }
 
+        // The text is drawn here, the link part underlined in the skin's highlight colour: Mono's LinkLabel draws nothing
+        // in a box lower than its font, as a layout item's box often is; there the font is made to fit the box.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            OnPaintBackground(e);
+            int h = ClientSize.Height;
+            using (var font = new Font(Font.FontFamily, Font.Height > h && h > 4 ? Font.Size * h / Font.Height : Font.Size, Font.Style, Font.Unit))
+            using (var underlined = new Font(font, font.Style | FontStyle.Underline))
+            {
+                const TextFormatFlags flags = TextFormatFlags.NoPadding | TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter;
+                string text = Text ?? "";
+                int start = Math.Max(0, Math.Min(LinkArea.Start, text.Length)), length = Math.Max(0, Math.Min(LinkArea.Length, text.Length - start));
+                Color link = Enabled ? DevExpress.Skins.CommonSkins.GetSkin(DevExpress.LookAndFeel.UserLookAndFeel.Default).TranslateColor(SystemColors.Highlight) : SystemColors.GrayText;
+                int x = Padding.Left;
+                foreach (var part in new[] { Tuple.Create(text.Substring(0, start), font, ForeColor), Tuple.Create(text.Substring(start, length), underlined, link), Tuple.Create(text.Substring(start + length), font, ForeColor) })
+                {
+                    if (part.Item1.Length == 0) continue;
+                    TextRenderer.DrawText(e.Graphics, part.Item1, part.Item2, new Rectangle(x, 0, Math.Max(0, ClientSize.Width - x), h), part.Item3, flags);
+                    x += TextRenderer.MeasureText(e.Graphics, part.Item1, part.Item2, new Size(int.MaxValue, h), flags).Width;
+                }
+            }
+        }
+
         protected override void OnLinkClicked(LinkLabelLinkClickedEventArgs e)
         {
             base.OnLinkClicked(e);
