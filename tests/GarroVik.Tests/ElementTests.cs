@@ -94,6 +94,26 @@ namespace GarroVik.Tests
             }
         }
 
+        // Settings → Appearance → Default appearance: a new element draws its value in the value font chosen there.
+        [Fact]
+        public void ANewElementDrawsItsValueInTheDefaultAppearanceFont()
+        {
+            FontSettings before = Controller.Settings.Appearance.Element.ValueFont;
+            Controller.Settings.Appearance.Element.ValueFont = new FontSettings { FontFamily = "Tinos", Size = 11, Style = System.Drawing.FontStyle.Bold, Unit = System.Drawing.GraphicsUnit.Point };
+            try
+            {
+                var element = new TimerElement { Name = "T1" };
+                System.Drawing.Font font = Field<LabelControl>(View(element), "labelDisplay").Font;
+                Assert.Equal("Tinos", font.Name);
+                Assert.True(font.Bold);
+                Assert.Equal(11 + 4 + element.ValueEnlargement.GetValueOrDefault(0), font.Size, 1);
+            }
+            finally
+            {
+                Controller.Settings.Appearance.Element.ValueFont = before;
+            }
+        }
+
         [Fact]
         public void GlobalVariableViewShowsTheValue()
         {

@@ -61,6 +61,39 @@ namespace GarroVik.Tests
             Assert.StartsWith(command, port.GetConfigureCommand());
         }
 
+        // The Ports tab shows the link to the device settings, its text drawn (it opens Settings on Devices).
+        [Fact]
+        public void ThePortsTabDrawsTheLinkToTheDeviceSettings()
+        {
+            Controller.SaveConfiguration("ports" + Guid.NewGuid().ToString("N"));
+            var device = new Device { Name = Controller.Creator.GetDeviceName(), TypeName = "GarroVik Controller", InterfaceType = InterfaceType.Tcp, Address = "127.0.0.1", Port = 4001, AnalogOptions = new AnalogOptions() };
+            Controller.AddDevice(device);
+            var element = new DeviceElement { Name = "Linked port", PortID = Controller.AddPort(device, 2, PortType.DigitalInput).ID };
+            Controller.AddElement(Controller.Configuration.Workspaces.Single(), element);
+
+            using (var form = new PortCalibrationForm())
+            {
+                form.Element = element;
+                form.Show();
+                var tabs = Field<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedGroup");
+                tabs.SelectedTabPageIndex = tabs.TabPages.IndexOf(Field<DevExpress.XtraLayout.LayoutControlGroup>(form, "portsGroup"));
+                Application.DoEvents();
+                var link = Field<HyperlinkLabelControl>(form, "portTuneLink");
+
+                Assert.True(link.Visible);
+                Assert.NotEmpty(link.Text);
+                using (var shot = new System.Drawing.Bitmap(link.Width, link.Height))
+                {
+                    link.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, link.Width, link.Height));
+                    int inked = 0;
+                    for (int x = 0; x < shot.Width; x++)
+                        for (int y = 0; y < shot.Height; y++)
+                            if (shot.GetPixel(x, y).ToArgb() != link.BackColor.ToArgb()) inked++;
+                    Assert.True(inked > 30, inked + " pixels drawn");
+                }
+            }
+        }
+
         private static T Field<T>(object owner, string name)
         {
             for (Type t = owner.GetType(); t != null; t = t.BaseType)

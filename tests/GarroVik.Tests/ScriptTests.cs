@@ -147,6 +147,80 @@ namespace GarroVik.Tests
             }
         }
 
+        // Keys typed into a window as Mono's X11 driver queues them (XplatUI.PostMessage: key down, character, key up),
+        // {Name} a key of System.Windows.Forms.Keys.
+        private static void Type(Control control, string keys)
+        {
+            var post = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethods(BindingFlags.Static | BindingFlags.NonPublic)
+                .First(m => m.Name == "PostMessage" && m.GetParameters().Length == 4);
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            Action<int, int> send = (message, w) => post.Invoke(null, new object[] { control.Handle, Enum.ToObject(msg, message), (IntPtr)w, IntPtr.Zero });
+            for (int i = 0; i < keys.Length; i++)
+            {
+                if (keys[i] == '{' && keys.IndexOf('}', i) > i + 1)
+                {
+                    int key = (int)Enum.Parse(typeof(Keys), keys.Substring(i + 1, keys.IndexOf('}', i) - i - 1));
+                    send(0x100, key); // WM_KEYDOWN
+                    send(0x101, key); // WM_KEYUP
+                    i = keys.IndexOf('}', i);
+                }
+                else send(0x102, keys[i]); // WM_CHAR
+            }
+        }
+
+        private static void Pump(int milliseconds)
+        {
+            for (DateTime until = DateTime.Now.AddMilliseconds(milliseconds); DateTime.Now < until; Thread.Sleep(5))
+                Application.DoEvents();
+        }
+
+        // Typing fast into a process's editor, with moves, deletions and new lines among the keys: the editor keeps its
+        // text in lines and its colours, and nothing fails (the keys, pauses in ms, once ended the program).
+        [Fact]
+        public void TypingFastIntoTheScriptEditorKeepsItsLinesAndColours()
+        {
+            var typing = new[]
+            {
+                Tuple.Create("if (", 250), Tuple.Create("a > b", 250), Tuple.Create(")", 250), Tuple.Create(" { c ", 250), Tuple.Create("= \"x ", 250),
+                Tuple.Create("y {Left}{Left}{Left}{Left}{Left}{Left}", 250), Tuple.Create("z\";", 40), Tuple.Create(" } /", 60),
+                Tuple.Create("/{Delete}{Delete}{Delete}{Delete}{Delete}{Delete}{Delete} {Delete}{Delete}{Delete}{Delete}{Delete}{Delete}{Delete}no", 47),
+                Tuple.Create("t", 22), Tuple.Create("e{Delete}{Delete}{Delete}{Enter}/* ", 44), Tuple.Create("x{Delete}{Delete}{Delete}{Delete}{Delete}{Delete} */ ", 51),
+                Tuple.Create("v{End}", 15), Tuple.Create("ar", 54), Tuple.Create(" q; f", 250), Tuple.Create("or ({End};", 250), Tuple.Create(";){Left}", 250),
+                Tuple.Create(" ", 35), Tuple.Create("{", 250), Tuple.Create(" \"s{End}\"", 250), Tuple.Create(" }", 64), Tuple.Create(" {End}r", 38),
+                Tuple.Create("et", 55), Tuple.Create("urn{Up} a", 60), Tuple.Create(";", 250), Tuple.Create("{End}{Enter}return a; // end", 300),
+            };
+            Exception failure = null;
+            ThreadExceptionEventHandler failed = (s, e) => failure = failure ?? e.Exception;
+            Application.ThreadException += failed;
+            var view = new ScriptView { Dock = DockStyle.Fill, Process = AddProcess(string.Empty) };
+            var form = new Form { Width = 800, Height = 400 };
+            try
+            {
+                form.Controls.Add(view);
+                form.Show();
+                var editor = (RichTextBox)typeof(ScriptView).GetField("_Editor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                editor.Focus();
+                foreach (var step in typing)
+                {
+                    Type(editor, step.Item1);
+                    Pump(step.Item2);
+                    Assert.Null(failure);
+                }
+
+                Assert.All(editor.Lines, line => Assert.DoesNotContain("\n", line));
+                Assert.Equal(editor.Text.Split('\n'), editor.Lines);
+                int keyword = editor.Text.LastIndexOf("return", StringComparison.Ordinal), comment = editor.Text.LastIndexOf("end", StringComparison.Ordinal);
+                Func<int, Color> colourAt = at => { editor.Select(at, 1); return editor.SelectionColor; };
+                Assert.Equal(Color.FromArgb(0, 148, 255).ToArgb(), colourAt(keyword + 2).ToArgb());
+                Assert.Equal(Color.Green.ToArgb(), colourAt(comment + 1).ToArgb());
+            }
+            finally
+            {
+                Application.ThreadException -= failed;
+                form.Dispose();
+            }
+        }
+
         [Fact]
         public void ProcessesAddedMovedAndDeletedInThePanelAreSaved()
         {

@@ -91,6 +91,61 @@ namespace GarroVik.Tests
             Assert.Equal(enabled, read.Email.Enabled);
         }
 
+        // A pick from a combo's list, as the user makes it.
+        private static void Pick(ComboBoxEdit combo, string item)
+        {
+            combo.SelectedIndex = combo.Properties.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf(item);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
+        }
+
+        // Appearance: a vector skin offers its palettes; the palette picked is saved, and the program and the screen are
+        // drawn in its colours.
+        [Fact]
+        public void APaletteOfTheSkinIsPickedSavedAndDrawnIn()
+        {
+            dialog.SetPage(SettingsPage.Environment);
+            try
+            {
+                Pick(Find<ImageComboBoxEdit>("themeComboBox"), "The Bezier");
+                var palettes = Find<ComboBoxEdit>("paletteComboBox");
+                Assert.True(palettes.Enabled);
+                string palette = palettes.Properties.Items.Cast<object>().Select(i => i.ToString()).First(p => p != Theme.DefaultPalette);
+                System.Drawing.Color plain = Theme.Colors.Control;
+
+                Pick(palettes, palette);
+
+                Assert.Equal(palette, ReadBack().Appearance.Palette);
+                Assert.NotEqual(plain.ToArgb(), Theme.Colors.Control.ToArgb());
+                Assert.Equal(Theme.Colors.Control.ToArgb(), dialog.BackColor.ToArgb());
+            }
+            finally
+            {
+                Theme.Apply("DevExpress Style", Theme.DefaultPalette);
+            }
+        }
+
+        // A dark skin makes the screen dark, and its texts light.
+        [Fact]
+        public void ADarkSkinIsDarkAndReadable()
+        {
+            dialog.SetPage(SettingsPage.Environment);
+            try
+            {
+                Pick(Find<ImageComboBoxEdit>("themeComboBox"), "Office 2019 Black");
+
+                Assert.Equal("Office 2019 Black", ReadBack().Appearance.Theme);
+                Assert.True(dialog.BackColor.GetBrightness() < 0.3f);
+                var captions = Find<ImageComboBoxEdit>("themeComboBox").Parent.Controls.OfType<LabelControl>().Where(l => l.Visible && l.Text.Length > 0).ToList();
+                Assert.NotEmpty(captions);
+                foreach (LabelControl caption in captions)
+                    Assert.True(caption.ForeColor.GetBrightness() - dialog.BackColor.GetBrightness() > 0.5f, caption.Text);
+            }
+            finally
+            {
+                Theme.Apply("DevExpress Style", Theme.DefaultPalette);
+            }
+        }
+
         [Fact]
         public void APinIsSetVerifiedAndCleared()
         {
