@@ -166,7 +166,7 @@ namespace DevExpress.XtraRichEdit
         }
 
         // A highlighted document takes pasted text as plain text (its colours come from the highlighting); Mono's own
-        // paste of rich text into the box fails (NullReferenceException in Document.PositionCaret).
+        // paste of rich text copied from the box can fail (NullReferenceException in Document.PositionCaret).
         void PasteAsText(object sender, KeyEventArgs e)
         {
             if (!(e.Control && e.KeyCode == Keys.V || e.Shift && e.KeyCode == Keys.Insert) || box.ReadOnly) return;
