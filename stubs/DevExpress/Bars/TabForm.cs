@@ -141,9 +141,27 @@ namespace DevExpress.XtraBars
         public TabFormPageAppearances Page { get; } = new TabFormPageAppearances();
     }
 
+    // Mono's tool strip shows neither its parent's colours nor colours of its own: the strip is drawn in its parent's
+    // (the skin's) colours when they are not the system's, and so is the text of items without a colour of their own.
+    class SkinStripRenderer : ToolStripProfessionalRenderer
+    {
+        protected override void OnRenderToolStripBackground(ToolStripRenderEventArgs e)
+        {
+            Color back = e.ToolStrip.Parent?.BackColor ?? SystemColors.Control;
+            if (back == SystemColors.Control) { base.OnRenderToolStripBackground(e); return; }
+            using (var b = new SolidBrush(back)) e.Graphics.FillRectangle(b, e.AffectedBounds);
+        }
+
+        protected override void OnRenderItemText(ToolStripItemTextRenderEventArgs e)
+        {
+            if (e.Item.Enabled && e.TextColor == SystemColors.ControlText && e.ToolStrip?.Parent != null) e.TextColor = e.ToolStrip.Parent.ForeColor;
+            base.OnRenderItemText(e);
+        }
+    }
+
     public class TabFormControl : Control, ISupportInitialize
     {
-        readonly ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, AutoSize = false, ShowItemToolTips = true, ImageScalingSize = new Size(24, 24) };
+        readonly ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, AutoSize = false, ShowItemToolTips = true, ImageScalingSize = new Size(24, 24), Renderer = new SkinStripRenderer() };
         readonly ToolStripButton addButton = new ToolStripButton("+") { ToolTipText = "+" };
         readonly Dictionary<AppearanceObject, Font> fonts = new Dictionary<AppearanceObject, Font>();
         TabFormPage selected, hovered, dragged;
