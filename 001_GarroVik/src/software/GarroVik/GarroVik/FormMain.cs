@@ -176,7 +176,7 @@ namespace GarroVik
 
             // Set theme
             if (!string.IsNullOrEmpty(Controller.Settings.Appearance.Theme))
-                DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = Controller.Settings.Appearance.Theme;
+                Theme.Apply(Controller.Settings.Appearance.Theme, Controller.Settings.Appearance.Palette);
 
             // Set colors
             dockPanelProcesses.Appearance.BorderColor = Color.Transparent;
