@@ -174,6 +174,7 @@ public sealed class PortCalibrationForm: XtraForm {
 
     private void OnOkClick(object sender, EventArgs e) {
         ApplyChanges();
+        if(errorProvider.HasErrors) return;
         DialogResult = DialogResult.OK;
         Close();
     }
