@@ -243,6 +243,10 @@ namespace GarroVik
 			{
 				return true;
 			}
+			if (token.Start < other.Start && tempInt >= other.End)
+			{
+				return true;
+			}
 			return false;
 		}
 		private bool InRange (DocumentRange range, SyntaxHighlightToken other)

@@ -231,6 +231,10 @@ public sealed partial class RichTextSyntaxHighlighter
             return true;
         }
 
+        if ((start < other.Start) && (last >= other.End)) {
+            return true;
+        }
+
         return false;
     }
 
