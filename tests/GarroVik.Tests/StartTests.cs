@@ -86,6 +86,11 @@ namespace GarroVik.Tests
             Assert.Contains("<Name>Workspace 2</Name>", File.ReadAllText(Path.Combine(dir, "default.bruconfig")));
 
             Assert.Equal(new[] { "Workspace 1|Workspace 2", licencePrompt, "Workspace 1|Workspace 2" }, Start(false));
+
+            // a settings file that can't be read gives way to the defaults, and the saved configuration still opens
+            File.WriteAllText(Path.Combine(dir, "settings.yaml"), "General: [unclosed");
+            Assert.Equal(new[] { "Workspace 1|Workspace 2", licencePrompt, "Workspace 1|Workspace 2" }, Start(false));
+            Assert.Contains("ConfigurationName: default", File.ReadAllText(Path.Combine(dir, "settings.yaml")));
         }
     }
 }

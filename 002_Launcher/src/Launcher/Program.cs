@@ -96,7 +96,17 @@ public static class Program
         
         // Initialize with null reporter first to avoid null reference
         ServiceProvider.Register<IExceptionReporter>(new NullReporter());
-        GlobalSettings = Settings.Load();
+        try
+        {
+            GlobalSettings = Settings.Load();
+        }
+        catch (Exception ex)
+        {
+            // a settings file that can't be read gives way to the defaults, as Controller.Initialize does
+            Console.WriteLine($"Settings could not be read: {ex.Message}");
+            File.Delete(Path.Combine(directoryHelper.GetUserDirectoryPath(), "settings.yaml"));
+            GlobalSettings = Settings.Load();
+        }
         
         if (GlobalSettings.General.EnableAnonymousExceptionReporting)
         {

@@ -308,6 +308,7 @@ namespace GarroVik
             }
             if (settings == null)
             {
+                File.Delete(configurationSettingsFile);
                 settings = Settings.Load();
                 settings.ConfigurationName = ay.acf(1543150568);
                 settings.Save(configurationSettingsFile);
@@ -619,7 +620,7 @@ namespace GarroVik
 
         private static void Timer2Alarm()
         {
-            AlarmElement a = configuration.ActiveAlarm;
+            AlarmElement a = configuration?.ActiveAlarm;
             if (a != null)
             {
                 if (soundPlayer == null && a.Sound != AlarmSound.None)
@@ -897,12 +898,13 @@ namespace GarroVik
 
         public static void LockConfiguration(string c)
         {
-            CloseDevices(configuration, true);
+            Configuration old = configuration;
             LoadConfiguration(c);
-            if (configuration == null)
+            if (configuration == old)
             {
                 return;
             }
+            CloseDevices(old, true);
             settings.ConfigurationName = configuration.Name;
             settings.Save();
             LoadDevices(); InitializeCOMDevices();
@@ -929,6 +931,10 @@ namespace GarroVik
 
         public static void DeleteConfiguration(string c)
         {
+            if (configuration != null)
+            {
+                CloseDevices(configuration, true);
+            }
             File.Delete(c);
             configuration = null;
             // switch config
