@@ -104,7 +104,7 @@ public class CustomSpinEdit : SpinEdit
         };
         Properties.Buttons.Add(btnKeyPad);
 
-        Properties.Buttons[0].Visible = false;
+        Properties.Buttons[0].Visible = true;
     }
 
     private void ShowKeyPad(Control owner)
