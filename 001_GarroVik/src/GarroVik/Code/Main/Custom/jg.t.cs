@@ -110,7 +110,7 @@ public sealed class EmailSettingsForm : XtraForm {
                 catch (Exception ex) {
                     MessageBoxHelper.Show(this, ex.Message, ResourceStrings.Get(320430099),
                              MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    this.client.Dispose();
+                    if (this.client != null) this.client.Dispose();
                     this.client = null;
                             
                     btnSend.Enabled = true;
