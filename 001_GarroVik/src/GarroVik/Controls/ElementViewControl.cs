@@ -48,7 +48,7 @@ namespace GarroVik
         {
             if (disposing)
             {
-                _owner.Dispose();
+                _owner = null;
             }
         }
 
