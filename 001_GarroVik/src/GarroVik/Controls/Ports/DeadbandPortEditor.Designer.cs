@@ -944,7 +944,7 @@ partial class DeadbandPortEditor
         this.layTbCalcTime.Location = new System.Drawing.Point(0, 168);
         this.layTbCalcTime.Name = "layTbCalcTime";
         this.layTbCalcTime.Size = new System.Drawing.Size(303, 42);
-        this.layTbCalcTime.Text = "Output Time";
+        this.layTbCalcTime.Text = "Calculation Time";
         this.layTbCalcTime.TextSize = new System.Drawing.Size(150, 23);
         // 
         // layTbOutTime
@@ -954,7 +954,7 @@ partial class DeadbandPortEditor
         this.layTbOutTime.Name = "layTbOutTime";
         this.layTbOutTime.Size = new System.Drawing.Size(308, 42);
         this.layTbOutTime.Spacing = new DevExpress.XtraLayout.Utils.Padding(17, 0, 0, 0);
-        this.layTbOutTime.Text = "Calculation Time";
+        this.layTbOutTime.Text = "Output Time";
         this.layTbOutTime.TextSize = new System.Drawing.Size(150, 23);
         // 
         // layTbInitOut
