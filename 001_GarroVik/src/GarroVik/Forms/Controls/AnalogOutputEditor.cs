@@ -52,6 +52,7 @@ namespace GarroVik
             var port = Port as GarroVik.Hardware.PWMOutPort;
             txtName.Text = Element.Name;
             tsrEnabled.IsOn = port.Enabled;
+            spnDelay.Value = port.RefreshMultiple;
             
             spnPowerLevel.Value = Math.Round(port.Value, port.CalValue.Precision, MidpointRounding.AwayFromZero);
             
