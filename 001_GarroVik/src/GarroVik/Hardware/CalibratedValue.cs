@@ -241,10 +241,7 @@ namespace GarroVik.Hardware
         public string GetDisplayFormat()
         {
             var builder = new StringBuilder("{0:N");
-            for (int i = 0; i < Precision; i++)
-            {
-                builder.Append('0');
-            }
+            builder.Append(Precision);
             builder.Append('}');
             return builder.ToString();
         }
