@@ -142,6 +142,8 @@ namespace GarroVik
             var item = mItems[oldRow];
             mItems.RemoveAt(oldRow);
             mItems.Insert(newRow, item);
+            mCalibrations.RemoveAt(oldRow);
+            mCalibrations.Insert(newRow, item.Calibration);
             grid.RefreshDataSource();
             view.FocusedRowHandle = newRow;
             UpdateColumns();
