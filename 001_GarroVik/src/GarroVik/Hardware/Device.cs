@@ -599,6 +599,7 @@ namespace GarroVik.Hardware
 
 			if (buf.Length > 0)
 			{
+				_rxEvent.Reset();
 				Write(buf.ToString());
 				Receive(ReceiveTimeout);
 			}

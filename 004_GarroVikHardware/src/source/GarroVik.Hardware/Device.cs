@@ -713,6 +713,7 @@ namespace GarroVik.Hardware
 
             if (command.Length > 0)
             {
+                _receiveEvent.Reset();
                 Write(command.ToString());
                 GetMesage(ReceiveTimeout);
             }
