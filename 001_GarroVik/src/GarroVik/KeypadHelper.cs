@@ -167,6 +167,8 @@ namespace GarroVik
                             edit.Text = "0" + DP;
                             edit.SelectionStart = edit.Text.Length;
                             edit.SelectionLength = 0;
+                            e.Handled = true;
+                            e.SuppressKeyPress = true;
                             break;
                         }
                         else
