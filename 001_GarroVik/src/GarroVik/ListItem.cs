@@ -21,7 +21,7 @@ namespace GarroVik
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.Value == null ? 0 : this.Value.GetHashCode();
         }
         public override bool Equals(object obj)
         {
