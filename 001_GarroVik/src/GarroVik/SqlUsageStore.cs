@@ -63,6 +63,7 @@ internal sealed class MSSQLDatabase :
                 {
                     this.conn = new SqlConnection(connectionString); 
                     this.conn.Open(); 
+                    this._TableNameFromGroupID.Clear();
                     foreach (string tableName in GetTableNames())
                     {
                         Guid? groupID = TryGetGroupIdFromTableName(tableName);
