@@ -114,7 +114,7 @@ using GarroVik;
         }
         protected virtual void Dispose(bool disposing) {
             if (disposing) {
-                this.m_Parent.Dispose();
+                this.m_Parent = null;
             }
         }
         // Implement IDisposable.
