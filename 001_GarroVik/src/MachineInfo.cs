@@ -62,7 +62,7 @@ namespace GarroVik
 			{
 				throw new Exception (ay.acf (1543174493));
 			}
-			StringBuilder volumeNameBuffer = new StringBuilder ();
+			StringBuilder volumeNameBuffer = new StringBuilder (256);
 			Directory.SetCurrentDirectory (disk.RootDirectory.ToString ());
 			if (GetVolumeInformation (disk.RootDirectory.ToString (), volumeNameBuffer, 255, out var serialNumber, out var maxComponentLength, out var fileSystemFlags, null, 0) == 0)
 			{
