@@ -34,6 +34,7 @@ public class WorkspaceView : DevExpress.XtraEditors.XtraScrollableControl {
                 using(Graphics graph = Graphics.FromImage(bmp)) {
                     graph.DrawImage(this.backImage, 0, 0, this.Workspace.BackgroundImageWidth, this.Workspace.BackgroundImageHeight);
                 }
+                this.backImage.Dispose();
                 this.backImage = bmp;
             }
         }
@@ -199,7 +200,12 @@ public class WorkspaceView : DevExpress.XtraEditors.XtraScrollableControl {
 
     public void Initialize(Element[] elements) {
         //Remove any existing element views containers
+        Control[] oldControls = new Control[this.Controls.Count];
+        this.Controls.CopyTo(oldControls, 0);
         this.Controls.Clear();
+        foreach(Control old in oldControls) {
+            if(old is ElementView) old.Dispose();
+        }
 
         foreach(Element e in elements) {
             TimerElement timer = e as TimerElement;
