@@ -72,7 +72,7 @@ namespace GarroVik
 
         public static Configuration FromFile(string path)
         {
-            using (var stream = new FileStream(path, FileMode.Open))
+            using (var stream = new FileStream(path, FileMode.Open, FileAccess.Read))
             {
                 var configuration = FromStream(stream);
                 configuration.FileName = path;
