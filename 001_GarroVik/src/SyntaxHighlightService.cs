@@ -209,13 +209,13 @@ namespace GarroVik
 			{
 				if (pos < token.Start)
 				{
-					tempInt = token.Start - pos - 1;
+					tempInt = token.Start - pos;
 					if (tempInt > 0)
 					{
 						nullTokenList.Add (new SyntaxHighlightToken (pos, tempInt, defaultProp));
 					}
 				}
-				pos = token.End + 1;
+				pos = token.End;
 			}
 			if (document.Range.End.ToInt () - 1 > tokenList[tokenList.Count - 1].End)
 			{

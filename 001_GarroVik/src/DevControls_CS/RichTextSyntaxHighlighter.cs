@@ -192,14 +192,14 @@ public sealed partial class RichTextSyntaxHighlighter
 
         foreach (var token in tokens) {
             if (position < token.Start) {
-                gapLength = token.Start - position - 1;
+                gapLength = token.Start - position;
 
                 if (gapLength > 0) {
                     gaps.Add(new SyntaxHighlightToken(position, gapLength, defaultProperties));
                 }
             }
 
-            position = token.End + 1;
+            position = token.End;
         }
 
         if ((this.document.Range.End.ToInt() - 1) > tokens[tokens.Count - 1].End) {
