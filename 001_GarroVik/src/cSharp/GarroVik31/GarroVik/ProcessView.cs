@@ -248,13 +248,13 @@ namespace GarroVik
                     return;
 
                 case Scripting.ScriptState.Error:
-                    e.Appearance.BackColor = System.Drawing.Color.FromArgb(10, System.Drawing.Color.Lime);
+                    e.Appearance.BackColor = System.Drawing.Color.FromArgb(10, System.Drawing.Color.Red);
                     e.Appearance.ForeColor = Theme.Colors.AlphaBlend(
-                        System.Drawing.Color.FromArgb(90, System.Drawing.Color.Lime), Theme.Colors.ControlText);
+                        System.Drawing.Color.FromArgb(90, System.Drawing.Color.Red), Theme.Colors.ControlText);
                     return;
             }
-            e.Appearance.BackColor = System.Drawing.Color.FromArgb(10, System.Drawing.Color.Red);
-            e.Appearance.ForeColor = Theme.Colors.AlphaBlend(System.Drawing.Color.FromArgb(90, System.Drawing.Color.Red), Theme.Colors.ControlText);
+            e.Appearance.BackColor = System.Drawing.Color.FromArgb(10, System.Drawing.Color.Lime);
+            e.Appearance.ForeColor = Theme.Colors.AlphaBlend(System.Drawing.Color.FromArgb(90, System.Drawing.Color.Lime), Theme.Colors.ControlText);
         }
 
         private void _GridControl_Resize(object sender, System.EventArgs e)
