@@ -115,6 +115,7 @@ public sealed class ConfigParser
             if (!string.IsNullOrEmpty(config))
             {
                 currentIndent = GetIndent(value);
+                propertyIndent = 0;
                 currentSection = new ConfigSection();
                 currentSection.SetName(config.Trim());
                 GetSections().Add(currentSection);
