@@ -70,10 +70,11 @@ internal sealed class SerialPortConnection : ICommChannel {
             return null;
         }
         byte[] c = new byte[this.port.BytesToRead];
-        if (this.port.Read(c, 0, c.Length) == c.Length) {
-            return c;
+        int n = this.port.Read(c, 0, c.Length);
+        if (n < c.Length) {
+            Array.Resize(ref c, n);
         }
-        return null;
+        return c;
     }
 
     protected override void WriteBytes(byte[] c) {
