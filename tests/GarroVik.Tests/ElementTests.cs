@@ -76,7 +76,7 @@ namespace GarroVik.Tests
             }
         }
 
-        sealed class ShiftedClock : GarroVik.Time.IClock
+        internal sealed class ShiftedClock : GarroVik.Time.IClock
         {
             public TimeSpan Shift;
             public DateTime Now => DateTime.Now + Shift;

@@ -63,7 +63,9 @@ namespace GarroVik.Tests
             output.Enabled = true;
             AddDeviceElement(workspace, analog);
             AddDeviceElement(workspace, output);
-            Controller.AddElement(workspace, new TimerElement { Name = Language.GetTimerName(workspace) });
+            var timer = new TimerElement { Name = Language.GetTimerName(workspace) };
+            timer.Start();
+            Controller.AddElement(workspace, timer);
             Controller.AddElement(workspace, new AlarmElement { Name = Language.GetAlarmName(workspace), Loop = true });
             Controller.AddElement(workspace, new ChartElement { Name = Language.GetChartName(workspace), SpanSeconds = 120 });
             Controller.AddElement(workspace, new ScriptElement { Name = Language.GetScriptName(workspace), VariableName = "x" });
@@ -91,6 +93,14 @@ namespace GarroVik.Tests
             Assert.Equal(2, read.Workspaces[0].Elements.OfType<ChartElement>().Single().Channels.Count);
             Assert.Equal(global.Value, read.Workspaces[0].Elements.OfType<GlobalVariableElement>().Single().Value);
             Assert.Equal(Controller.Configuration.Processes.Single().ID, read.Processes.Single().ID);
+
+            // a running timer read an hour later goes on running, the hour the program was closed counted
+            TimerElement readTimer = read.Workspaces[0].Elements.OfType<TimerElement>().Single();
+            ServiceProvider.Register<GarroVik.Time.IClock>(new ElementTests.ShiftedClock { Shift = TimeSpan.FromHours(1) });
+            readTimer.Initialize();
+            ServiceProvider.Register<GarroVik.Time.IClock, GarroVik.Time.SystemClock>();
+            Assert.True(readTimer.IsRunning);
+            Assert.InRange(readTimer.Value, TimeSpan.FromHours(1), TimeSpan.FromHours(1) + TimeSpan.FromMinutes(1));
         }
 
         [Fact]

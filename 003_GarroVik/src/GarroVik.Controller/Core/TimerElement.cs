@@ -151,7 +151,15 @@ namespace GarroVik
 		public void Initialize()
 		{
 			if (InitRunning)
+			{
+				if (_time != DateTime.MinValue)
+				{
+					TimeSpan downtime = _clock.UtcNow - _time;
+					calSpan += (Type == TimerType.CountUp) ? downtime : -downtime;
+					_time = DateTime.MinValue;
+				}
 				Start();
+			}
 		}
 
 		public void Start()
