@@ -50,6 +50,18 @@ namespace GarroVik.Tests
             Assert.StartsWith("!4,3,", output.GetConfigureCommand());
             var input = new DigitalInPort { Number = 5, ActiveLow = true };
             Assert.Equal("!5,1", input.GetConfigureCommand());
+
+            // a 1-Wire input reads degrees: a control target is calibrated back in degrees, then sent in hundredths
+            var device = new Device { AnalogOptions = new AnalogOptions() };
+            var temperature = new OWTempPort { Number = 17 };
+            temperature.Temperature.Calibrations.Add(new OffsetCalibration { Enabled = true, Offset = 2m });
+            device.AddPort(temperature);
+            var pid = new PIDPort { Number = 6, InputPortID = temperature.ID, Target = 25m };
+            device.AddPort(pid);
+            Assert.StartsWith("!6,6,17,2300,", pid.GetConfigureCommand());
+            var hysteresis = new HysteresisPort { Number = 4, InputPortID = temperature.ID, Target = 25m, OnOffset = 1m };
+            device.AddPort(hysteresis);
+            Assert.StartsWith("!4,5,17,2300,2400,", hysteresis.GetConfigureCommand());
         }
     }
 }

@@ -87,8 +87,10 @@ namespace GarroVik.Hardware
 
             var currentTarget = Target;
             var currentOffset = OnOffset;
+            decimal scale = 1m;
             if (inputPort.PortType == GarroVik.Hardware.PortType.OWTemp)
             {
+                scale = 100m;
                 currentTarget = Target * 100;
                 currentOffset = OnOffset * 100;
             }
@@ -96,8 +98,8 @@ namespace GarroVik.Hardware
             CalibratedValue calValue = inputPort.GetCalibratedValue(0);
             if (calValue != null)
             {
-                on = Convert.ToInt32(Math.Round(calValue.CalibrateReverse(currentTarget), 0, MidpointRounding.AwayFromZero));
-                off = Convert.ToInt32(Math.Round(calValue.CalibrateReverse(currentOffset + currentTarget), 0, MidpointRounding.AwayFromZero));
+                on = Convert.ToInt32(Math.Round(calValue.CalibrateReverse(Target) * scale, 0, MidpointRounding.AwayFromZero));
+                off = Convert.ToInt32(Math.Round(calValue.CalibrateReverse(OnOffset + Target) * scale, 0, MidpointRounding.AwayFromZero));
             }
             else
             {

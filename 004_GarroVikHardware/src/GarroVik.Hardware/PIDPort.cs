@@ -181,15 +181,16 @@ namespace GarroVik.Hardware
             }
 
             var currentTarget = Target;
+            decimal scale = 1m;
             if (inputPort.PortType == GarroVik.Hardware.PortType.OWTemp)
             {
-                currentTarget = Target * 100;
+                scale = 100m;
             }
 
             CalibratedValue calValue = inputPort.GetCalibratedValue(0);
             if (calValue != null)
             {
-                target = Convert.ToInt32(Math.Round(calValue.CalibrateReverse(currentTarget), 0, MidpointRounding.AwayFromZero));
+                target = Convert.ToInt32(Math.Round(calValue.CalibrateReverse(currentTarget) * scale, 0, MidpointRounding.AwayFromZero));
             }
 
             switch (inputPort.PortType)
