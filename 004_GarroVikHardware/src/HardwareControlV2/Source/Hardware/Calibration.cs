@@ -379,7 +379,7 @@ namespace GarroVik.Hardware
         {
             double RTD = -32768.0 * (Math.Pow((((double)value * -0.0000011550) + 0.0039083), 2) - 0.00001758480889) / (0.0000000231 * (double)Ref);
 
-            if (Double.IsNaN(RTD)) return 0m;
+            if (Double.IsNaN(RTD) || Double.IsInfinity(RTD)) return 0m;
             return System.Convert.ToDecimal(RTD);
         }
 
