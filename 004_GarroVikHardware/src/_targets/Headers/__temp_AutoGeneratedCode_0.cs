@@ -463,6 +463,14 @@ namespace GarroVik.Hardware
             PostConnectDelay = 0;
             FirstMessageRetryCount = 5;
         }
+
+        [global::System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            SetDTR = false;
+            PostConnectDelay = 0;
+            FirstMessageRetryCount = 5;
+        }
     }
 
     [global::System.Runtime.Serialization.DataContract(Namespace = "")]
