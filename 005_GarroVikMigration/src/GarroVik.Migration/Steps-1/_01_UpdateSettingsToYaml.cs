@@ -317,6 +317,14 @@ namespace GarroVik.Migration.Steps_1
             }
         }
 
+        [XmlElement("TimeSpan")]
+        [YamlIgnore]
+        public string TimeSpanXmlValue
+        {
+            get => TimeSpanString;
+            set => TimeSpanString = value;
+        }
+
         [XmlIgnore]
         public TimeSpan TimeSpan { get; set; } = System.TimeSpan.FromHours(12);
     }
