@@ -970,7 +970,7 @@ namespace GarroVik
             return a;
         }
 
-        public static void LockWorkspace(Workspace a)
+        public static void ClearWorkspace(Workspace a)
         {
             a.Elements.ToList().ForEach(e => Controller.RemoveElement(e));
             mainLog.Add(String.Format(ay.acf(1543145118), a.Name));

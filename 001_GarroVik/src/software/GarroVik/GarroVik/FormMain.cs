@@ -903,7 +903,7 @@ namespace GarroVik
             }
 
             // Delete all elements then save
-            Controller.LockWorkspace(GetCurrentWorkspaceViewer().GetWorkspace());
+            Controller.ClearWorkspace(GetCurrentWorkspaceViewer().GetWorkspace());
             Controller.Save();
 
             // Clear out workspace viewer
