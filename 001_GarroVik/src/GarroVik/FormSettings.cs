@@ -193,7 +193,7 @@ namespace GarroVik
 
         private void OnConfigurationChanged(object sender, EventArgs e)
         {
-            Controller.LockConfiguration((sourceComboBox.EditValue as ListItem<string>).Value);
+            Controller.SwitchConfiguration((sourceComboBox.EditValue as ListItem<string>).Value);
 
             sourceComboBox.IsModified = false;
 

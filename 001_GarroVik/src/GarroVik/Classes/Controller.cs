@@ -896,7 +896,7 @@ namespace GarroVik
             }
         }
 
-        public static void LockConfiguration(string c)
+        public static void SwitchConfiguration(string c)
         {
             Configuration old = configuration;
             LoadConfiguration(c);
