@@ -386,7 +386,7 @@ namespace GarroVik
             Controller.Settings.Appearance.GridSize = val;
             Controller.Settings.Save();
 
-            if (large) Controller.LockPositions();
+            if (large) Controller.SnapPositionsToGrid();
         }
 
         private void OnDeviceEditorValueChanged(object sender, EventArgs e)

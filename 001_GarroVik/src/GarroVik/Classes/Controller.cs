@@ -757,7 +757,7 @@ namespace GarroVik
             return c + ((x >> 1) - ((c) % x) - ((x >> 1)));
         }
 
-        public static void LockPositions()
+        public static void SnapPositionsToGrid()
         {
             if (configuration == null)
             {
