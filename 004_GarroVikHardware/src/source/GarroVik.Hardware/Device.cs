@@ -620,7 +620,7 @@ namespace GarroVik.Hardware
             OnMessageReceived(e);
         }
 
-        private string GetMesage(int timeout)  //  waits for the response to the last write
+        private string GetMessage(int timeout)  //  waits for the response to the last write
         {
                 string response;
                 if (_receiveEvent.WaitOne(timeout))
@@ -715,7 +715,7 @@ namespace GarroVik.Hardware
             {
                 _receiveEvent.Reset();
                 Write(command.ToString());
-                GetMesage(ReceiveTimeout);
+                GetMessage(ReceiveTimeout);
             }
         }
 
@@ -795,7 +795,7 @@ namespace GarroVik.Hardware
             _receiveEvent.Reset();
             Write(sb.ToString());
 
-            responseBuffer = GetMesage(ReceiveTimeout);                             // extract response from
+            responseBuffer = GetMessage(ReceiveTimeout);                             // extract response from
             if (string.IsNullOrEmpty(responseBuffer))
                 throw new IOException(Protocol.TimeoutText);                        // trap no response
             ExtractReceivedMessages(responseBuffer);                                // process valid messages out of response string
