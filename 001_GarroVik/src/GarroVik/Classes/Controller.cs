@@ -1514,25 +1514,25 @@ namespace GarroVik
             GarroVik.Hardware.DevicePort a = null;
             switch (d)
             {
-                case GarroVik.Hardware.PortType.AnalogInput: a = new AnalogInPort() as GarroVik.Hardware.DevicePort; break;
+                case GarroVik.Hardware.PortType.AnalogInput: a = new AnalogInPort(); break;
 
-                case GarroVik.Hardware.PortType.PWMOutput: a = new PWMOutPort() as GarroVik.Hardware.DevicePort; break;
+                case GarroVik.Hardware.PortType.PWMOutput: a = new PWMOutPort(); break;
 
-                case GarroVik.Hardware.PortType.DutyCycle: a = new DutyCyclePort() as GarroVik.Hardware.DevicePort; break;
+                case GarroVik.Hardware.PortType.DutyCycle: a = new DutyCyclePort(); break;
 
-                case GarroVik.Hardware.PortType.DigitalOutput: a = new DigitalOutPort() as GarroVik.Hardware.DevicePort; break;
+                case GarroVik.Hardware.PortType.DigitalOutput: a = new DigitalOutPort(); break;
 
-                case GarroVik.Hardware.PortType.DigitalInput: a = new DigitalInPort() as GarroVik.Hardware.DevicePort; break;
+                case GarroVik.Hardware.PortType.DigitalInput: a = new DigitalInPort(); break;
 
-                case GarroVik.Hardware.PortType.Hysteresis: a = new HysteresisPort() as GarroVik.Hardware.DevicePort; break;
+                case GarroVik.Hardware.PortType.Hysteresis: a = new HysteresisPort(); break;
 
-                case GarroVik.Hardware.PortType.Counter: a = new CounterPort() as GarroVik.Hardware.DevicePort; break;
+                case GarroVik.Hardware.PortType.Counter: a = new CounterPort(); break;
 
-                case GarroVik.Hardware.PortType.PID: a = new PIDPort() as GarroVik.Hardware.DevicePort; break;
+                case GarroVik.Hardware.PortType.PID: a = new PIDPort(); break;
 
-                case GarroVik.Hardware.PortType.OWTemp: a = new OWTempPort() as GarroVik.Hardware.DevicePort; break;
+                case GarroVik.Hardware.PortType.OWTemp: a = new OWTempPort(); break;
 
-				case GarroVik.Hardware.PortType.SPISensor: a = new SPISensorPort() as GarroVik.Hardware.DevicePort; break;
+				case GarroVik.Hardware.PortType.SPISensor: a = new SPISensorPort(); break;
 
                 case GarroVik.Hardware.PortType.Deadband: a = new DeadbandPort(); break;
 
