@@ -1634,8 +1634,7 @@ namespace GarroVik
         {
             lock (configuration.Processes)
             {
-                Process a = configuration.Processes.FirstOrDefault(e => e.ID == c);
-                return a;
+                return configuration.Processes.FirstOrDefault(e => e.ID == c);
             }
         }
 
@@ -1643,8 +1642,7 @@ namespace GarroVik
         {
             lock (configuration.Processes)
             {
-                Process a = configuration.Processes.FirstOrDefault(e => e.Name == c);
-                return a;
+                return configuration.Processes.FirstOrDefault(e => e.Name == c);
             }
         }
 
