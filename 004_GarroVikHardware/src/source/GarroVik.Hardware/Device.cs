@@ -640,10 +640,10 @@ namespace GarroVik.Hardware
             foreach (char c in message)
                 switch (c)
                 {
-                    case '!':
-                    case '$':
-                    case '/':
-                    case '?':
+                    case Protocol.CommandCharacter:
+                    case Protocol.DisplayCharacter:
+                    case Protocol.DeleteCharacter:
+                    case Protocol.InquiryCharacter:
                         if (sb.Length > 0)
                         {
                             ParseMessage(sb.ToString());
@@ -666,7 +666,7 @@ namespace GarroVik.Hardware
             if (message.Length < 2)
                 return;
 
-            if(message[0] == '$')                              // page messages are ignored
+            if(message[0] == Protocol.DisplayCharacter)                              // page messages are ignored
                 return;
 
             int portNumber = 0;
@@ -681,9 +681,9 @@ namespace GarroVik.Hardware
             if (port == null)
                 return;
 
-            if ((message[0] == '?') && (port.InquiryType != InquiryType.None))         // inquiry response to stored device port
+            if ((message[0] == Protocol.InquiryCharacter) && (port.InquiryType != InquiryType.None))         // inquiry response to stored device port
             {
-                int equIndex = message.IndexOf('=');                                    // find the equal sign
+                int equIndex = message.IndexOf(Protocol.DelimiterChar);                                    // find the equal sign
                 if (equIndex < 0)
                     return;                                                             // return if equal not present
 
@@ -789,7 +789,7 @@ namespace GarroVik.Hardware
                     }
 
                 if (sb.Length == 0)
-                    sb.Append('*');                                                 // special case Pollport inquiry command with no params (returns all device port settings)
+                    sb.Append(Protocol.PingCharacter);                                                 // special case Pollport inquiry command with no params (returns all device port settings)
             }
             
             _receiveEvent.Reset();
