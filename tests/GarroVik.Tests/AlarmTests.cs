@@ -70,7 +70,7 @@ namespace GarroVik.Tests
         public AlarmTests()
         {
             ServiceProvider.Register<IClock, SystemClock>();
-            Controller.SaveConfiguration("alarms" + Guid.NewGuid().ToString("N"));
+            Controller.CreateConfiguration("alarms" + Guid.NewGuid().ToString("N"));
             workspace = Controller.Configuration.Workspaces.Single();
             EmailSettings email = Controller.Settings.Email;
             email.Enabled = true;

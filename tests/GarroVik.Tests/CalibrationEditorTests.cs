@@ -24,7 +24,7 @@ namespace GarroVik.Tests
         [Fact]
         public void AnOffsetAddedInThePortDialogCalibratesThePort()
         {
-            Controller.SaveConfiguration("calibration" + Guid.NewGuid().ToString("N"));
+            Controller.CreateConfiguration("calibration" + Guid.NewGuid().ToString("N"));
             var device = new Device { Name = Controller.Creator.GetDeviceName(), InterfaceType = InterfaceType.Tcp, Address = "127.0.0.1", Port = 4001 };
             Controller.AddDevice(device);
             var port = (AnalogInPort)Controller.AddPort(device, 1, PortType.AnalogInput);

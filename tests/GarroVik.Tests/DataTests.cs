@@ -16,7 +16,7 @@ namespace GarroVik.Tests
     {
         public DataTests()
         {
-            Controller.SaveConfiguration("data" + Guid.NewGuid().ToString("N"));
+            Controller.CreateConfiguration("data" + Guid.NewGuid().ToString("N"));
         }
 
         private static DeviceElement AddPortElement(PortType type)

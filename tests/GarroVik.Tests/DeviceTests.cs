@@ -206,7 +206,7 @@ namespace GarroVik.Tests
         [Fact]
         public void ADeviceIsDefinedAndEditedInItsDialog()
         {
-            Controller.SaveConfiguration("dialog" + Guid.NewGuid().ToString("N"));
+            Controller.CreateConfiguration("dialog" + Guid.NewGuid().ToString("N"));
             Device device = Run(null, form =>
             {
                 Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "comboType").SelectedIndex = 0;

@@ -16,7 +16,7 @@ namespace GarroVik.Tests
 
         public ElementTests()
         {
-            Controller.SaveConfiguration("elements" + Guid.NewGuid().ToString("N"));
+            Controller.CreateConfiguration("elements" + Guid.NewGuid().ToString("N"));
             if (main == null)
                 main = new FormMain(new GarroVik.Services.ApplicationService());
         }

@@ -35,7 +35,7 @@ namespace GarroVik.Tests
     {
         public EngineTests()
         {
-            Controller.SaveConfiguration("test" + Guid.NewGuid().ToString("N"));
+            Controller.CreateConfiguration("test" + Guid.NewGuid().ToString("N"));
         }
 
         private static Device AddDevice()

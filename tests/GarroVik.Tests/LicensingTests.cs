@@ -115,7 +115,7 @@ namespace GarroVik.Tests
         [Fact]
         public void GatesHoldWhileUnlicensed()
         {
-            Controller.SaveConfiguration("licence" + Guid.NewGuid().ToString("N"));
+            Controller.CreateConfiguration("licence" + Guid.NewGuid().ToString("N"));
             var board = new TcpListener(IPAddress.Loopback, 0);
             board.Start();
             try

@@ -13,7 +13,7 @@ namespace GarroVik.Tests
         [Fact]
         public void GlobalVariableViewShowsTheValue()
         {
-            Controller.SaveConfiguration("oview" + Guid.NewGuid().ToString("N"));
+            Controller.CreateConfiguration("oview" + Guid.NewGuid().ToString("N"));
             if (FormMain.Instance == null)
                 new FormMain(new GarroVik.Services.ApplicationService());
             var element = new GlobalVariableElement { Name = "G1", VariableType = ScriptVariableType.Value, Precision = 1 };

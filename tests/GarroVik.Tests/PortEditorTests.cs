@@ -28,7 +28,7 @@ namespace GarroVik.Tests
         [InlineData(PortType.Hydrometer, 18, "comboBoxScanColor", 2, "!18,15,3")]
         public void TheEditorLoadsThePortAndWritesAChangedSettingBack(PortType type, int number, string control, int value, string command)
         {
-            Controller.SaveConfiguration("ports" + Guid.NewGuid().ToString("N"));
+            Controller.CreateConfiguration("ports" + Guid.NewGuid().ToString("N"));
             var device = new Device { Name = Controller.Creator.GetDeviceName(), TypeName = "GarroVik Controller", InterfaceType = InterfaceType.Tcp, Address = "127.0.0.1", Port = 4001, AnalogOptions = new AnalogOptions() };
             Controller.AddDevice(device);
             // the control ports' input: an analog input calibrated x2, so a target of 600 goes out as 300
@@ -65,7 +65,7 @@ namespace GarroVik.Tests
         [Fact]
         public void ThePortsTabDrawsTheLinkToTheDeviceSettings()
         {
-            Controller.SaveConfiguration("ports" + Guid.NewGuid().ToString("N"));
+            Controller.CreateConfiguration("ports" + Guid.NewGuid().ToString("N"));
             var device = new Device { Name = Controller.Creator.GetDeviceName(), TypeName = "GarroVik Controller", InterfaceType = InterfaceType.Tcp, Address = "127.0.0.1", Port = 4001, AnalogOptions = new AnalogOptions() };
             Controller.AddDevice(device);
             var element = new DeviceElement { Name = "Linked port", PortID = Controller.AddPort(device, 2, PortType.DigitalInput).ID };

@@ -17,7 +17,7 @@ namespace GarroVik.Tests
     {
         public ScriptTests()
         {
-            Controller.SaveConfiguration("scripts" + Guid.NewGuid().ToString("N"));
+            Controller.CreateConfiguration("scripts" + Guid.NewGuid().ToString("N"));
         }
 
         // A process with its script file beside the configuration, as FormProcess and ScriptView keep it.

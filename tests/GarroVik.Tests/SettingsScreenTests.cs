@@ -19,7 +19,7 @@ namespace GarroVik.Tests
 
         public SettingsScreenTests(EngineFixture engine)
         {
-            Controller.SaveConfiguration("settings" + Guid.NewGuid().ToString("N"));
+            Controller.CreateConfiguration("settings" + Guid.NewGuid().ToString("N"));
             Controller.Settings.Security.Pin = string.Empty;
             Controller.Settings.Save();
             dialog = new SettingsDialog();

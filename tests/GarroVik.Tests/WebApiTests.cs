@@ -23,7 +23,7 @@ namespace GarroVik.Tests
 
         public WebApiTests()
         {
-            Controller.SaveConfiguration("test" + Guid.NewGuid().ToString("N"));
+            Controller.CreateConfiguration("test" + Guid.NewGuid().ToString("N"));
             workspace = Controller.Configuration.Workspaces.Single();
             Controller.Settings.Service.Port = port;
             Controller.StartService();

@@ -319,7 +319,7 @@ namespace GarroVik
             LoadConfiguration(configurationFile);
             if (configuration == null)
             {
-                SaveConfiguration(ay.acf(1543150568));
+                CreateConfiguration(ay.acf(1543150568));
                 mainLog.Add(ay.acf(1543144491));
             }
             if (configuration.Workspaces.Count == 0)
@@ -911,7 +911,7 @@ namespace GarroVik
             OnConfigurationValuesChanged(EventArgs.Empty);
         }
 
-        public static void SaveConfiguration(string c)
+        public static void CreateConfiguration(string c)
         {
             if (configuration != null)
             {

@@ -573,7 +573,7 @@ namespace GarroVik
                 {
                     if (!string.IsNullOrEmpty(form.Value))
                     {
-                        Controller.SaveConfiguration(form.Value);
+                        Controller.CreateConfiguration(form.Value);
 
                         PopulateConfigLookAndFeel();
 
