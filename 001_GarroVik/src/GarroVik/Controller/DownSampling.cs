@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GarroVik.Hardware;
-using O=System.Object;
-using B=System.Boolean;
 
 namespace GarroVik
 {

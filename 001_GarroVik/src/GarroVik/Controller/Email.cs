@@ -4,16 +4,10 @@ using B=System.Boolean;
 using I=System.Int32;
 using O=System.Object;
 using S=System.String;
-using U=System.Uri;
 
 using Cmp=System.ComponentModel;
-using DC=System.Diagnostics;
-using LC=System.Linq.Expressions;
 using Net=System.Net;
 using NM=System.Net.Mail;
-using SI=System.Security.Principal;
-using SR=System.Reflection;
-using ST=System.Threading;
 
 using D=GarroVik.Controller;
 
