@@ -92,8 +92,8 @@ internal static class EmailSender {
             new MailProvider(ResourceStrings.Get(320407046), ResourceStrings.Get(320407058), 587, true),
             new MailProvider(ResourceStrings.Get(320407081), ResourceStrings.Get(320407095), 587, true),
             new MailProvider(ResourceStrings.Get(320407115), ResourceStrings.Get(320407130), 587, true),
-            new MailProvider(ResourceStrings.Get(320407157), ResourceStrings.Get(320406913), 465, true),
-            new MailProvider(ResourceStrings.Get(320406939), ResourceStrings.Get(320406954), 465, true)
+            new MailProvider(ResourceStrings.Get(320407157), ResourceStrings.Get(320406913), 587, true),
+            new MailProvider(ResourceStrings.Get(320406939), ResourceStrings.Get(320406954), 587, true)
         }.ToArray();
     }
 }

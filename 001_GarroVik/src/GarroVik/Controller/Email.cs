@@ -125,8 +125,8 @@ namespace GarroVik
 				new EmailProvider("smtp.gmail.com","smtp.gmail.com",587,true),
 				new EmailProvider("1und1","smtp.1und1.de",587,true),
 				new EmailProvider("Yahoo","smtp.mail.yahoo.com",587,true),
-				new EmailProvider("Yahoo-Alt","smtp.mail.yahoo.com",465,true),
-				new EmailProvider("AOL","smtp.aol.com",465,true)
+				new EmailProvider("Yahoo-Alt","smtp.mail.yahoo.com",587,true),
+				new EmailProvider("AOL","smtp.aol.com",587,true)
 			}.ToArray();
 		}
 	}
